@@ -1,0 +1,40 @@
+using System;
+using ProtoBuf;
+
+namespace SELBETO
+{
+	/// <summary>
+	/// Same code-and-text layout as PatrolFinishWithTimeErr.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"PatrolFinishWithDiaErr")]
+	public class PatrolFinishWithDiaErr : global::ProtoBuf.IExtensible
+	{
+		private int _resultCode;
+		private string _resultText;
+		private global::ProtoBuf.IExtension extensionObject;
+
+		public PatrolFinishWithDiaErr() {}
+
+		/// <summary>
+		/// Required, so 0 is sent; negative values cost ten bytes as TwosComplement varints.
+		/// </summary>
+		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name = @"resultCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int resultCode
+		{
+			get { return _resultCode; }
+			set { _resultCode = value; }
+		}
+
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name = @"resultText", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string resultText
+		{
+			get { return _resultText; }
+			set { _resultText = value; }
+		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

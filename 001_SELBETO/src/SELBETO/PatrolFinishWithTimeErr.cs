@@ -1,0 +1,40 @@
+using System;
+using ProtoBuf;
+
+namespace SELBETO
+{
+	/// <summary>
+	/// Shared error layout: code at tag 1, text at tag 2.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"PatrolFinishWithTimeErr")]
+	public class PatrolFinishWithTimeErr : global::ProtoBuf.IExtensible
+	{
+		private int _resultCode;
+		private string _resultText;
+		private global::ProtoBuf.IExtension extensionObject;
+
+		public PatrolFinishWithTimeErr() {}
+
+		/// <summary>
+		/// A plain varint: code 5 takes one byte, code -5 takes ten.
+		/// </summary>
+		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name = @"resultCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int resultCode
+		{
+			get { return _resultCode; }
+			set { _resultCode = value; }
+		}
+
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name = @"resultText", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string resultText
+		{
+			get { return _resultText; }
+			set { _resultText = value; }
+		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace SELBETO
+{
+	/// <summary>
+	/// Matches PatrolFinishWithDiaOk tag for tag, so the payload bytes alone do not reveal which of
+	/// the two was sent.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"PatrolFinishWithTimeOk")]
+	public class PatrolFinishWithTimeOk : global::ProtoBuf.IExtensible
+	{
+		private Inven _inven;
+		private Build _build;
+		private global::ProtoBuf.IExtension extensionObject;
+		private readonly global::System.Collections.Generic.List<Rune> _rewardRunes = new global::System.Collections.Generic.List<Rune>();
+		/// <summary>
+		/// Despite the singular name, player is a repeated field; zero, one or several entries can
+		/// arrive.
+		/// </summary>
+		private readonly global::System.Collections.Generic.List<Player> _player = new global::System.Collections.Generic.List<Player>();
+		private readonly global::System.Collections.Generic.List<Char> _chars = new global::System.Collections.Generic.List<Char>();
+
+		public PatrolFinishWithTimeOk() {}
+
+		/// <summary>
+		/// Only inven and build are required. The lists at tags 3 to 5 may be absent, which decodes
+		/// as empty lists rather than null.
+		/// </summary>
+		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name = @"inven", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public Inven inven
+		{
+			get { return _inven; }
+			set { _inven = value; }
+		}
+
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name = @"build", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public Build build
+		{
+			get { return _build; }
+			set { _build = value; }
+		}
+
+		[global::ProtoBuf.ProtoMemberAttribute(3, Name = @"rewardRunes", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<Rune> rewardRunes
+		{
+			get { return _rewardRunes; }
+		}
+
+		[global::ProtoBuf.ProtoMemberAttribute(4, Name = @"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<Player> player
+		{
+			get { return _player; }
+		}
+
+		[global::ProtoBuf.ProtoMemberAttribute(5, Name = @"chars", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<Char> chars
+		{
+			get { return _chars; }
+		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}
