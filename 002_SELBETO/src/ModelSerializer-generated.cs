@@ -5,45 +5,6 @@ using ProtoBuf.Meta;
 public sealed partial class ModelSerializer : TypeModel
 {
     /// <summary>
-    /// Reads a TakeBmShopLvupBonusErr, merging into obj when one is passed in. Fields absent from
-    /// the stream keep their current values. A repeated field number overwrites the earlier value.
-    /// </summary>
-    private static global::SELBETO.TakeBmShopLvupBonusErr Read(global::SELBETO.TakeBmShopLvupBonusErr obj, ProtoReader reader)
-    {
-        int fieldNumber;
-        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
-        {
-            switch (fieldNumber)
-            {
-                case 1:
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::SELBETO.TakeBmShopLvupBonusErr(), reader);
-                    // SignedVariant makes the reader decode this field as zigzag-encoded, matching
-                    // the writer's SignedVariant header. Without the hint a negative code such as
-                    // -1 would decode as a wrong value instead of -1.
-                    reader.Hint(WireType.SignedVariant);
-                    obj.@resultCode = reader.ReadInt32();
-                    continue;
-                case 2:
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::SELBETO.TakeBmShopLvupBonusErr(), reader);
-                    string newText = reader.ReadString();
-                    // A null result leaves any text already on a merged object untouched.
-                    if (newText != null) obj.@resultText = newText;
-                    continue;
-                default:
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::SELBETO.TakeBmShopLvupBonusErr(), reader);
-                    // Unknown field numbers are stored on the object rather than skipped. The
-                    // matching Write replays them through AppendExtensionData, so data from a
-                    // newer schema survives a read and write round trip.
-                    reader.AppendExtensionData(obj);
-                    continue;
-            }
-        }
-        // An empty message, or one whose stream ends right away, still yields a new instance
-        // rather than null. Callers can rely on a non-null result from every Read here.
-        if (obj == null) ProtoReader.NoteObject(obj = new global::SELBETO.TakeBmShopLvupBonusErr(), reader);
-        return obj;
-    }
-    /// <summary>
     /// Field numbers 1 to 20 and their wire types here must stay in step with the ProcessTutorialOk
     /// Read below. A mismatch in either would silently misassign values.
     /// </summary>

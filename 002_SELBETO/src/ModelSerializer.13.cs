@@ -1,4 +1,3 @@
-using ModelData;
 
 public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     static void Write(DRAVAVEL.GatherCrew value, global::ProtoBuf.ProtoWriter writer) {

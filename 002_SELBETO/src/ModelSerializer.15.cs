@@ -124,7 +124,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         {
             // Only the exact type is accepted and a subclass throws here. This method writes only
             // the fields it knows and would otherwise drop the rest.
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.HiveSignUp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.HiveSignUp), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.HiveSignUp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.HiveSignUp), obj.GetType());
             string tmp4 = obj.hiveId;
             if((object)tmp4 != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
@@ -175,7 +175,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.Join obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.Join)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.Join), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.Join)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.Join), obj.GetType());
             string tmp4 = obj.hiveId;
             if((object)tmp4 != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
@@ -238,7 +238,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.HiveLogin obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.HiveLogin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.HiveLogin), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.HiveLogin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.HiveLogin), obj.GetType());
             string tmp4 = obj.hiveId;
             if((object)tmp4 != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
@@ -287,7 +287,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.ChangeHiveId obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.ChangeHiveId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.ChangeHiveId), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.ChangeHiveId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.ChangeHiveId), obj.GetType());
             string tmp4 = obj.hiveId1;
             if((object)tmp4 != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
@@ -348,7 +348,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.GetChoiceData obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.GetChoiceData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GetChoiceData), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.GetChoiceData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GetChoiceData), obj.GetType());
             string tmp4 = obj.hiveId;
             if((object)tmp4 != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
@@ -396,7 +396,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.NotUseHiveId obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.NotUseHiveId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.NotUseHiveId), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.NotUseHiveId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.NotUseHiveId), obj.GetType());
             string tmp4 = obj.hiveId;
             if((object)tmp4 != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
@@ -445,7 +445,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.UpdateStope obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.UpdateStope)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.UpdateStope), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.UpdateStope)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.UpdateStope), obj.GetType());
             long tmp4 = obj.player_id;
             // This wire type must stay SignedVariant to match the reader's hint. A plain varint 6
             // would be decoded by that reader as 3.
@@ -510,7 +510,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.RscStartChar obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.RscStartChar)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscStartChar), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.RscStartChar)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscStartChar), obj.GetType());
             long tmp4 = obj.player_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
@@ -571,7 +571,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.RscFinishCharWithTime obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.RscFinishCharWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscFinishCharWithTime), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.RscFinishCharWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscFinishCharWithTime), obj.GetType());
             long tmp4 = obj.player_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
@@ -631,7 +631,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.RscFinishCharWithDia obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.RscFinishCharWithDia)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscFinishCharWithDia), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.RscFinishCharWithDia)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscFinishCharWithDia), obj.GetType());
             long tmp4 = obj.player_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
@@ -692,7 +692,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.BuildUpStart obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.BuildUpStart)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpStart), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.BuildUpStart)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpStart), obj.GetType());
             long tmp4 = obj.player_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
@@ -752,7 +752,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.BuildUpFinishWithTime obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.BuildUpFinishWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpFinishWithTime), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.BuildUpFinishWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpFinishWithTime), obj.GetType());
             long tmp4 = obj.player_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
@@ -812,7 +812,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.BuildUpFinishWithDia obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.BuildUpFinishWithDia)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpFinishWithDia), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.BuildUpFinishWithDia)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpFinishWithDia), obj.GetType());
             long tmp4 = obj.player_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
@@ -873,7 +873,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.WallFixWithTime obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.WallFixWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.WallFixWithTime), (object)obj.GetType());
+            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.WallFixWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.WallFixWithTime), obj.GetType());
             long tmp4 = obj.player_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);

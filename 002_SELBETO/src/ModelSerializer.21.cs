@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using U2;
 using DRAVAVEL;
 
 public sealed partial class ModelSerializer : TypeModel

@@ -489,7 +489,7 @@ public sealed partial class ModelSerializer : TypeModel
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Each entry is read into a new ServerList, passing null, so entries never
 						// share state with each other.
-						ServerList item = Read(null, reader);
+						ServerList item = Read((ServerList)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						// TryReadFieldHeader moves on only when the next header is field 2 again.
 						// Otherwise it leaves that header for the outer loop to handle.

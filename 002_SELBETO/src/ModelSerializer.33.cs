@@ -287,7 +287,7 @@ public sealed partial class ModelSerializer : TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
                         // Each element is read into a fresh object via null. Elements are never
                         // merged into existing list items.
-                        SELBETO.ArenaPlayer val0 = Read(null, b);
+                        SELBETO.ArenaPlayer val0 = Read((SELBETO.ArenaPlayer)null, b);
                         // EndSubItem checks that exactly the element's declared length was
                         // consumed before the next header is read.
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
@@ -313,7 +313,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         List<SELBETO.ArenaPlayer> list1 = coll1;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                        SELBETO.ArenaPlayer val1 = Read(null, b);
+                        SELBETO.ArenaPlayer val1 = Read((SELBETO.ArenaPlayer)null, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
                         list1.Add(val1);
                     } while (b.TryReadFieldHeader(num));
@@ -337,7 +337,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         List<SELBETO.ArenaPlayer> list2 = coll2;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                        SELBETO.ArenaPlayer val2 = Read(null, b);
+                        SELBETO.ArenaPlayer val2 = Read((SELBETO.ArenaPlayer)null, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
                         list2.Add(val2);
                     } while (b.TryReadFieldHeader(num));
@@ -724,7 +724,7 @@ public sealed partial class ModelSerializer : TypeModel
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
                         // Characters are read with null, so each record produces a new Char even
                         // when the list already has items.
-                        SELBETO.Char val6 = Read(null, b);
+                        SELBETO.Char val6 = Read((SELBETO.Char)null, b);
                         ProtoBuf.ProtoReader.EndSubItem(token2, b);
                         list3.Add(val6);
                     } while (b.TryReadFieldHeader(num));
@@ -748,7 +748,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         List<SELBETO.Char> list4 = coll4;
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        SELBETO.Char val7 = Read(null, b);
+                        SELBETO.Char val7 = Read((SELBETO.Char)null, b);
                         ProtoBuf.ProtoReader.EndSubItem(token2, b);
                         list4.Add(val7);
                     } while (b.TryReadFieldHeader(num));
@@ -772,7 +772,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         List<SELBETO.Char> list5 = coll5;
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        SELBETO.Char val8 = Read(null, b);
+                        SELBETO.Char val8 = Read((SELBETO.Char)null, b);
                         ProtoBuf.ProtoReader.EndSubItem(token2, b);
                         list5.Add(val8);
                     } while (b.TryReadFieldHeader(num));

@@ -492,7 +492,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         System.Collections.Generic.List<global::SELBETO.OtherPlayer> val15 = a.atk_playerInfos;
                         if(val15 == null)
                         {
-                            a.atk_playerInfos = val15 = new System.Collections.Generic.List<global::SELBETO.OtherPlayer>();
+                            val15 = new System.Collections.Generic.List<global::SELBETO.OtherPlayer>();
                         }
                         // The current field number is kept so that consecutive entries of the same
                         // repeated field are read in one pass.
@@ -520,7 +520,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         System.Collections.Generic.List<global::SELBETO.Char> val17 = a.atk_charInfos;
                         if(val17 == null)
                         {
-                            a.atk_charInfos = val17 = new System.Collections.Generic.List<global::SELBETO.Char>();
+                            val17 = new System.Collections.Generic.List<global::SELBETO.Char>();
                         }
                         int num2 = b.FieldNumber;
                         do
@@ -573,7 +573,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         System.Collections.Generic.List<global::SELBETO.SbPlunder> val26 = a.atk_plunder;
                         if(val26 == null)
                         {
-                            a.atk_plunder = val26 = new System.Collections.Generic.List<global::SELBETO.SbPlunder>();
+                            val26 = new System.Collections.Generic.List<global::SELBETO.SbPlunder>();
                         }
                         int num2 = b.FieldNumber;
                         do

@@ -21,7 +21,7 @@ public sealed partial class ModelSerializer : TypeModel
 		int resultCode = obj.resultCode;
 		// resultCode is written even when it is zero, so a reader always sees field 1 and a zero
 		// code survives a round trip.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(resultCode, writer);
 		string resultText = obj.resultText;
 		// A null resultText is left off the wire entirely. An empty string is still written as a
@@ -60,7 +60,7 @@ public sealed partial class ModelSerializer : TypeModel
 				}
 				// The hint tells the reader to decode this field as a varint, which matches how
 				// the writer emits field 1.
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				int number = reader.ReadInt32();
 				obj.resultCode = number;
 				continue;
@@ -130,7 +130,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		int randomCode = obj.randomCode;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(randomCode, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -191,7 +191,7 @@ public sealed partial class ModelSerializer : TypeModel
 					obj = new StartDailyDungeonOk();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				int number = reader.ReadInt32();
 				obj.randomCode = number;
 				continue;
@@ -219,7 +219,7 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(StartDailyDungeonErr), obj.GetType());
 		}
 		int resultCode = obj.resultCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(resultCode, writer);
 		string resultText = obj.resultText;
 		if (resultText != null)
@@ -244,7 +244,7 @@ public sealed partial class ModelSerializer : TypeModel
 					obj = new StartDailyDungeonErr();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				int number = reader.ReadInt32();
 				obj.resultCode = number;
 				continue;
@@ -361,13 +361,13 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 		}
 		int charExp = obj.charExp;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(charExp, writer);
 		int playerExp = obj.playerExp;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(playerExp, writer);
 		int rewardGold = obj.rewardGold;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rewardGold, writer);
 		Inven inven = obj.inven;
 		if (inven != null)
@@ -533,7 +533,7 @@ public sealed partial class ModelSerializer : TypeModel
 					obj = new FinishDailyDungeonOk();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				int number = reader.ReadInt32();
 				obj.charExp = number;
 				continue;
@@ -545,7 +545,7 @@ public sealed partial class ModelSerializer : TypeModel
 					obj = new FinishDailyDungeonOk();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				int number = reader.ReadInt32();
 				obj.playerExp = number;
 				continue;
@@ -557,7 +557,7 @@ public sealed partial class ModelSerializer : TypeModel
 					obj = new FinishDailyDungeonOk();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				int number = reader.ReadInt32();
 				obj.rewardGold = number;
 				continue;
@@ -604,7 +604,7 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(FinishDailyDungeonErr), obj.GetType());
 		}
 		int resultCode = obj.resultCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(resultCode, writer);
 		string resultText = obj.resultText;
 		if (resultText != null)
@@ -629,7 +629,7 @@ public sealed partial class ModelSerializer : TypeModel
 					obj = new FinishDailyDungeonErr();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				int number = reader.ReadInt32();
 				obj.resultCode = number;
 				continue;
@@ -738,7 +738,7 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(SweepInfiniteTowerErr), obj.GetType());
 		}
 		int resultCode = obj.resultCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(resultCode, writer);
 		string resultText = obj.resultText;
 		if (resultText != null)
@@ -763,7 +763,7 @@ public sealed partial class ModelSerializer : TypeModel
 					obj = new SweepInfiniteTowerErr();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				int number = reader.ReadInt32();
 				obj.resultCode = number;
 				continue;
@@ -826,7 +826,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		int randomCode = obj.randomCode;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(randomCode, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -885,7 +885,7 @@ public sealed partial class ModelSerializer : TypeModel
 					obj = new StartInfiniteTowerOk();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				int number = reader.ReadInt32();
 				obj.randomCode = number;
 				continue;

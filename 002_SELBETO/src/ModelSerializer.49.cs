@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ModelData;
 using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable 1591
@@ -37,7 +36,7 @@ public sealed partial class ModelSerializer : TypeModel
                     // The hint tells the reader to treat the payload as a varint before the typed
                     // read. A mismatch with the wire type on the stream surfaces as a read error
                     // rather than a silent misparse.
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.resultCode = reader.ReadInt32();
                     break;
                 case 2:
@@ -96,10 +95,10 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         long num = value.player_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num, writer);
         num = value.favorite_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num, writer);
         // Unknown fields captured by Read are written last. Their original order relative to known
         // fields is therefore not kept, but their content is.
@@ -129,11 +128,11 @@ public sealed partial class ModelSerializer : TypeModel
                 switch (num)
                 {
                 case 1:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.player_id = reader.ReadInt64();
                     break;
                 case 2:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.favorite_id = reader.ReadInt64();
                     break;
                 }
@@ -174,7 +173,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         int num = value.resultCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         if (value.resultText != null)
         {
@@ -207,7 +206,7 @@ public sealed partial class ModelSerializer : TypeModel
                 switch (num)
                 {
                 case 1:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.resultCode = reader.ReadInt32();
                     break;
                 case 2:
@@ -259,7 +258,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         int num = value.count;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         List<global::SELBETO.OtherPlayer> otherPlayers = value.otherPlayers;
         // A null list writes no field 2 entries at all, which is the same on the wire as an empty
@@ -304,7 +303,7 @@ public sealed partial class ModelSerializer : TypeModel
                 switch (num)
                 {
                 case 1:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.count = reader.ReadInt32();
                     break;
                 case 2:
@@ -325,7 +324,7 @@ public sealed partial class ModelSerializer : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Each element is read with a null target, so every entry becomes a new
                         // OtherPlayer rather than being merged into an earlier one.
-                        global::SELBETO.OtherPlayer item = Read(null, reader);
+                        global::SELBETO.OtherPlayer item = Read((global::SELBETO.OtherPlayer)null, reader);
                         // EndSubItem must follow the nested Read. It checks that the element
                         // consumed exactly its length prefix and restores the outer limit.
                         ProtoReader.EndSubItem(token, reader);
@@ -373,7 +372,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         int num = value.count;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         List<global::SELBETO.OtherPlayer> playerInfos = value.playerInfos;
         if (playerInfos != null)
@@ -414,7 +413,7 @@ public sealed partial class ModelSerializer : TypeModel
                 switch (num)
                 {
                 case 1:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.count = reader.ReadInt32();
                     break;
                 case 2:
@@ -430,7 +429,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         List<global::SELBETO.OtherPlayer> target = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        global::SELBETO.OtherPlayer item = Read(null, reader);
+                        global::SELBETO.OtherPlayer item = Read((global::SELBETO.OtherPlayer)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         target.Add(item);
                     }
@@ -477,7 +476,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         long num = value.player_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num, writer);
         // commonDatetime is sent as text, not as a number. It is omitted entirely when null.
         if (value.commonDatetime != null)
@@ -490,16 +489,16 @@ public sealed partial class ModelSerializer : TypeModel
         // are sign-extended to 64 bits. For example, attackTeam = -1 costs ten bytes, while 1
         // costs one byte.
         int num2 = value.attackTeam;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         num2 = value.btPwr;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         num2 = value.formationType_id;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         num = value.gotowar_id;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num, writer);
         ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -531,7 +530,7 @@ public sealed partial class ModelSerializer : TypeModel
                 switch (num)
                 {
                 case 1:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.player_id = reader.ReadInt64();
                     break;
                 case 2:
@@ -545,19 +544,19 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
                 }
                 case 3:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.attackTeam = reader.ReadInt32();
                     break;
                 case 4:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.btPwr = reader.ReadInt32();
                     break;
                 case 5:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.formationType_id = reader.ReadInt32();
                     break;
                 case 6:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.gotowar_id = reader.ReadInt64();
                     break;
                 }
@@ -599,7 +598,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         int num = value.playerInfoCount;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         List<global::SELBETO.OtherPlayer> playerInfos = value.playerInfos;
         if (playerInfos != null)
@@ -615,7 +614,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         num = value.charInfoCount;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         // Character entries reuse the Char writer, so each one is length-prefixed in the same way
         // as a player entry.
@@ -633,7 +632,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         num = value.guildmineCommonDatetimeInfoCount;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         // The defender entries use the GuildmineCommonDatetimeInfo writer above, one
         // length-prefixed field 6 per entry.
@@ -680,7 +679,7 @@ public sealed partial class ModelSerializer : TypeModel
                 switch (num)
                 {
                 case 1:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.playerInfoCount = reader.ReadInt32();
                     break;
                 case 2:
@@ -696,7 +695,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         List<global::SELBETO.OtherPlayer> target = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        global::SELBETO.OtherPlayer item = Read(null, reader);
+                        global::SELBETO.OtherPlayer item = Read((global::SELBETO.OtherPlayer)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         target.Add(item);
                     }
@@ -705,7 +704,7 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
                 }
                 case 3:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.charInfoCount = reader.ReadInt32();
                     break;
                 case 4:
@@ -724,7 +723,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         List<global::SELBETO.Char> target2 = list2;
                         SubItemToken token2 = ProtoReader.StartSubItem(reader);
-                        global::SELBETO.Char item2 = Read(null, reader);
+                        global::SELBETO.Char item2 = Read((global::SELBETO.Char)null, reader);
                         ProtoReader.EndSubItem(token2, reader);
                         target2.Add(item2);
                     }
@@ -733,7 +732,7 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
                 }
                 case 5:
-                    reader.Hint(WireType.Varint);
+                    reader.Hint(WireType.Variant);
                     value.guildmineCommonDatetimeInfoCount = reader.ReadInt32();
                     break;
                 case 6:
@@ -751,7 +750,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         List<global::SELBETO.GuildmineCommonDatetimeInfo> target3 = list3;
                         SubItemToken token3 = ProtoReader.StartSubItem(reader);
-                        global::SELBETO.GuildmineCommonDatetimeInfo item3 = Read(null, reader);
+                        global::SELBETO.GuildmineCommonDatetimeInfo item3 = Read((global::SELBETO.GuildmineCommonDatetimeInfo)null, reader);
                         ProtoReader.EndSubItem(token3, reader);
                         target3.Add(item3);
                     }

@@ -34,7 +34,7 @@ public sealed partial class ModelSerializer : TypeModel
                 // Hint tells the reader to expect a varint for this field before ReadInt64
                 // consumes it. Field numbers 1 to 12 here must match the ones used by the writer
                 // for the same type, or values land in the wrong members.
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 // If field 1 appears twice, the later value overwrites the earlier one (last one
                 // wins), as with every scalar field in these readers.
                 long longValue = reader.ReadInt64();
@@ -52,7 +52,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.pveStage_id = intValue;
                 continue;
@@ -67,7 +67,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.minFault = intValue;
                 continue;
@@ -82,7 +82,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.win = intValue;
                 continue;
@@ -97,7 +97,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.lose = intValue;
                 continue;
@@ -112,7 +112,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.randomCode = intValue;
                 continue;
@@ -147,7 +147,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id0 = longValue;
                 continue;
@@ -162,7 +162,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id1 = longValue;
                 continue;
@@ -177,7 +177,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id2 = longValue;
                 continue;
@@ -192,7 +192,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id3 = longValue;
                 continue;
@@ -207,7 +207,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id4 = longValue;
                 continue;
@@ -254,24 +254,24 @@ public sealed partial class ModelSerializer : TypeModel
         // Field numbers 1 to 12 must stay in step with the DailyDungeon reader below. Renumbering
         // a field on one side only breaks decoding of stored or in-flight data.
         long playerId = value.player_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // A varint takes 7 bits per byte. A player id of 300 encodes in 2 bytes, while any
         // negative long encodes in the full 10 bytes.
         ProtoWriter.WriteInt64(playerId, writer);
         int dailyDungeonId = value.dailyDungeon_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(dailyDungeonId, writer);
         int minFault = value.minFault;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(minFault, writer);
         int win = value.win;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(win, writer);
         int lose = value.lose;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lose, writer);
         int randomCode = value.randomCode;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(randomCode, writer);
         string text = value.startingDate;
         // A null startingDate writes no field 7 at all. The reader then keeps whatever the target
@@ -285,19 +285,19 @@ public sealed partial class ModelSerializer : TypeModel
         // The five character ids are written in slot order 0 to 4 under fields 8 to 12. A missing
         // character is still written, as whatever long the slot holds.
         long charId0 = value.p_char_id0;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt64(charId0, writer);
         long charId1 = value.p_char_id1;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt64(charId1, writer);
         long charId2 = value.p_char_id2;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt64(charId2, writer);
         long charId3 = value.p_char_id3;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt64(charId3, writer);
         long charId4 = value.p_char_id4;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt64(charId4, writer);
         // Re-emits unknown fields captured when the object was read, so data from a newer peer
         // passes through unchanged.
@@ -322,7 +322,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.player_id = longValue;
                 continue;
@@ -338,7 +338,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.dailyDungeon_id = intValue;
                 continue;
@@ -353,7 +353,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.minFault = intValue;
                 continue;
@@ -368,7 +368,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.win = intValue;
                 continue;
@@ -383,7 +383,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.lose = intValue;
                 continue;
@@ -398,7 +398,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.randomCode = intValue;
                 continue;
@@ -433,7 +433,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id0 = longValue;
                 continue;
@@ -448,7 +448,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id1 = longValue;
                 continue;
@@ -463,7 +463,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id2 = longValue;
                 continue;
@@ -478,7 +478,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id3 = longValue;
                 continue;
@@ -493,7 +493,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id4 = longValue;
                 continue;
@@ -535,16 +535,16 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         long playerId = value.player_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(playerId, writer);
         int infiniteTowerId = value.infiniteTower_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(infiniteTowerId, writer);
         int minFault = value.minFault;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(minFault, writer);
         int randomCode = value.randomCode;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(randomCode, writer);
         // Each of the four strings is written only when non-null. On read, an absent field leaves
         // the target member unchanged.
@@ -579,39 +579,39 @@ public sealed partial class ModelSerializer : TypeModel
         // Attack character ids occupy fields 9 to 13 and extra character ids fields 14 to 18, in
         // slot order 0 to 4. The reader maps the same numbers back.
         long atkCharId0 = value.p_atkChar_id0;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt64(atkCharId0, writer);
         long atkCharId1 = value.p_atkChar_id1;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt64(atkCharId1, writer);
         long atkCharId2 = value.p_atkChar_id2;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt64(atkCharId2, writer);
         long atkCharId3 = value.p_atkChar_id3;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt64(atkCharId3, writer);
         long atkCharId4 = value.p_atkChar_id4;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt64(atkCharId4, writer);
         long extCharId0 = value.p_extChar_id0;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt64(extCharId0, writer);
         long extCharId1 = value.p_extChar_id1;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt64(extCharId1, writer);
         long extCharId2 = value.p_extChar_id2;
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt64(extCharId2, writer);
         long extCharId3 = value.p_extChar_id3;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteInt64(extCharId3, writer);
         long extCharId4 = value.p_extChar_id4;
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
         ProtoWriter.WriteInt64(extCharId4, writer);
         // btPwr is written last as field 19. Its position in the stream does not matter to the
         // reader, but its number does.
         int btPwr = value.btPwr;
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
         ProtoWriter.WriteInt32(btPwr, writer);
         ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -634,7 +634,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.player_id = longValue;
                 continue;
@@ -650,7 +650,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.infiniteTower_id = intValue;
                 continue;
@@ -665,7 +665,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.minFault = intValue;
                 continue;
@@ -680,7 +680,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 intValue = reader.ReadInt32();
                 value.randomCode = intValue;
                 continue;
@@ -769,7 +769,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_atkChar_id0 = longValue;
                 continue;
@@ -784,7 +784,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_atkChar_id1 = longValue;
                 continue;
@@ -799,7 +799,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_atkChar_id2 = longValue;
                 continue;
@@ -814,7 +814,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_atkChar_id3 = longValue;
                 continue;
@@ -829,7 +829,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_atkChar_id4 = longValue;
                 continue;
@@ -844,7 +844,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_extChar_id0 = longValue;
                 continue;
@@ -859,7 +859,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_extChar_id1 = longValue;
                 continue;
@@ -874,7 +874,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_extChar_id2 = longValue;
                 continue;
@@ -889,7 +889,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_extChar_id3 = longValue;
                 continue;
@@ -904,7 +904,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 long longValue = reader.ReadInt64();
                 value.p_extChar_id4 = longValue;
                 continue;
@@ -919,7 +919,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 // btPwr shares intValue with the other int fields. It is read as a 32-bit varint,
                 // so it must fit in an int.
                 intValue = reader.ReadInt32();
@@ -962,7 +962,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         // The rank is always written, so a rank of 0 is still present on the wire.
         int rank = value.rank;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(rank, writer);
         SELBETO.OtherPlayer otherPlayer = value.otherPlayer;
         if (otherPlayer != null)
@@ -1009,7 +1009,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Varint);
+                reader.Hint(WireType.Variant);
                 int rank = reader.ReadInt32();
                 value.rank = rank;
                 continue;

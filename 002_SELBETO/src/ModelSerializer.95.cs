@@ -11,7 +11,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// existing instance in value to be filled. If value is a non-null object of another type, the
     /// cast in the matching case throws InvalidCastException before any byte is read.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source) {
+    protected override object Deserialize(int key, object value, ProtoReader source) {
         // Dispatch is a plain integer switch, so inserting a type in the middle of the list shifts
         // every later key. New types should get the next free number after 754 rather than reuse
         // or renumber an existing one.

@@ -17,7 +17,7 @@ public sealed partial class ModelSerializer : TypeModel
 		Int64? guild_id = obj.guild_id;
 		// The header byte is (field << 3) | wire type. Field 1 as Varint gives 0x08 and field 2 as
 		// String gives 0x12. Every field up to 15 fits in one byte.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// The cast unwraps the nullable, so guild_id must have a value. A null Int64? throws
 		// InvalidOperationException here, after the field header has already gone out. Numeric
 		// fields are always emitted, zero included.
@@ -33,7 +33,7 @@ public sealed partial class ModelSerializer : TypeModel
 		}
 
 		Int32? abilityLv_id = obj.abilityLv_id;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		// A negative Int32 is sign-extended to a ten-byte varint, so abilityLv_id = -1 costs 10
 		// bytes on the wire while 1 costs a single byte.
 		ProtoWriter.WriteInt32((int)abilityLv_id, writer);
@@ -60,7 +60,7 @@ public sealed partial class ModelSerializer : TypeModel
 		}
 
 		Int32? maxAbilityLv_id = obj.maxAbilityLv_id;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)maxAbilityLv_id, writer);
 
 		// Unknown fields captured by Read are replayed after the known ones. This is what lets a
@@ -90,7 +90,7 @@ public sealed partial class ModelSerializer : TypeModel
 					obj = tmp;
 				}
 				// Hint matches the Varint encoding Write uses for this field.
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int64 value = reader.ReadInt64();
 				// If field 1 appears more than once, the last value read wins. The same holds for
 				// every scalar field below.
@@ -119,7 +119,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp3, reader);
 					obj = tmp3;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.abilityLv_id = value2;
 			}
@@ -173,7 +173,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp7, reader);
 					obj = tmp7;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.maxAbilityLv_id = value2;
 			}
@@ -302,7 +302,7 @@ public sealed partial class ModelSerializer : TypeModel
 		// player_id is the only known field of this message and is always written, so it must have
 		// a value.
 		Int64? player_id = obj.player_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64((long)player_id, writer);
 
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -321,7 +321,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp, reader);
 					obj = tmp;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int64 value = reader.ReadInt64();
 				obj.player_id = value;
 			}
@@ -356,11 +356,11 @@ public sealed partial class ModelSerializer : TypeModel
 		// guild_id and every Int32? in this message are cast unconditionally and must be non-null.
 		// Only the string fields may be left null.
 		Int64? guild_id = obj.guild_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64((long)guild_id, writer);
 
 		Int32? guildLv_id = obj.guildLv_id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)guildLv_id, writer);
 
 		string tag = obj.tag;
@@ -385,15 +385,15 @@ public sealed partial class ModelSerializer : TypeModel
 		}
 
 		Int32? memberCnt = obj.memberCnt;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)memberCnt, writer);
 
 		Int32? maxMemberCnt = obj.maxMemberCnt;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)maxMemberCnt, writer);
 
 		Int32? joinSetting = obj.joinSetting;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)joinSetting, writer);
 
 		string country_id = obj.country_id;
@@ -405,15 +405,15 @@ public sealed partial class ModelSerializer : TypeModel
 
 		Int32? flag1_0 = obj.flag1_0;
 		// Field 10 as Varint gives header 0x50, still a single byte like every field up to 15.
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)flag1_0, writer);
 
 		Int32? flag1_1 = obj.flag1_1;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)flag1_1, writer);
 
 		Int32? flag1_2 = obj.flag1_2;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)flag1_2, writer);
 
 		string motto = obj.motto;
@@ -447,7 +447,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp, reader);
 					obj = tmp;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int64 value = reader.ReadInt64();
 				obj.guild_id = value;
 			}
@@ -459,7 +459,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp2, reader);
 					obj = tmp2;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.guildLv_id = value2;
 			}
@@ -513,7 +513,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp6, reader);
 					obj = tmp6;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.memberCnt = value2;
 			}
@@ -525,7 +525,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp7, reader);
 					obj = tmp7;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.maxMemberCnt = value2;
 			}
@@ -537,7 +537,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp8, reader);
 					obj = tmp8;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.joinSetting = value2;
 			}
@@ -563,7 +563,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp10, reader);
 					obj = tmp10;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.flag1_0 = value2;
 			}
@@ -575,7 +575,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp11, reader);
 					obj = tmp11;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.flag1_1 = value2;
 			}
@@ -587,7 +587,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp12, reader);
 					obj = tmp12;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.flag1_2 = value2;
 			}
@@ -820,15 +820,15 @@ public sealed partial class ModelSerializer : TypeModel
 		// guild_id, player_id and every Int32? below must have values. Only nickname may be null,
 		// in which case field 4 is omitted.
 		Int64? guild_id = obj.guild_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64((long)guild_id, writer);
 
 		Int64? player_id = obj.player_id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64((long)player_id, writer);
 
 		Int32? playerLv_id = obj.playerLv_id;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)playerLv_id, writer);
 
 		string nickname = obj.nickname;
@@ -839,17 +839,17 @@ public sealed partial class ModelSerializer : TypeModel
 		}
 
 		Int32? castleLv_id = obj.castleLv_id;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)castleLv_id, writer);
 
 		Int32? profile_char_id = obj.profile_char_id;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)profile_char_id, writer);
 
 		// profile_charEv_id is always written as field 7, so a zero value still costs two bytes:
 		// the header and a one-byte varint.
 		Int32? profile_charEv_id = obj.profile_charEv_id;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)profile_charEv_id, writer);
 
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -868,7 +868,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp, reader);
 					obj = tmp;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int64 value = reader.ReadInt64();
 				obj.guild_id = value;
 			}
@@ -880,7 +880,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp2, reader);
 					obj = tmp2;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int64 value = reader.ReadInt64();
 				obj.player_id = value;
 			}
@@ -892,7 +892,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp3, reader);
 					obj = tmp3;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.playerLv_id = value2;
 			}
@@ -918,7 +918,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp5, reader);
 					obj = tmp5;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.castleLv_id = value2;
 			}
@@ -930,7 +930,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp6, reader);
 					obj = tmp6;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.profile_char_id = value2;
 			}
@@ -942,7 +942,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(tmp7, reader);
 					obj = tmp7;
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.Variant);
 				Int32 value2 = reader.ReadInt32();
 				obj.profile_charEv_id = value2;
 			}

@@ -1,4 +1,3 @@
-using BaseCommon;
 using ProtoBuf;
 
 namespace DRAVAVEL

@@ -1,5 +1,4 @@
 using System;
-using BaseCommon;
 using SELBETO;
 using DRAVAVEL;
 using ProtoBuf;

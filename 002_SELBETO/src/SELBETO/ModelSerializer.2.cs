@@ -3,8 +3,7 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-namespace SELBETO
-{
+using SELBETO;
     public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     {
         #region Write Cells
@@ -731,4 +730,3 @@ namespace SELBETO
         }
         #endregion
     }
-}

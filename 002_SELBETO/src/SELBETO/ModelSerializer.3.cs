@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 
-namespace SELBETO
-{
+using SELBETO;
     #region serializer
 
     /// <summary>
@@ -11,7 +10,7 @@ namespace SELBETO
     /// agree on field numbers and wire types. Changing a number or wire type on one side only will
     /// break decoding of data written by the other side.
     /// </summary>
-    public sealed class ModelSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     {
         private static void Write(TakeAttendanceRewardErr a, ProtoBuf.ProtoWriter b)
         {
@@ -959,4 +958,3 @@ namespace SELBETO
 
     #endregion
 
-}

@@ -4,8 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021
-namespace SELBETO
-{
+using SELBETO;
 	public sealed partial class ModelSerializer : TypeModel {
 		/// <summary>
 		/// Reads a RollingNotify from the stream, filling the passed instance when one is given, or
@@ -604,5 +603,4 @@ namespace SELBETO
 			ProtoWriter.AppendExtensionData(param, dest);
 		}
 	}
-}
 #pragma warning restore CS1591, CS0612, CS3021

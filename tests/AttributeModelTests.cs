@@ -1,0 +1,25 @@
+using System.IO;
+using ProtoBuf;
+using SELBETO;
+using Xunit;
+
+public class AttributeModelTests
+{
+    static T RoundTrip<T>(T value)
+    {
+        var stream = new MemoryStream();
+        Serializer.Serialize(stream, value);
+        stream.Position = 0;
+        return Serializer.Deserialize<T>(stream);
+    }
+
+    [Fact]
+    public void ResultRandomMasterNpcMoveKeepsCodeTextAndInfo()
+    {
+        var back = RoundTrip(new ResultRandomMasterNpcMove { resultCode = -2, resultText = "moved", info = new RandomMasterInfo() });
+
+        Assert.Equal(-2, back.resultCode);
+        Assert.Equal("moved", back.resultText);
+        Assert.NotNull(back.info);
+    }
+}
