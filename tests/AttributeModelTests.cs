@@ -22,4 +22,13 @@ public class AttributeModelTests
         Assert.Equal("moved", back.resultText);
         Assert.NotNull(back.info);
     }
+
+    [Fact]
+    public void GetNextMarketNewsListKeepsFromAndMails()
+    {
+        var back = RoundTrip(new DRAVAVEL.GetNextMarketNewsList { from = -5, mails = new DRAVAVEL.MarketNewsList() });
+
+        Assert.Equal(-5, back.from);
+        Assert.NotNull(back.mails);
+    }
 }

@@ -39,9 +39,9 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(value2, b);
 					a = value2;
 				}
-				// The hint tells the reader to treat field 1 as a varint before ReadInt64 decodes
+				// The hint tells the reader to treat field 1 as a zigzag varint before ReadInt64 decodes
 				// it.
-				b.Hint(WireType.Variant);
+				b.Hint(WireType.SignedVariant);
 				long num2 = b.ReadInt64();
 				a.player_id = num2;
 			}

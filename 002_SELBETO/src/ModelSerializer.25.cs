@@ -129,9 +129,9 @@ public sealed partial class ModelSerializer : TypeModel
                                                                                             ProtoReader.NoteObject(_, reader);
                                                                                         }
                                                                                         // The hint tells the reader the expected wire type
-                                                                                        // is a varint, so it reads the value as a plain
+                                                                                        // is a zigzag varint, so it reads the value as a signed
                                                                                         // variable-length integer.
-                                                                                        reader.Hint(WireType.Variant);
+                                                                                        reader.Hint(WireType.SignedVariant);
                                                                                         num2 = reader.ReadInt32();
                                                                                         _.playerLv_id = num2;
                                                                                     }
@@ -157,7 +157,7 @@ public sealed partial class ModelSerializer : TypeModel
                                                                                     _ = new ServerList();
                                                                                     ProtoReader.NoteObject(_, reader);
                                                                                 }
-                                                                                reader.Hint(WireType.Variant);
+                                                                                reader.Hint(WireType.SignedVariant);
                                                                                 // player_id is read as a 64-bit value. It is the
                                                                                 // only integer field in this message that is not
                                                                                 // 32-bit.
@@ -228,7 +228,7 @@ public sealed partial class ModelSerializer : TypeModel
                                                                 _ = new ServerList();
                                                                 ProtoReader.NoteObject(_, reader);
                                                             }
-                                                            reader.Hint(WireType.Variant);
+                                                            reader.Hint(WireType.SignedVariant);
                                                             num2 = reader.ReadInt32();
                                                             _.flag1_2 = num2;
                                                         }
@@ -240,7 +240,7 @@ public sealed partial class ModelSerializer : TypeModel
                                                             _ = new ServerList();
                                                             ProtoReader.NoteObject(_, reader);
                                                         }
-                                                        reader.Hint(WireType.Variant);
+                                                        reader.Hint(WireType.SignedVariant);
                                                         num2 = reader.ReadInt32();
                                                         _.flag1_1 = num2;
                                                     }
@@ -252,7 +252,7 @@ public sealed partial class ModelSerializer : TypeModel
                                                         _ = new ServerList();
                                                         ProtoReader.NoteObject(_, reader);
                                                     }
-                                                    reader.Hint(WireType.Variant);
+                                                    reader.Hint(WireType.SignedVariant);
                                                     num2 = reader.ReadInt32();
                                                     _.flag1_0 = num2;
                                                 }
@@ -264,7 +264,7 @@ public sealed partial class ModelSerializer : TypeModel
                                                     _ = new ServerList();
                                                     ProtoReader.NoteObject(_, reader);
                                                 }
-                                                reader.Hint(WireType.Variant);
+                                                reader.Hint(WireType.SignedVariant);
                                                 num2 = reader.ReadInt32();
                                                 _.flag0 = num2;
                                             }
@@ -276,7 +276,7 @@ public sealed partial class ModelSerializer : TypeModel
                                                 _ = new ServerList();
                                                 ProtoReader.NoteObject(_, reader);
                                             }
-                                            reader.Hint(WireType.Variant);
+                                            reader.Hint(WireType.SignedVariant);
                                             num2 = reader.ReadInt32();
                                             _.guildLv_id = num2;
                                         }
@@ -302,7 +302,7 @@ public sealed partial class ModelSerializer : TypeModel
                                         _ = new ServerList();
                                         ProtoReader.NoteObject(_, reader);
                                     }
-                                    reader.Hint(WireType.Variant);
+                                    reader.Hint(WireType.SignedVariant);
                                     num2 = reader.ReadInt32();
                                     _.playerCnt = num2;
                                 }
@@ -314,7 +314,7 @@ public sealed partial class ModelSerializer : TypeModel
                                     _ = new ServerList();
                                     ProtoReader.NoteObject(_, reader);
                                 }
-                                reader.Hint(WireType.Variant);
+                                reader.Hint(WireType.SignedVariant);
                                 num2 = reader.ReadInt32();
                                 _.moveToServerKey = num2;
                             }
@@ -326,7 +326,7 @@ public sealed partial class ModelSerializer : TypeModel
                                 _ = new ServerList();
                                 ProtoReader.NoteObject(_, reader);
                             }
-                            reader.Hint(WireType.Variant);
+                            reader.Hint(WireType.SignedVariant);
                             num2 = reader.ReadInt32();
                             _.playerCntWarning2 = num2;
                         }
@@ -338,7 +338,7 @@ public sealed partial class ModelSerializer : TypeModel
                             _ = new ServerList();
                             ProtoReader.NoteObject(_, reader);
                         }
-                        reader.Hint(WireType.Variant);
+                        reader.Hint(WireType.SignedVariant);
                         num2 = reader.ReadInt32();
                         _.playerCntWarning1 = num2;
                     }
@@ -350,7 +350,7 @@ public sealed partial class ModelSerializer : TypeModel
                         _ = new ServerList();
                         ProtoReader.NoteObject(_, reader);
                     }
-                    reader.Hint(WireType.Variant);
+                    reader.Hint(WireType.SignedVariant);
                     num2 = reader.ReadInt32();
                     _.playerCntWarning0 = num2;
                 }
@@ -362,7 +362,7 @@ public sealed partial class ModelSerializer : TypeModel
                     _ = new ServerList();
                     ProtoReader.NoteObject(_, reader);
                 }
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 num2 = reader.ReadInt32();
                 _.serverKey = num2;
             }
@@ -1057,7 +1057,7 @@ public sealed partial class ModelSerializer : TypeModel
 		}
 
 		long num = obj.player_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt64(num, writer);
 
 		string text = obj.nickname;

@@ -21,8 +21,8 @@ public sealed partial class ModelSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    // Field 1 was written as a TwosComplement varint; the hint makes ReadInt64
-                    // decode it that way rather than as zigzag.
+                    // Field 1 was written as a zigzag varint; the hint makes ReadInt64
+                    // decode it that way rather than as TwosComplement.
                     reader.Hint(WireType.SignedVariant);
                     value.player_id = reader.ReadInt64();
                     break;

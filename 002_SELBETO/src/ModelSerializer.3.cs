@@ -55,10 +55,10 @@ public sealed partial class ModelSerializer:TypeModel{
 												ProtoReader.NoteObject(obj2, reader);
 												obj = obj2;
 											}
-											// Hint tells the reader to expect a varint for this
+											// Hint tells the reader to expect a zigzag varint for this
 											// field. A field declared with another wire type would
 											// not match the type hinted here.
-											reader.Hint(ProtoBuf.WireType.Variant);
+											reader.Hint(ProtoBuf.WireType.SignedVariant);
 											long p4 = reader.ReadInt64();
 											obj.p4 = p4;
 										}
@@ -71,7 +71,7 @@ public sealed partial class ModelSerializer:TypeModel{
 											ProtoReader.NoteObject(obj2, reader);
 											obj = obj2;
 										}
-										reader.Hint(ProtoBuf.WireType.Variant);
+										reader.Hint(ProtoBuf.WireType.SignedVariant);
 										long p3 = reader.ReadInt64();
 										obj.p3 = p3;
 									}
@@ -84,7 +84,7 @@ public sealed partial class ModelSerializer:TypeModel{
 										ProtoReader.NoteObject(obj2, reader);
 										obj = obj2;
 									}
-									reader.Hint(ProtoBuf.WireType.Variant);
+									reader.Hint(ProtoBuf.WireType.SignedVariant);
 									long p2 = reader.ReadInt64();
 									obj.p2 = p2;
 								}
@@ -97,7 +97,7 @@ public sealed partial class ModelSerializer:TypeModel{
 									ProtoReader.NoteObject(obj2, reader);
 									obj = obj2;
 								}
-								reader.Hint(ProtoBuf.WireType.Variant);
+								reader.Hint(ProtoBuf.WireType.SignedVariant);
 								long p1 = reader.ReadInt64();
 								obj.p1 = p1;
 							}
@@ -110,7 +110,7 @@ public sealed partial class ModelSerializer:TypeModel{
 								ProtoReader.NoteObject(obj2, reader);
 								obj = obj2;
 							}
-							reader.Hint(ProtoBuf.WireType.Variant);
+							reader.Hint(ProtoBuf.WireType.SignedVariant);
 							long p0 = reader.ReadInt64();
 							obj.p0 = p0;
 						}
@@ -123,7 +123,7 @@ public sealed partial class ModelSerializer:TypeModel{
 							ProtoReader.NoteObject(obj2, reader);
 							obj = obj2;
 						}
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						long charId = reader.ReadInt64();
 						obj.p_char_id = charId;
 					}
@@ -136,7 +136,7 @@ public sealed partial class ModelSerializer:TypeModel{
 						ProtoReader.NoteObject(obj2, reader);
 						obj = obj2;
 					}
-					reader.Hint(ProtoBuf.WireType.Variant);
+					reader.Hint(ProtoBuf.WireType.SignedVariant);
 					// The server key is an Int32 varint. A value outside the 32-bit range in the
 					// stream cannot fit this member.
 					int serverKey = reader.ReadInt32();
@@ -151,7 +151,7 @@ public sealed partial class ModelSerializer:TypeModel{
 					ProtoReader.NoteObject(obj2, reader);
 					obj = obj2;
 				}
-				reader.Hint(ProtoBuf.WireType.Variant);
+				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				long pid = reader.ReadInt64();
 				obj.player_id = pid;
 			}

@@ -17,10 +17,6 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                     // NoteObject registers it with the reader so that reference tracking sees the
                     // same instance the caller receives.
                     if(obj == null) { SELBETO.GetArenaHistoryDetailOk __t = new SELBETO.GetArenaHistoryDetailOk(); global::ProtoBuf.ProtoReader.NoteObject(__t, reader); obj = __t;}
-                    // Hint sets the expected encoding to zigzag, so small negative values decode
-                    // correctly. The writer side must use SignedVariant for this field too, or the
-                    // values will decode wrongly.
-                    reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                     long val = reader.ReadInt64();
                     obj.arena_id = val;
                     break;
@@ -28,7 +24,6 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 2:
                 {
                     if(obj == null) { SELBETO.GetArenaHistoryDetailOk __t = new SELBETO.GetArenaHistoryDetailOk(); global::ProtoBuf.ProtoReader.NoteObject(__t, reader); obj = __t;}
-                    reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                     int val = reader.ReadInt32();
                     obj.arenaBatch_id = val;
                     break;
@@ -36,7 +31,6 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 3:
                 {
                     if(obj == null) { SELBETO.GetArenaHistoryDetailOk __t = new SELBETO.GetArenaHistoryDetailOk(); global::ProtoBuf.ProtoReader.NoteObject(__t, reader); obj = __t;}
-                    reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                     int val = reader.ReadInt32();
                     obj.atkWin = val;
                     break;
@@ -142,7 +136,6 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 10:
                 {
                     if(obj == null) { SELBETO.GetArenaHistoryDetailOk __t = new SELBETO.GetArenaHistoryDetailOk(); global::ProtoBuf.ProtoReader.NoteObject(__t, reader); obj = __t;}
-                    reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                     int val = reader.ReadInt32();
                     obj.result = val;
                     break;

@@ -925,16 +925,16 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GachaSchedule), value.GetType());
 		}
 		int gachaSchedule_id = value.gachaSchedule_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(gachaSchedule_id, writer);
 		int state = value.state;
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(state, writer);
 		int gachaSlotIdx = value.gachaSlotIdx;
-		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(gachaSlotIdx, writer);
 		int gacha_id = value.gacha_id;
-		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(gacha_id, writer);
 		string dailyLimitBuyCntItem_id = value.dailyLimitBuyCntItem_id;
 		if (dailyLimitBuyCntItem_id != null)
@@ -943,7 +943,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoWriter.WriteString(dailyLimitBuyCntItem_id, writer);
 		}
 		int cooltime = value.cooltime;
-		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(cooltime, writer);
 		string openWeekField = value.openWeekField;
 		if (openWeekField != null)
@@ -965,5 +965,935 @@ public sealed partial class ModelSerializer : TypeModel
 		}
 		// Unknown fields read earlier are written back after field 9.
 		ProtoWriter.AppendExtensionData(value, writer);
+	}
+
+	/// <summary>
+	/// Reads a GachaSchedule. The int fields are zigzag, as the ProtoMember attributes declare.
+	/// </summary>
+	private static GachaSchedule Read(GachaSchedule value, ProtoReader reader)
+	{
+		int header;
+		while ((header = reader.ReadFieldHeader()) > 0)
+		{
+			switch (header)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					GachaSchedule created = new GachaSchedule();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.Hint(WireType.SignedVariant);
+				int intValue = reader.ReadInt32();
+				value.gachaSchedule_id = intValue;
+				break;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					GachaSchedule created = new GachaSchedule();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.Hint(WireType.SignedVariant);
+				int intValue = reader.ReadInt32();
+				value.state = intValue;
+				break;
+			}
+			case 3:
+			{
+				if (value == null)
+				{
+					GachaSchedule created = new GachaSchedule();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.Hint(WireType.SignedVariant);
+				int intValue = reader.ReadInt32();
+				value.gachaSlotIdx = intValue;
+				break;
+			}
+			case 4:
+			{
+				if (value == null)
+				{
+					GachaSchedule created = new GachaSchedule();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.Hint(WireType.SignedVariant);
+				int intValue = reader.ReadInt32();
+				value.gacha_id = intValue;
+				break;
+			}
+			case 5:
+			{
+				if (value == null)
+				{
+					GachaSchedule created = new GachaSchedule();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					value.dailyLimitBuyCntItem_id = text;
+				}
+				break;
+			}
+			case 6:
+			{
+				if (value == null)
+				{
+					GachaSchedule created = new GachaSchedule();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.Hint(WireType.SignedVariant);
+				int intValue = reader.ReadInt32();
+				value.cooltime = intValue;
+				break;
+			}
+			case 7:
+			{
+				if (value == null)
+				{
+					GachaSchedule created = new GachaSchedule();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					value.openWeekField = text;
+				}
+				break;
+			}
+			case 8:
+			{
+				if (value == null)
+				{
+					GachaSchedule created = new GachaSchedule();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					value.startDate = text;
+				}
+				break;
+			}
+			case 9:
+			{
+				if (value == null)
+				{
+					GachaSchedule created = new GachaSchedule();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					value.endDate = text;
+				}
+				break;
+			}
+			default:
+				if (value == null)
+				{
+					GachaSchedule created = new GachaSchedule();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.AppendExtensionData(value);
+				break;
+			}
+		}
+		if (value == null)
+		{
+			GachaSchedule created = new GachaSchedule();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Writes GetGachaScheduleOk: count in field 1, then one field-2 record per schedule.
+	/// </summary>
+	private static void Write(GetGachaScheduleOk value, ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(GetGachaScheduleOk))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetGachaScheduleOk), value.GetType());
+		}
+		int count = value.count;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
+		ProtoWriter.WriteInt32(count, writer);
+		List<GachaSchedule> gachaSchedules = value.gachaSchedules;
+		if (gachaSchedules != null)
+		{
+			foreach (GachaSchedule current in gachaSchedules)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken sub = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
+				ProtoWriter.EndSubItem(sub, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData(value, writer);
+	}
+
+	/// <summary>
+	/// Reads GetGachaScheduleOk. Schedules are appended to the list the instance already holds.
+	/// </summary>
+	private static GetGachaScheduleOk Read(GetGachaScheduleOk value, ProtoReader reader)
+	{
+		int header;
+		while ((header = reader.ReadFieldHeader()) > 0)
+		{
+			switch (header)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					GetGachaScheduleOk created = new GetGachaScheduleOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.Hint(WireType.SignedVariant);
+				int intValue = reader.ReadInt32();
+				value.count = intValue;
+				break;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					GetGachaScheduleOk created = new GetGachaScheduleOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				List<GachaSchedule> list = value.gachaSchedules;
+				if (list == null)
+				{
+					list = new List<GachaSchedule>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					SubItemToken sub = ProtoReader.StartSubItem(reader);
+					GachaSchedule item = Read((GachaSchedule)null, reader);
+					ProtoReader.EndSubItem(sub, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			default:
+				if (value == null)
+				{
+					GetGachaScheduleOk created = new GetGachaScheduleOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.AppendExtensionData(value);
+				break;
+			}
+		}
+		if (value == null)
+		{
+			GetGachaScheduleOk created = new GetGachaScheduleOk();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Error reply: resultCode (zigzag) in field 1, resultText in field 2 when not null.
+	/// </summary>
+	private static void Write(GetGachaScheduleErr value, ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(GetGachaScheduleErr))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetGachaScheduleErr), value.GetType());
+		}
+		int resultCode = value.resultCode;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
+		ProtoWriter.WriteInt32(resultCode, writer);
+		string resultText = value.resultText;
+		if (resultText != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(resultText, writer);
+		}
+		ProtoWriter.AppendExtensionData(value, writer);
+	}
+
+	/// <summary>
+	/// Reads GetGachaScheduleErr.
+	/// </summary>
+	private static GetGachaScheduleErr Read(GetGachaScheduleErr value, ProtoReader reader)
+	{
+		int header;
+		while ((header = reader.ReadFieldHeader()) > 0)
+		{
+			switch (header)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					GetGachaScheduleErr created = new GetGachaScheduleErr();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.Hint(WireType.SignedVariant);
+				int intValue = reader.ReadInt32();
+				value.resultCode = intValue;
+				break;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					GetGachaScheduleErr created = new GetGachaScheduleErr();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					value.resultText = text;
+				}
+				break;
+			}
+			default:
+				if (value == null)
+				{
+					GetGachaScheduleErr created = new GetGachaScheduleErr();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.AppendExtensionData(value);
+				break;
+			}
+		}
+		if (value == null)
+		{
+			GetGachaScheduleErr created = new GetGachaScheduleErr();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Writes RunGachaOk. Null sub-messages and null lists are left off the wire.
+	/// </summary>
+	private static void Write(RunGachaOk value, ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(RunGachaOk))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(RunGachaOk), value.GetType());
+		}
+		Inven inven = value.inven;
+		if (inven != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken sub = ProtoWriter.StartSubItem(inven, writer);
+			Write(inven, writer);
+			ProtoWriter.EndSubItem(sub, writer);
+		}
+		List<SELBETO.Char> chars = value.chars;
+		if (chars != null)
+		{
+			foreach (SELBETO.Char current in chars)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken sub = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
+				ProtoWriter.EndSubItem(sub, writer);
+			}
+		}
+		List<Herobook> herobooks = value.herobooks;
+		if (herobooks != null)
+		{
+			foreach (Herobook current in herobooks)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				SubItemToken sub = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
+				ProtoWriter.EndSubItem(sub, writer);
+			}
+		}
+		Build build = value.build;
+		if (build != null)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			SubItemToken sub = ProtoWriter.StartSubItem(build, writer);
+			Write(build, writer);
+			ProtoWriter.EndSubItem(sub, writer);
+		}
+		BuyCnt buyCnt = value.buyCnt;
+		if (buyCnt != null)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+			SubItemToken sub = ProtoWriter.StartSubItem(buyCnt, writer);
+			Write(buyCnt, writer);
+			ProtoWriter.EndSubItem(sub, writer);
+		}
+		ProtoWriter.AppendExtensionData(value, writer);
+	}
+
+	/// <summary>
+	/// Reads RunGachaOk. Sub-messages merge into the current values; list entries are appended.
+	/// </summary>
+	private static RunGachaOk Read(RunGachaOk value, ProtoReader reader)
+	{
+		int header;
+		while ((header = reader.ReadFieldHeader()) > 0)
+		{
+			switch (header)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					RunGachaOk created = new RunGachaOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				Inven existing = value.inven;
+				SubItemToken sub = ProtoReader.StartSubItem(reader);
+				Inven result = Read(existing, reader);
+				ProtoReader.EndSubItem(sub, reader);
+				if (result != null)
+				{
+					value.inven = result;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					RunGachaOk created = new RunGachaOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				List<SELBETO.Char> list = value.chars;
+				if (list == null)
+				{
+					list = new List<SELBETO.Char>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					SubItemToken sub = ProtoReader.StartSubItem(reader);
+					SELBETO.Char item = Read((SELBETO.Char)null, reader);
+					ProtoReader.EndSubItem(sub, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			case 3:
+			{
+				if (value == null)
+				{
+					RunGachaOk created = new RunGachaOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				List<Herobook> list = value.herobooks;
+				if (list == null)
+				{
+					list = new List<Herobook>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					SubItemToken sub = ProtoReader.StartSubItem(reader);
+					Herobook item = Read((Herobook)null, reader);
+					ProtoReader.EndSubItem(sub, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			case 4:
+			{
+				if (value == null)
+				{
+					RunGachaOk created = new RunGachaOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				Build existing = value.build;
+				SubItemToken sub = ProtoReader.StartSubItem(reader);
+				Build result = Read(existing, reader);
+				ProtoReader.EndSubItem(sub, reader);
+				if (result != null)
+				{
+					value.build = result;
+				}
+				break;
+			}
+			case 5:
+			{
+				if (value == null)
+				{
+					RunGachaOk created = new RunGachaOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				BuyCnt existing = value.buyCnt;
+				SubItemToken sub = ProtoReader.StartSubItem(reader);
+				BuyCnt result = Read(existing, reader);
+				ProtoReader.EndSubItem(sub, reader);
+				if (result != null)
+				{
+					value.buyCnt = result;
+				}
+				break;
+			}
+			default:
+				if (value == null)
+				{
+					RunGachaOk created = new RunGachaOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.AppendExtensionData(value);
+				break;
+			}
+		}
+		if (value == null)
+		{
+			RunGachaOk created = new RunGachaOk();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Error reply for RunGacha, same layout as GetGachaScheduleErr.
+	/// </summary>
+	private static void Write(RunGachaErr value, ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(RunGachaErr))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(RunGachaErr), value.GetType());
+		}
+		int resultCode = value.resultCode;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
+		ProtoWriter.WriteInt32(resultCode, writer);
+		string resultText = value.resultText;
+		if (resultText != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(resultText, writer);
+		}
+		ProtoWriter.AppendExtensionData(value, writer);
+	}
+
+	/// <summary>
+	/// Reads RunGachaErr.
+	/// </summary>
+	private static RunGachaErr Read(RunGachaErr value, ProtoReader reader)
+	{
+		int header;
+		while ((header = reader.ReadFieldHeader()) > 0)
+		{
+			switch (header)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					RunGachaErr created = new RunGachaErr();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.Hint(WireType.SignedVariant);
+				int intValue = reader.ReadInt32();
+				value.resultCode = intValue;
+				break;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					RunGachaErr created = new RunGachaErr();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					value.resultText = text;
+				}
+				break;
+			}
+			default:
+				if (value == null)
+				{
+					RunGachaErr created = new RunGachaErr();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.AppendExtensionData(value);
+				break;
+			}
+		}
+		if (value == null)
+		{
+			RunGachaErr created = new RunGachaErr();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Writes LvupHoroscopeOk: inven and charInfo when not null, the two rewards always.
+	/// </summary>
+	private static void Write(LvupHoroscopeOk value, ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(LvupHoroscopeOk))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(LvupHoroscopeOk), value.GetType());
+		}
+		Inven inven = value.inven;
+		if (inven != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken sub = ProtoWriter.StartSubItem(inven, writer);
+			Write(inven, writer);
+			ProtoWriter.EndSubItem(sub, writer);
+		}
+		SELBETO.Char charInfo = value.charInfo;
+		if (charInfo != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			SubItemToken sub = ProtoWriter.StartSubItem(charInfo, writer);
+			Write(charInfo, writer);
+			ProtoWriter.EndSubItem(sub, writer);
+		}
+		int rewardQuality = value.rewardQuality;
+		ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer);
+		ProtoWriter.WriteInt32(rewardQuality, writer);
+		int rewardExp = value.rewardExp;
+		ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer);
+		ProtoWriter.WriteInt32(rewardExp, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
+	}
+
+	/// <summary>
+	/// Reads LvupHoroscopeOk.
+	/// </summary>
+	private static LvupHoroscopeOk Read(LvupHoroscopeOk value, ProtoReader reader)
+	{
+		int header;
+		while ((header = reader.ReadFieldHeader()) > 0)
+		{
+			switch (header)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					LvupHoroscopeOk created = new LvupHoroscopeOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				Inven existing = value.inven;
+				SubItemToken sub = ProtoReader.StartSubItem(reader);
+				Inven result = Read(existing, reader);
+				ProtoReader.EndSubItem(sub, reader);
+				if (result != null)
+				{
+					value.inven = result;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					LvupHoroscopeOk created = new LvupHoroscopeOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				SELBETO.Char existing = value.charInfo;
+				SubItemToken sub = ProtoReader.StartSubItem(reader);
+				SELBETO.Char result = Read(existing, reader);
+				ProtoReader.EndSubItem(sub, reader);
+				if (result != null)
+				{
+					value.charInfo = result;
+				}
+				break;
+			}
+			case 3:
+			{
+				if (value == null)
+				{
+					LvupHoroscopeOk created = new LvupHoroscopeOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.Hint(WireType.SignedVariant);
+				int intValue = reader.ReadInt32();
+				value.rewardQuality = intValue;
+				break;
+			}
+			case 4:
+			{
+				if (value == null)
+				{
+					LvupHoroscopeOk created = new LvupHoroscopeOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.Hint(WireType.SignedVariant);
+				int intValue = reader.ReadInt32();
+				value.rewardExp = intValue;
+				break;
+			}
+			default:
+				if (value == null)
+				{
+					LvupHoroscopeOk created = new LvupHoroscopeOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.AppendExtensionData(value);
+				break;
+			}
+		}
+		if (value == null)
+		{
+			LvupHoroscopeOk created = new LvupHoroscopeOk();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Error reply for LvupHoroscope, same layout as the other error replies.
+	/// </summary>
+	private static void Write(LvupHoroscopeErr value, ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(LvupHoroscopeErr))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(LvupHoroscopeErr), value.GetType());
+		}
+		int resultCode = value.resultCode;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
+		ProtoWriter.WriteInt32(resultCode, writer);
+		string resultText = value.resultText;
+		if (resultText != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(resultText, writer);
+		}
+		ProtoWriter.AppendExtensionData(value, writer);
+	}
+
+	/// <summary>
+	/// Reads LvupHoroscopeErr.
+	/// </summary>
+	private static LvupHoroscopeErr Read(LvupHoroscopeErr value, ProtoReader reader)
+	{
+		int header;
+		while ((header = reader.ReadFieldHeader()) > 0)
+		{
+			switch (header)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					LvupHoroscopeErr created = new LvupHoroscopeErr();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.Hint(WireType.SignedVariant);
+				int intValue = reader.ReadInt32();
+				value.resultCode = intValue;
+				break;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					LvupHoroscopeErr created = new LvupHoroscopeErr();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					value.resultText = text;
+				}
+				break;
+			}
+			default:
+				if (value == null)
+				{
+					LvupHoroscopeErr created = new LvupHoroscopeErr();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.AppendExtensionData(value);
+				break;
+			}
+		}
+		if (value == null)
+		{
+			LvupHoroscopeErr created = new LvupHoroscopeErr();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Writes ChangeHoroscopeOk: inven and charInfo when not null, then one field-3 record per rune.
+	/// </summary>
+	private static void Write(ChangeHoroscopeOk value, ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(ChangeHoroscopeOk))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChangeHoroscopeOk), value.GetType());
+		}
+		Inven inven = value.inven;
+		if (inven != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken sub = ProtoWriter.StartSubItem(inven, writer);
+			Write(inven, writer);
+			ProtoWriter.EndSubItem(sub, writer);
+		}
+		SELBETO.Char charInfo = value.charInfo;
+		if (charInfo != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			SubItemToken sub = ProtoWriter.StartSubItem(charInfo, writer);
+			Write(charInfo, writer);
+			ProtoWriter.EndSubItem(sub, writer);
+		}
+		List<Rune> runes = value.runes;
+		if (runes != null)
+		{
+			foreach (Rune current in runes)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				SubItemToken sub = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
+				ProtoWriter.EndSubItem(sub, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData(value, writer);
+	}
+
+	/// <summary>
+	/// Reads ChangeHoroscopeOk. Runes are appended to the existing list.
+	/// </summary>
+	private static ChangeHoroscopeOk Read(ChangeHoroscopeOk value, ProtoReader reader)
+	{
+		int header;
+		while ((header = reader.ReadFieldHeader()) > 0)
+		{
+			switch (header)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					ChangeHoroscopeOk created = new ChangeHoroscopeOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				Inven existing = value.inven;
+				SubItemToken sub = ProtoReader.StartSubItem(reader);
+				Inven result = Read(existing, reader);
+				ProtoReader.EndSubItem(sub, reader);
+				if (result != null)
+				{
+					value.inven = result;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					ChangeHoroscopeOk created = new ChangeHoroscopeOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				SELBETO.Char existing = value.charInfo;
+				SubItemToken sub = ProtoReader.StartSubItem(reader);
+				SELBETO.Char result = Read(existing, reader);
+				ProtoReader.EndSubItem(sub, reader);
+				if (result != null)
+				{
+					value.charInfo = result;
+				}
+				break;
+			}
+			case 3:
+			{
+				if (value == null)
+				{
+					ChangeHoroscopeOk created = new ChangeHoroscopeOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				List<Rune> list = value.runes;
+				if (list == null)
+				{
+					list = new List<Rune>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					SubItemToken sub = ProtoReader.StartSubItem(reader);
+					Rune item = Read((Rune)null, reader);
+					ProtoReader.EndSubItem(sub, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			default:
+				if (value == null)
+				{
+					ChangeHoroscopeOk created = new ChangeHoroscopeOk();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				reader.AppendExtensionData(value);
+				break;
+			}
+		}
+		if (value == null)
+		{
+			ChangeHoroscopeOk created = new ChangeHoroscopeOk();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
+		}
+		return value;
 	}
 }

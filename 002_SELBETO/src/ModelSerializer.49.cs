@@ -33,10 +33,10 @@ public sealed partial class ModelSerializer : TypeModel
                 switch (num)
                 {
                 case 1:
-                    // The hint tells the reader to treat the payload as a varint before the typed
+                    // The hint tells the reader to treat the payload as a zigzag varint before the typed
                     // read. A mismatch with the wire type on the stream surfaces as a read error
                     // rather than a silent misparse.
-                    reader.Hint(WireType.Variant);
+                    reader.Hint(WireType.SignedVariant);
                     value.resultCode = reader.ReadInt32();
                     break;
                 case 2:

@@ -26,7 +26,7 @@ public sealed partial class ModelSerializer : TypeModel {
             if(instance==null) { instance = new SELBETO.GetPlayerRankInfoErr(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             // Hint tells the reader the expected wire type for this field number before the value
             // is read.
-            source.Hint(global::ProtoBuf.WireType.Variant);
+            source.Hint(global::ProtoBuf.WireType.SignedVariant);
                 instance.resultCode = source.ReadInt32();
                 continue;
             case 2:
@@ -495,8 +495,8 @@ public sealed partial class ModelSerializer : TypeModel {
     private static void Write(SELBETO.CheatOk instance, global::ProtoBuf.ProtoWriter dest)
     {
         if(((object)instance).GetType() != typeof(SELBETO.CheatOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.CheatOk), ((object)instance).GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        // The player id is 64-bit, written as a varint.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
+        // The player id is 64-bit, written as a zigzag varint.
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.player_id, dest);
         if (instance.cheatType != null)
         {
@@ -504,9 +504,9 @@ public sealed partial class ModelSerializer : TypeModel {
             // The string is written length-prefixed, as its encoded bytes.
             global::ProtoBuf.ProtoWriter.WriteString(instance.cheatType, dest);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.int0, dest);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.int1, dest);
         if (instance.str0 != null)
         {

@@ -31,10 +31,10 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                // Hint tells the reader to expect a varint for this field before ReadInt64
+                // Hint tells the reader to decode a zigzag varint for this field before ReadInt64
                 // consumes it. Field numbers 1 to 12 here must match the ones used by the writer
                 // for the same type, or values land in the wrong members.
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 // If field 1 appears twice, the later value overwrites the earlier one (last one
                 // wins), as with every scalar field in these readers.
                 long longValue = reader.ReadInt64();
@@ -52,7 +52,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 intValue = reader.ReadInt32();
                 value.pveStage_id = intValue;
                 continue;
@@ -67,7 +67,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 intValue = reader.ReadInt32();
                 value.minFault = intValue;
                 continue;
@@ -82,7 +82,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 intValue = reader.ReadInt32();
                 value.win = intValue;
                 continue;
@@ -97,7 +97,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 intValue = reader.ReadInt32();
                 value.lose = intValue;
                 continue;
@@ -112,7 +112,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 intValue = reader.ReadInt32();
                 value.randomCode = intValue;
                 continue;
@@ -147,7 +147,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id0 = longValue;
                 continue;
@@ -162,7 +162,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id1 = longValue;
                 continue;
@@ -177,7 +177,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id2 = longValue;
                 continue;
@@ -192,7 +192,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id3 = longValue;
                 continue;
@@ -207,7 +207,7 @@ public sealed partial class ModelSerializer : TypeModel
                     value = created;
                 }
 
-                reader.Hint(WireType.Variant);
+                reader.Hint(WireType.SignedVariant);
                 long longValue = reader.ReadInt64();
                 value.p_char_id4 = longValue;
                 continue;

@@ -32,9 +32,9 @@ public sealed partial class ModelSerializer : TypeModel
 			{
 				ProtoReader.NoteObject(instance = new DeleteGotowarInfo(), source);
 			}
-			source.Hint(WireType.Variant);
-			// The ID is read as a 64-bit varint. A value written by WriteInt32 also reads
-			// correctly here, because negative 32-bit values are sign-extended on the wire.
+			source.Hint(WireType.SignedVariant);
+			// The ID is read as a 64-bit zigzag varint. A value written by WriteInt32 also reads
+			// correctly here, because zigzag encodes in-range values the same at either width.
 			long gotowar_id = source.ReadInt64();
 			instance.gotowar_id = gotowar_id;
 		}

@@ -1019,4 +1019,1019 @@ public sealed partial class ModelSerializer : TypeModel
 		ProtoWriter.WriteInt64(mail_id, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
+
+	/// <summary>
+	/// Reads ReadSystemMail: player_id and mail_id, both 64-bit zigzag.
+	/// </summary>
+	private static global::DRAVAVEL.ReadSystemMail Read(global::DRAVAVEL.ReadSystemMail instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (instance == null)
+				{
+					global::DRAVAVEL.ReadSystemMail readSystemMail4 = new global::DRAVAVEL.ReadSystemMail();
+					ProtoReader.NoteObject(readSystemMail4, source);
+					instance = readSystemMail4;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.ReadSystemMail readSystemMail = new global::DRAVAVEL.ReadSystemMail();
+					ProtoReader.NoteObject(readSystemMail, source);
+					instance = readSystemMail;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num1 = source.ReadInt64();
+				instance.player_id = num1;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.ReadSystemMail readSystemMail2 = new global::DRAVAVEL.ReadSystemMail();
+					ProtoReader.NoteObject(readSystemMail2, source);
+					instance = readSystemMail2;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num2 = source.ReadInt64();
+				instance.mail_id = num2;
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			global::DRAVAVEL.ReadSystemMail readSystemMail3 = new global::DRAVAVEL.ReadSystemMail();
+			ProtoReader.NoteObject(readSystemMail3, source);
+			instance = readSystemMail3;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes DeleteSystemMail: player_id in field 1, mail_ids in field 2 when not null.
+	/// </summary>
+	private static void Write(global::DRAVAVEL.DeleteSystemMail instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::DRAVAVEL.DeleteSystemMail))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.DeleteSystemMail), instance.GetType());
+		}
+		long player_id = instance.player_id;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(player_id, dest);
+		string mail_ids = instance.mail_ids;
+		if (mail_ids != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(mail_ids, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Reads DeleteSystemMail. A null string read leaves mail_ids as it was.
+	/// </summary>
+	private static global::DRAVAVEL.DeleteSystemMail Read(global::DRAVAVEL.DeleteSystemMail instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (instance == null)
+				{
+					global::DRAVAVEL.DeleteSystemMail deleteSystemMail4 = new global::DRAVAVEL.DeleteSystemMail();
+					ProtoReader.NoteObject(deleteSystemMail4, source);
+					instance = deleteSystemMail4;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.DeleteSystemMail deleteSystemMail = new global::DRAVAVEL.DeleteSystemMail();
+					ProtoReader.NoteObject(deleteSystemMail, source);
+					instance = deleteSystemMail;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num1 = source.ReadInt64();
+				instance.player_id = num1;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.DeleteSystemMail deleteSystemMail2 = new global::DRAVAVEL.DeleteSystemMail();
+					ProtoReader.NoteObject(deleteSystemMail2, source);
+					instance = deleteSystemMail2;
+				}
+				string text2 = source.ReadString();
+				if (text2 != null)
+				{
+					instance.mail_ids = text2;
+				}
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			global::DRAVAVEL.DeleteSystemMail deleteSystemMail3 = new global::DRAVAVEL.DeleteSystemMail();
+			ProtoReader.NoteObject(deleteSystemMail3, source);
+			instance = deleteSystemMail3;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes GetNextMsgList: player_id in field 1 and from in field 2, both 64-bit zigzag.
+	/// </summary>
+	private static void Write(global::DRAVAVEL.GetNextMsgList instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::DRAVAVEL.GetNextMsgList))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GetNextMsgList), instance.GetType());
+		}
+		long player_id = instance.player_id;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(player_id, dest);
+		long @from = instance.from;
+		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(@from, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Reads GetNextMsgList.
+	/// </summary>
+	private static global::DRAVAVEL.GetNextMsgList Read(global::DRAVAVEL.GetNextMsgList instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (instance == null)
+				{
+					global::DRAVAVEL.GetNextMsgList getNextMsgList4 = new global::DRAVAVEL.GetNextMsgList();
+					ProtoReader.NoteObject(getNextMsgList4, source);
+					instance = getNextMsgList4;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.GetNextMsgList getNextMsgList = new global::DRAVAVEL.GetNextMsgList();
+					ProtoReader.NoteObject(getNextMsgList, source);
+					instance = getNextMsgList;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num1 = source.ReadInt64();
+				instance.player_id = num1;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.GetNextMsgList getNextMsgList2 = new global::DRAVAVEL.GetNextMsgList();
+					ProtoReader.NoteObject(getNextMsgList2, source);
+					instance = getNextMsgList2;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num2 = source.ReadInt64();
+				instance.from = num2;
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			global::DRAVAVEL.GetNextMsgList getNextMsgList3 = new global::DRAVAVEL.GetNextMsgList();
+			ProtoReader.NoteObject(getNextMsgList3, source);
+			instance = getNextMsgList3;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes GetNextMsgListForOther: player_id, other_id and from in fields 1 to 3, all zigzag.
+	/// </summary>
+	private static void Write(global::DRAVAVEL.GetNextMsgListForOther instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::DRAVAVEL.GetNextMsgListForOther))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GetNextMsgListForOther), instance.GetType());
+		}
+		long player_id = instance.player_id;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(player_id, dest);
+		long other_id = instance.other_id;
+		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(other_id, dest);
+		long @from = instance.from;
+		ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(@from, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Reads GetNextMsgListForOther. from is field 3 here, not field 2.
+	/// </summary>
+	private static global::DRAVAVEL.GetNextMsgListForOther Read(global::DRAVAVEL.GetNextMsgListForOther instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (instance == null)
+				{
+					global::DRAVAVEL.GetNextMsgListForOther getNextMsgListForOther5 = new global::DRAVAVEL.GetNextMsgListForOther();
+					ProtoReader.NoteObject(getNextMsgListForOther5, source);
+					instance = getNextMsgListForOther5;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.GetNextMsgListForOther getNextMsgListForOther = new global::DRAVAVEL.GetNextMsgListForOther();
+					ProtoReader.NoteObject(getNextMsgListForOther, source);
+					instance = getNextMsgListForOther;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num1 = source.ReadInt64();
+				instance.player_id = num1;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.GetNextMsgListForOther getNextMsgListForOther2 = new global::DRAVAVEL.GetNextMsgListForOther();
+					ProtoReader.NoteObject(getNextMsgListForOther2, source);
+					instance = getNextMsgListForOther2;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num2 = source.ReadInt64();
+				instance.other_id = num2;
+				break;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.GetNextMsgListForOther getNextMsgListForOther3 = new global::DRAVAVEL.GetNextMsgListForOther();
+					ProtoReader.NoteObject(getNextMsgListForOther3, source);
+					instance = getNextMsgListForOther3;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num3 = source.ReadInt64();
+				instance.from = num3;
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			global::DRAVAVEL.GetNextMsgListForOther getNextMsgListForOther4 = new global::DRAVAVEL.GetNextMsgListForOther();
+			ProtoReader.NoteObject(getNextMsgListForOther4, source);
+			instance = getNextMsgListForOther4;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes DeleteMsg with the same layout as DeleteSystemMail.
+	/// </summary>
+	private static void Write(global::DRAVAVEL.DeleteMsg instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::DRAVAVEL.DeleteMsg))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.DeleteMsg), instance.GetType());
+		}
+		long player_id = instance.player_id;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(player_id, dest);
+		string mail_ids = instance.mail_ids;
+		if (mail_ids != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(mail_ids, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Reads DeleteMsg.
+	/// </summary>
+	private static global::DRAVAVEL.DeleteMsg Read(global::DRAVAVEL.DeleteMsg instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (instance == null)
+				{
+					global::DRAVAVEL.DeleteMsg deleteMsg4 = new global::DRAVAVEL.DeleteMsg();
+					ProtoReader.NoteObject(deleteMsg4, source);
+					instance = deleteMsg4;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.DeleteMsg deleteMsg = new global::DRAVAVEL.DeleteMsg();
+					ProtoReader.NoteObject(deleteMsg, source);
+					instance = deleteMsg;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num1 = source.ReadInt64();
+				instance.player_id = num1;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.DeleteMsg deleteMsg2 = new global::DRAVAVEL.DeleteMsg();
+					ProtoReader.NoteObject(deleteMsg2, source);
+					instance = deleteMsg2;
+				}
+				string text2 = source.ReadString();
+				if (text2 != null)
+				{
+					instance.mail_ids = text2;
+				}
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			global::DRAVAVEL.DeleteMsg deleteMsg3 = new global::DRAVAVEL.DeleteMsg();
+			ProtoReader.NoteObject(deleteMsg3, source);
+			instance = deleteMsg3;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes ReadMsg: player_id in field 1 and mail_id in field 2.
+	/// </summary>
+	private static void Write(global::DRAVAVEL.ReadMsg instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::DRAVAVEL.ReadMsg))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.ReadMsg), instance.GetType());
+		}
+		long player_id = instance.player_id;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(player_id, dest);
+		long mail_id = instance.mail_id;
+		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(mail_id, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Reads ReadMsg.
+	/// </summary>
+	private static global::DRAVAVEL.ReadMsg Read(global::DRAVAVEL.ReadMsg instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (instance == null)
+				{
+					global::DRAVAVEL.ReadMsg readMsg4 = new global::DRAVAVEL.ReadMsg();
+					ProtoReader.NoteObject(readMsg4, source);
+					instance = readMsg4;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.ReadMsg readMsg = new global::DRAVAVEL.ReadMsg();
+					ProtoReader.NoteObject(readMsg, source);
+					instance = readMsg;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num1 = source.ReadInt64();
+				instance.player_id = num1;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.ReadMsg readMsg2 = new global::DRAVAVEL.ReadMsg();
+					ProtoReader.NoteObject(readMsg2, source);
+					instance = readMsg2;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num2 = source.ReadInt64();
+				instance.mail_id = num2;
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			global::DRAVAVEL.ReadMsg readMsg3 = new global::DRAVAVEL.ReadMsg();
+			ProtoReader.NoteObject(readMsg3, source);
+			instance = readMsg3;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes SendMsgByPlayerId: the two ids always, title and text only when not null.
+	/// </summary>
+	private static void Write(global::DRAVAVEL.SendMsgByPlayerId instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::DRAVAVEL.SendMsgByPlayerId))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.SendMsgByPlayerId), instance.GetType());
+		}
+		long sender_id = instance.sender_id;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(sender_id, dest);
+		long recver_id = instance.recver_id;
+		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(recver_id, dest);
+		string titleText = instance.titleText;
+		if (titleText != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			ProtoWriter.WriteString(titleText, dest);
+		}
+		string msgText = instance.msgText;
+		if (msgText != null)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+			ProtoWriter.WriteString(msgText, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Reads SendMsgByPlayerId.
+	/// </summary>
+	private static global::DRAVAVEL.SendMsgByPlayerId Read(global::DRAVAVEL.SendMsgByPlayerId instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerId sendMsgByPlayerId6 = new global::DRAVAVEL.SendMsgByPlayerId();
+					ProtoReader.NoteObject(sendMsgByPlayerId6, source);
+					instance = sendMsgByPlayerId6;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerId sendMsgByPlayerId = new global::DRAVAVEL.SendMsgByPlayerId();
+					ProtoReader.NoteObject(sendMsgByPlayerId, source);
+					instance = sendMsgByPlayerId;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num1 = source.ReadInt64();
+				instance.sender_id = num1;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerId sendMsgByPlayerId2 = new global::DRAVAVEL.SendMsgByPlayerId();
+					ProtoReader.NoteObject(sendMsgByPlayerId2, source);
+					instance = sendMsgByPlayerId2;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num2 = source.ReadInt64();
+				instance.recver_id = num2;
+				break;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerId sendMsgByPlayerId3 = new global::DRAVAVEL.SendMsgByPlayerId();
+					ProtoReader.NoteObject(sendMsgByPlayerId3, source);
+					instance = sendMsgByPlayerId3;
+				}
+				string text3 = source.ReadString();
+				if (text3 != null)
+				{
+					instance.titleText = text3;
+				}
+				break;
+			}
+			case 4:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerId sendMsgByPlayerId4 = new global::DRAVAVEL.SendMsgByPlayerId();
+					ProtoReader.NoteObject(sendMsgByPlayerId4, source);
+					instance = sendMsgByPlayerId4;
+				}
+				string text4 = source.ReadString();
+				if (text4 != null)
+				{
+					instance.msgText = text4;
+				}
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			global::DRAVAVEL.SendMsgByPlayerId sendMsgByPlayerId5 = new global::DRAVAVEL.SendMsgByPlayerId();
+			ProtoReader.NoteObject(sendMsgByPlayerId5, source);
+			instance = sendMsgByPlayerId5;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes SendMsgByPlayerIdList. The recipients travel as one string in field 2.
+	/// </summary>
+	private static void Write(global::DRAVAVEL.SendMsgByPlayerIdList instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::DRAVAVEL.SendMsgByPlayerIdList))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.SendMsgByPlayerIdList), instance.GetType());
+		}
+		long sender_id = instance.sender_id;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(sender_id, dest);
+		string recver_ids = instance.recver_ids;
+		if (recver_ids != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(recver_ids, dest);
+		}
+		string titleText = instance.titleText;
+		if (titleText != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			ProtoWriter.WriteString(titleText, dest);
+		}
+		string msgText = instance.msgText;
+		if (msgText != null)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+			ProtoWriter.WriteString(msgText, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Reads SendMsgByPlayerIdList.
+	/// </summary>
+	private static global::DRAVAVEL.SendMsgByPlayerIdList Read(global::DRAVAVEL.SendMsgByPlayerIdList instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerIdList sendMsgByPlayerIdList6 = new global::DRAVAVEL.SendMsgByPlayerIdList();
+					ProtoReader.NoteObject(sendMsgByPlayerIdList6, source);
+					instance = sendMsgByPlayerIdList6;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerIdList sendMsgByPlayerIdList = new global::DRAVAVEL.SendMsgByPlayerIdList();
+					ProtoReader.NoteObject(sendMsgByPlayerIdList, source);
+					instance = sendMsgByPlayerIdList;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num1 = source.ReadInt64();
+				instance.sender_id = num1;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerIdList sendMsgByPlayerIdList2 = new global::DRAVAVEL.SendMsgByPlayerIdList();
+					ProtoReader.NoteObject(sendMsgByPlayerIdList2, source);
+					instance = sendMsgByPlayerIdList2;
+				}
+				string text2 = source.ReadString();
+				if (text2 != null)
+				{
+					instance.recver_ids = text2;
+				}
+				break;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerIdList sendMsgByPlayerIdList3 = new global::DRAVAVEL.SendMsgByPlayerIdList();
+					ProtoReader.NoteObject(sendMsgByPlayerIdList3, source);
+					instance = sendMsgByPlayerIdList3;
+				}
+				string text3 = source.ReadString();
+				if (text3 != null)
+				{
+					instance.titleText = text3;
+				}
+				break;
+			}
+			case 4:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerIdList sendMsgByPlayerIdList4 = new global::DRAVAVEL.SendMsgByPlayerIdList();
+					ProtoReader.NoteObject(sendMsgByPlayerIdList4, source);
+					instance = sendMsgByPlayerIdList4;
+				}
+				string text4 = source.ReadString();
+				if (text4 != null)
+				{
+					instance.msgText = text4;
+				}
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			global::DRAVAVEL.SendMsgByPlayerIdList sendMsgByPlayerIdList5 = new global::DRAVAVEL.SendMsgByPlayerIdList();
+			ProtoReader.NoteObject(sendMsgByPlayerIdList5, source);
+			instance = sendMsgByPlayerIdList5;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes SendMsgByPlayerName. The recipient is the string recverName in field 2.
+	/// </summary>
+	private static void Write(global::DRAVAVEL.SendMsgByPlayerName instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::DRAVAVEL.SendMsgByPlayerName))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.SendMsgByPlayerName), instance.GetType());
+		}
+		long sender_id = instance.sender_id;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(sender_id, dest);
+		string recverName = instance.recverName;
+		if (recverName != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(recverName, dest);
+		}
+		string titleText = instance.titleText;
+		if (titleText != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			ProtoWriter.WriteString(titleText, dest);
+		}
+		string msgText = instance.msgText;
+		if (msgText != null)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+			ProtoWriter.WriteString(msgText, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Reads SendMsgByPlayerName.
+	/// </summary>
+	private static global::DRAVAVEL.SendMsgByPlayerName Read(global::DRAVAVEL.SendMsgByPlayerName instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerName sendMsgByPlayerName6 = new global::DRAVAVEL.SendMsgByPlayerName();
+					ProtoReader.NoteObject(sendMsgByPlayerName6, source);
+					instance = sendMsgByPlayerName6;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerName sendMsgByPlayerName = new global::DRAVAVEL.SendMsgByPlayerName();
+					ProtoReader.NoteObject(sendMsgByPlayerName, source);
+					instance = sendMsgByPlayerName;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num1 = source.ReadInt64();
+				instance.sender_id = num1;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerName sendMsgByPlayerName2 = new global::DRAVAVEL.SendMsgByPlayerName();
+					ProtoReader.NoteObject(sendMsgByPlayerName2, source);
+					instance = sendMsgByPlayerName2;
+				}
+				string text2 = source.ReadString();
+				if (text2 != null)
+				{
+					instance.recverName = text2;
+				}
+				break;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerName sendMsgByPlayerName3 = new global::DRAVAVEL.SendMsgByPlayerName();
+					ProtoReader.NoteObject(sendMsgByPlayerName3, source);
+					instance = sendMsgByPlayerName3;
+				}
+				string text3 = source.ReadString();
+				if (text3 != null)
+				{
+					instance.titleText = text3;
+				}
+				break;
+			}
+			case 4:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgByPlayerName sendMsgByPlayerName4 = new global::DRAVAVEL.SendMsgByPlayerName();
+					ProtoReader.NoteObject(sendMsgByPlayerName4, source);
+					instance = sendMsgByPlayerName4;
+				}
+				string text4 = source.ReadString();
+				if (text4 != null)
+				{
+					instance.msgText = text4;
+				}
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			global::DRAVAVEL.SendMsgByPlayerName sendMsgByPlayerName5 = new global::DRAVAVEL.SendMsgByPlayerName();
+			ProtoReader.NoteObject(sendMsgByPlayerName5, source);
+			instance = sendMsgByPlayerName5;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes SendMsgToGuild: sender_id and guild_id always, title and text when not null.
+	/// </summary>
+	private static void Write(global::DRAVAVEL.SendMsgToGuild instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::DRAVAVEL.SendMsgToGuild))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.SendMsgToGuild), instance.GetType());
+		}
+		long sender_id = instance.sender_id;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(sender_id, dest);
+		long guild_id = instance.guild_id;
+		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(guild_id, dest);
+		string titleText = instance.titleText;
+		if (titleText != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			ProtoWriter.WriteString(titleText, dest);
+		}
+		string msgText = instance.msgText;
+		if (msgText != null)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+			ProtoWriter.WriteString(msgText, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Reads SendMsgToGuild.
+	/// </summary>
+	private static global::DRAVAVEL.SendMsgToGuild Read(global::DRAVAVEL.SendMsgToGuild instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgToGuild sendMsgToGuild6 = new global::DRAVAVEL.SendMsgToGuild();
+					ProtoReader.NoteObject(sendMsgToGuild6, source);
+					instance = sendMsgToGuild6;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgToGuild sendMsgToGuild = new global::DRAVAVEL.SendMsgToGuild();
+					ProtoReader.NoteObject(sendMsgToGuild, source);
+					instance = sendMsgToGuild;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num1 = source.ReadInt64();
+				instance.sender_id = num1;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgToGuild sendMsgToGuild2 = new global::DRAVAVEL.SendMsgToGuild();
+					ProtoReader.NoteObject(sendMsgToGuild2, source);
+					instance = sendMsgToGuild2;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num2 = source.ReadInt64();
+				instance.guild_id = num2;
+				break;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgToGuild sendMsgToGuild3 = new global::DRAVAVEL.SendMsgToGuild();
+					ProtoReader.NoteObject(sendMsgToGuild3, source);
+					instance = sendMsgToGuild3;
+				}
+				string text3 = source.ReadString();
+				if (text3 != null)
+				{
+					instance.titleText = text3;
+				}
+				break;
+			}
+			case 4:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.SendMsgToGuild sendMsgToGuild4 = new global::DRAVAVEL.SendMsgToGuild();
+					ProtoReader.NoteObject(sendMsgToGuild4, source);
+					instance = sendMsgToGuild4;
+				}
+				string text4 = source.ReadString();
+				if (text4 != null)
+				{
+					instance.msgText = text4;
+				}
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			global::DRAVAVEL.SendMsgToGuild sendMsgToGuild5 = new global::DRAVAVEL.SendMsgToGuild();
+			ProtoReader.NoteObject(sendMsgToGuild5, source);
+			instance = sendMsgToGuild5;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes GetNextGuildNewsList: guild_id in field 1 and from in field 2.
+	/// </summary>
+	private static void Write(global::DRAVAVEL.GetNextGuildNewsList instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::DRAVAVEL.GetNextGuildNewsList))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GetNextGuildNewsList), instance.GetType());
+		}
+		long guild_id = instance.guild_id;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(guild_id, dest);
+		long @from = instance.from;
+		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(@from, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Reads GetNextGuildNewsList.
+	/// </summary>
+	private static global::DRAVAVEL.GetNextGuildNewsList Read(global::DRAVAVEL.GetNextGuildNewsList instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (instance == null)
+				{
+					global::DRAVAVEL.GetNextGuildNewsList getNextGuildNewsList4 = new global::DRAVAVEL.GetNextGuildNewsList();
+					ProtoReader.NoteObject(getNextGuildNewsList4, source);
+					instance = getNextGuildNewsList4;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.GetNextGuildNewsList getNextGuildNewsList = new global::DRAVAVEL.GetNextGuildNewsList();
+					ProtoReader.NoteObject(getNextGuildNewsList, source);
+					instance = getNextGuildNewsList;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num1 = source.ReadInt64();
+				instance.guild_id = num1;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					global::DRAVAVEL.GetNextGuildNewsList getNextGuildNewsList2 = new global::DRAVAVEL.GetNextGuildNewsList();
+					ProtoReader.NoteObject(getNextGuildNewsList2, source);
+					instance = getNextGuildNewsList2;
+				}
+				source.Hint(WireType.SignedVariant);
+				long num2 = source.ReadInt64();
+				instance.from = num2;
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			global::DRAVAVEL.GetNextGuildNewsList getNextGuildNewsList3 = new global::DRAVAVEL.GetNextGuildNewsList();
+			ProtoReader.NoteObject(getNextGuildNewsList3, source);
+			instance = getNextGuildNewsList3;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes GetNextThroneNewsList: its only field, from, in field 1.
+	/// </summary>
+	private static void Write(global::DRAVAVEL.GetNextThroneNewsList instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::DRAVAVEL.GetNextThroneNewsList))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GetNextThroneNewsList), instance.GetType());
+		}
+		long @from = instance.from;
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
+		ProtoWriter.WriteInt64(@from, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
 }

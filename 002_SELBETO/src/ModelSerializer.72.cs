@@ -552,7 +552,7 @@ public sealed partial class ModelSerializer : TypeModel {
 	{
 		if(obj.GetType() != typeof(SELBETO.HiveLoginOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.HiveLoginOk), obj.GetType());
 		long val = obj.player_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt64(val, writer);
 		// Fields are written in ascending number order. Here nickname is field 2, while the
 		// sign-up and join messages use 3, so field numbers are not interchangeable across message
@@ -563,16 +563,16 @@ public sealed partial class ModelSerializer : TypeModel {
 			ProtoWriter.WriteString(text, writer);
 		}
 		int num2 = obj.playerLv_id;
-		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = obj.visitCnt0;
-		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		int num4 = obj.visitCnt1;
-		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(num4, writer);
 		int num5 = obj.visitCnt2;
-		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(num5, writer);
 		string key = obj.hiveId;
 		if(key != null) {

@@ -321,15 +321,16 @@ public sealed partial class ModelSerializer : TypeModel
         return instance;
     }
     /// <summary>
-    /// Uses the same tags and wire types as the GdGetMainInfoOk writer, so both messages share one
-    /// field layout on the wire. Keep the two in step when adding or renumbering a field.
+    /// Uses the same tags as the GdGetMainInfoOk writer, so both messages share one field
+    /// numbering; integers here are plain varints, as the class attributes and Read have them.
+    /// Keep the two in step when adding or renumbering a field.
     /// </summary>
     private static void Write(global::SELBETO.GdGetGuildInfoOk instance, ProtoBuf.ProtoWriter dest)
     {
         // Exact type check, as above. Subclasses are rejected before anything is written.
         if(instance.GetType()!=typeof(global::SELBETO.GdGetGuildInfoOk))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GdGetGuildInfoOk), instance.GetType());
         global::System.Int64 field0 = instance.guild_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(field0, dest);
         global::System.String field1 = instance.tag;
         if (field1 != null)
@@ -356,13 +357,13 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteString(field4, dest);
         }
         global::System.Int32 field6 = instance.joinSetting;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field6, dest);
         global::System.Int32 field7 = instance.memberCnt;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field7, dest);
         global::System.Int32 field8 = instance.maxMemberCnt;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field8, dest);
         global::System.String field9 = instance.country_id;
         if (field9 != null)
@@ -371,16 +372,16 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteString(field9, dest);
         }
         global::System.Int32 field10 = instance.guildLv_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field10, dest);
         global::System.Int32 field11 = instance.guildPoint;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field11, dest);
         global::System.Int32 field12 = instance.guildExp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field12, dest);
         global::System.Int32 field13 = instance.lvupGuildExp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(13,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field13, dest);
         global::System.String field14 = instance.lvupGuildCoolTime;
         if (field14 != null)
@@ -389,19 +390,19 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteString(field14, dest);
         }
         global::System.Int32 field15 = instance.mineCnt;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field15, dest);
         global::System.Int32 field16 = instance.flag1_0;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(16,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field16, dest);
         global::System.Int32 field17 = instance.flag1_1;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(17,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(17,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field17, dest);
         global::System.Int32 field18 = instance.flag1_2;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(18,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(18,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field18, dest);
         global::System.Int32 field19 = instance.rscAccelPossCnt;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(19,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(19,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field19, dest);
         global::System.String field20 = instance.changeFlagCoolTime;
         if (field20 != null)
@@ -416,7 +417,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteString(field21, dest);
         }
         global::System.Int32 field22 = instance.alliance_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(22,ProtoBuf.WireType.SignedVariant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(22,ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field22, dest);
         global::System.String field23 = instance.lang_id;
         if (field23 != null)

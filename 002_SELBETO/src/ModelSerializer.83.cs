@@ -68,7 +68,7 @@ using global::ProtoBuf.Meta;
                         {
                           ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GuildPopUpMember(), source);
                         }
-                        source.Hint(ProtoBuf.WireType.Variant);
+                        source.Hint(ProtoBuf.WireType.SignedVariant);
                         intVal = source.ReadInt32();
                         instance.online = intVal;
                       }
@@ -80,7 +80,7 @@ using global::ProtoBuf.Meta;
                       {
                         ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GuildPopUpMember(), source);
                       }
-                      source.Hint(ProtoBuf.WireType.Variant);
+                      source.Hint(ProtoBuf.WireType.SignedVariant);
                       intVal = source.ReadInt32();
                       instance.profile_charEv_id = intVal;
                     }
@@ -92,7 +92,7 @@ using global::ProtoBuf.Meta;
                     {
                       ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GuildPopUpMember(), source);
                     }
-                    source.Hint(ProtoBuf.WireType.Variant);
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
                     intVal = source.ReadInt32();
                     instance.profile_char_id = intVal;
                   }
@@ -104,7 +104,7 @@ using global::ProtoBuf.Meta;
                   {
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GuildPopUpMember(), source);
                   }
-                  source.Hint(ProtoBuf.WireType.Variant);
+                  source.Hint(ProtoBuf.WireType.SignedVariant);
                   intVal = source.ReadInt32();
                   instance.castleLv_id = intVal;
                 }
@@ -116,7 +116,7 @@ using global::ProtoBuf.Meta;
                 {
                   ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GuildPopUpMember(), source);
                 }
-                source.Hint(ProtoBuf.WireType.Variant);
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 intVal = source.ReadInt32();
                 instance.stratum = intVal;
               }
@@ -142,7 +142,7 @@ using global::ProtoBuf.Meta;
             {
               ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GuildPopUpMember(), source);
             }
-            source.Hint(ProtoBuf.WireType.Variant);
+            source.Hint(ProtoBuf.WireType.SignedVariant);
             intVal = source.ReadInt32();
             instance.playerLv_id = intVal;
           }
@@ -156,7 +156,7 @@ using global::ProtoBuf.Meta;
           {
             ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GuildPopUpMember(), source);
           }
-          source.Hint(ProtoBuf.WireType.Variant);
+          source.Hint(ProtoBuf.WireType.SignedVariant);
           intVal = source.ReadInt64();
           instance.player_id = intVal;
         }

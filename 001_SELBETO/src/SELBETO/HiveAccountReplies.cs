@@ -109,8 +109,7 @@ namespace SELBETO
 
     /// <summary>
     /// Login reply. nickname is tag 2 here, not 3 as in HiveSignUpOk and JoinOk. player_id,
-    /// playerLv_id and visitCnt0 to 2 are zigzag as the serializer's Read has them; its Write uses
-    /// plain varints for the same fields.
+    /// playerLv_id and visitCnt0 to 2 are zigzag.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HiveLoginOk")]
     public class HiveLoginOk : global::ProtoBuf.IExtensible
