@@ -43,6 +43,7 @@ public class ModelSerializerJobTests
         Assert.Equal(-3, reply.inven.player_id);
         Assert.Null(reply.build);
         Assert.Equal(new long[] { 7, -2 }, reply.chars.Select(c => c.p_char_id));
+        Assert.NotNull(Decode<SELBETO.PatrolStartOk>(new byte[0]));
     }
 
     [Fact]
