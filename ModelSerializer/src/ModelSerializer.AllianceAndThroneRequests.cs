@@ -46,27 +46,27 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     // The object is created lazily inside every branch, so a caller-supplied obj
                     // is reused untouched. NoteObject registers the new instance with the reader
                     // before any field is assigned.
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliAcceptInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.AlliAcceptInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     // Hint switches the reader to zigzag decoding to match the SignedVariant the
                     // writer used. Without it, a value like -1 would decode as a large positive
                     // number.
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 case 2:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliAcceptInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.AlliAcceptInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     // ReadInt32 fails on a varint that does not fit 32 bits. alliance_id must stay
                     // int on both sides.
                     obj.alliance_id = reader.ReadInt32(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliAcceptInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.AlliAcceptInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     // Unrecognised field numbers are stored as extension data instead of being
                     // skipped. Write appends them back, so they round-trip.
                     reader.AppendExtensionData(obj); break;
             }
         // An empty message still returns a new object rather than null. Its fields keep their
         // constructor defaults.
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliAcceptInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.AlliAcceptInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -96,18 +96,18 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliDenyInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.AlliDenyInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 case 2:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliDenyInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.AlliDenyInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.alliance_id = reader.ReadInt32(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliDenyInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.AlliDenyInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliDenyInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.AlliDenyInvitation(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -133,14 +133,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliDropOut(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.AlliDropOut(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliDropOut(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.AlliDropOut(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliDropOut(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.AlliDropOut(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -161,14 +161,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliDisperse(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.AlliDisperse(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliDisperse(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.AlliDisperse(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.AlliDisperse(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.AlliDisperse(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -207,22 +207,22 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneAppointStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.ThroneAppointStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 case 2:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneAppointStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.ThroneAppointStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.other_id = reader.ReadInt64(); break;
                 case 3:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneAppointStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.ThroneAppointStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.status_id = reader.ReadInt32(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneAppointStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.ThroneAppointStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneAppointStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.ThroneAppointStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -250,18 +250,18 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneGreetToKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.ThroneGreetToKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 case 2:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneGreetToKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.ThroneGreetToKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.greet_id = reader.ReadInt32(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneGreetToKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.ThroneGreetToKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneGreetToKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.ThroneGreetToKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -282,14 +282,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.TakeThroneGreetItem(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.TakeThroneGreetItem(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.TakeThroneGreetItem(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.TakeThroneGreetItem(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.TakeThroneGreetItem(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.TakeThroneGreetItem(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -310,14 +310,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneHistory(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneHistory(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneHistory(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneHistory(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneHistory(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneHistory(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -346,18 +346,18 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneAchievement(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneAchievement(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 case 2:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneAchievement(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneAchievement(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.from = reader.ReadInt32(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneAchievement(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneAchievement(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneAchievement(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneAchievement(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -385,18 +385,18 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.TakeThroneWarReward(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.TakeThroneWarReward(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 case 2:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.TakeThroneWarReward(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.TakeThroneWarReward(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.rewardType_id = reader.ReadInt32(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.TakeThroneWarReward(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.TakeThroneWarReward(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.TakeThroneWarReward(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.TakeThroneWarReward(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -434,11 +434,11 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneEditMsgOfKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.ThroneEditMsgOfKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 case 2:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneEditMsgOfKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.ThroneEditMsgOfKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     {
                         string val = reader.ReadString();
                         // The null guard keeps a default or prior value from being overwritten
@@ -447,10 +447,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneEditMsgOfKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.ThroneEditMsgOfKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.ThroneEditMsgOfKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.ThroneEditMsgOfKing(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -471,14 +471,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneStatus(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -499,14 +499,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneMainInfo(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneMainInfo(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneMainInfo(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneMainInfo(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.GetThroneMainInfo(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.GetThroneMainInfo(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 
@@ -542,11 +542,11 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.SearchPlayer(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.SearchPlayer(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.player_id = reader.ReadInt64(); break;
                 case 2:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.SearchPlayer(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.SearchPlayer(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     {
                         string val = reader.ReadString();
                         // Assigns only a non-null result, the same as msgOfKing.
@@ -554,10 +554,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if ((object)obj == null) { var newobj = new global::DRAVAVEL.SearchPlayer(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+                    if (obj == null) { var newobj = new global::DRAVAVEL.SearchPlayer(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                     reader.AppendExtensionData(obj); break;
             }
-        if ((object)obj == null) { var newobj = new global::DRAVAVEL.SearchPlayer(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
+        if (obj == null) { var newobj = new global::DRAVAVEL.SearchPlayer(); ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
         return obj;
     }
 

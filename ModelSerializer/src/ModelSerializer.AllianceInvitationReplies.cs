@@ -18,7 +18,7 @@ public sealed partial class ModelSerializer : TypeModel
 				// The instance is created on first use and passed to NoteObject before any field
 				// is assigned. That way the reader's reference tracking sees the same object the
 				// fields go into.
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliInviteErr();
 					ProtoReader.NoteObject(@object, source);
@@ -32,7 +32,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 2)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliInviteErr();
 					ProtoReader.NoteObject(@object, source);
@@ -47,7 +47,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliInviteErr();
 					ProtoReader.NoteObject(@object, source);
@@ -58,7 +58,7 @@ public sealed partial class ModelSerializer : TypeModel
             }
         }
 		// A message with no fields at all still yields a fresh instance holding default values.
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.AlliInviteErr();
 			ProtoReader.NoteObject(@object, source);
@@ -98,7 +98,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			if (num == 1)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliCancelInvitationOk();
 					ProtoReader.NoteObject(@object, source);
@@ -109,7 +109,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliCancelInvitationOk();
 					ProtoReader.NoteObject(@object, source);
@@ -117,7 +117,7 @@ public sealed partial class ModelSerializer : TypeModel
                 source.AppendExtensionData(@object);
             }
         }
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.AlliCancelInvitationOk();
 			ProtoReader.NoteObject(@object, source);
@@ -157,7 +157,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			if (num == 1)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliCancelInvitationErr();
 					ProtoReader.NoteObject(@object, source);
@@ -168,7 +168,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 2)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliCancelInvitationErr();
 					ProtoReader.NoteObject(@object, source);
@@ -181,7 +181,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliCancelInvitationErr();
 					ProtoReader.NoteObject(@object, source);
@@ -189,7 +189,7 @@ public sealed partial class ModelSerializer : TypeModel
                 source.AppendExtensionData(@object);
             }
         }
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.AlliCancelInvitationErr();
 			ProtoReader.NoteObject(@object, source);
@@ -232,7 +232,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			if (num == 1)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliAcceptInvitationOk();
 					ProtoReader.NoteObject(@object, source);
@@ -262,7 +262,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliAcceptInvitationOk();
 					ProtoReader.NoteObject(@object, source);
@@ -270,7 +270,7 @@ public sealed partial class ModelSerializer : TypeModel
                 source.AppendExtensionData(@object);
             }
         }
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.AlliAcceptInvitationOk();
 			ProtoReader.NoteObject(@object, source);
@@ -308,7 +308,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			if (num == 1)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliAcceptInvitationErr();
 					ProtoReader.NoteObject(@object, source);
@@ -319,7 +319,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 2)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliAcceptInvitationErr();
 					ProtoReader.NoteObject(@object, source);
@@ -332,7 +332,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliAcceptInvitationErr();
 					ProtoReader.NoteObject(@object, source);
@@ -340,7 +340,7 @@ public sealed partial class ModelSerializer : TypeModel
                 source.AppendExtensionData(@object);
             }
         }
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.AlliAcceptInvitationErr();
 			ProtoReader.NoteObject(@object, source);
@@ -372,7 +372,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			if (num == 1)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDenyInvitationOk();
 					ProtoReader.NoteObject(@object, source);
@@ -383,7 +383,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDenyInvitationOk();
 					ProtoReader.NoteObject(@object, source);
@@ -391,7 +391,7 @@ public sealed partial class ModelSerializer : TypeModel
                 source.AppendExtensionData(@object);
             }
         }
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.AlliDenyInvitationOk();
 			ProtoReader.NoteObject(@object, source);
@@ -428,7 +428,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			if (num == 1)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDenyInvitationErr();
 					ProtoReader.NoteObject(@object, source);
@@ -439,7 +439,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 2)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDenyInvitationErr();
 					ProtoReader.NoteObject(@object, source);
@@ -452,7 +452,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDenyInvitationErr();
 					ProtoReader.NoteObject(@object, source);
@@ -460,7 +460,7 @@ public sealed partial class ModelSerializer : TypeModel
                 source.AppendExtensionData(@object);
             }
         }
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.AlliDenyInvitationErr();
 			ProtoReader.NoteObject(@object, source);
@@ -491,7 +491,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			if (num == 1)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDropOutOk();
 					ProtoReader.NoteObject(@object, source);
@@ -502,7 +502,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDropOutOk();
 					ProtoReader.NoteObject(@object, source);
@@ -510,7 +510,7 @@ public sealed partial class ModelSerializer : TypeModel
                 source.AppendExtensionData(@object);
             }
         }
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.AlliDropOutOk();
 			ProtoReader.NoteObject(@object, source);
@@ -547,7 +547,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			if (num == 1)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDropOutErr();
 					ProtoReader.NoteObject(@object, source);
@@ -558,7 +558,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 2)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDropOutErr();
 					ProtoReader.NoteObject(@object, source);
@@ -571,7 +571,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDropOutErr();
 					ProtoReader.NoteObject(@object, source);
@@ -579,7 +579,7 @@ public sealed partial class ModelSerializer : TypeModel
                 source.AppendExtensionData(@object);
             }
         }
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.AlliDropOutErr();
 			ProtoReader.NoteObject(@object, source);
@@ -610,7 +610,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			if (num == 1)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDisperseOk();
 					ProtoReader.NoteObject(@object, source);
@@ -621,7 +621,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDisperseOk();
 					ProtoReader.NoteObject(@object, source);
@@ -629,7 +629,7 @@ public sealed partial class ModelSerializer : TypeModel
                 source.AppendExtensionData(@object);
             }
         }
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.AlliDisperseOk();
 			ProtoReader.NoteObject(@object, source);
@@ -666,7 +666,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			if (num == 1)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDisperseErr();
 					ProtoReader.NoteObject(@object, source);
@@ -677,7 +677,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 2)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDisperseErr();
 					ProtoReader.NoteObject(@object, source);
@@ -690,7 +690,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.AlliDisperseErr();
 					ProtoReader.NoteObject(@object, source);
@@ -698,7 +698,7 @@ public sealed partial class ModelSerializer : TypeModel
                 source.AppendExtensionData(@object);
             }
         }
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.AlliDisperseErr();
 			ProtoReader.NoteObject(@object, source);
@@ -769,7 +769,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			if (num == 1)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.ThroneStatus();
 					ProtoReader.NoteObject(@object, source);
@@ -780,7 +780,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 2)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.ThroneStatus();
 					ProtoReader.NoteObject(@object, source);
@@ -791,7 +791,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 3)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.ThroneStatus();
 					ProtoReader.NoteObject(@object, source);
@@ -802,7 +802,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 4)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.ThroneStatus();
 					ProtoReader.NoteObject(@object, source);
@@ -817,7 +817,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 5)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.ThroneStatus();
 					ProtoReader.NoteObject(@object, source);
@@ -828,7 +828,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 6)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.ThroneStatus();
 					ProtoReader.NoteObject(@object, source);
@@ -841,7 +841,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 7)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.ThroneStatus();
 					ProtoReader.NoteObject(@object, source);
@@ -854,7 +854,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 8)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.ThroneStatus();
 					ProtoReader.NoteObject(@object, source);
@@ -865,7 +865,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 9)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.ThroneStatus();
 					ProtoReader.NoteObject(@object, source);
@@ -876,7 +876,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else if (num == 10)
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.ThroneStatus();
 					ProtoReader.NoteObject(@object, source);
@@ -887,7 +887,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if ((object)@object == null)
+				if (@object == null)
 				{
 					@object = new global::SELBETO.ThroneStatus();
 					ProtoReader.NoteObject(@object, source);
@@ -895,7 +895,7 @@ public sealed partial class ModelSerializer : TypeModel
                 source.AppendExtensionData(@object);
             }
         }
-		if ((object)@object == null)
+		if (@object == null)
 		{
 			@object = new global::SELBETO.ThroneStatus();
 			ProtoReader.NoteObject(@object, source);

@@ -56,7 +56,7 @@ public sealed partial class ModelSerializer : TypeModel
     static void Write(AlliGuildInfo instance, ProtoWriter dest) {
         // Only the exact type is accepted. A subclass throws instead of being written without the
         // members it adds.
-        if((object)((object)instance).GetType() != (object)typeof(AlliGuildInfo)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliGuildInfo), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(AlliGuildInfo)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliGuildInfo), instance.GetType());}
         long guildId = instance.guild_id;
         // SignedVariant is zigzag encoding: 0→0, -1→1, 1→2, -2→3. Small negative numbers stay one
         // byte, where a plain varint spends ten bytes on any negative value.
@@ -148,7 +148,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// AlliCreateOk carries only alliance_id, which is always written, even when 0.
     /// </summary>
     static void Write(AlliCreateOk instance, ProtoWriter dest) {
-        if((object)((object)instance).GetType() != (object)typeof(AlliCreateOk)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliCreateOk), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(AlliCreateOk)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliCreateOk), instance.GetType());}
         int allianceId = instance.alliance_id;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
         ProtoWriter.WriteInt32(allianceId, dest);
@@ -177,7 +177,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// resultCode is always written. resultText is written only when non-null.
     /// </summary>
     static void Write(AlliCreateErr instance, ProtoWriter dest) {
-        if((object)((object)instance).GetType() != (object)typeof(AlliCreateErr)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliCreateErr), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(AlliCreateErr)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliCreateErr), instance.GetType());}
         int resultCode = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
         ProtoWriter.WriteInt32(resultCode, dest);
@@ -210,7 +210,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// list and an empty list both write nothing, so a reader cannot tell them apart.
     /// </summary>
     static void Write(AlliSearchOk instance, ProtoWriter dest) {
-        if((object)((object)instance).GetType() != (object)typeof(AlliSearchOk)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliSearchOk), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(AlliSearchOk)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliSearchOk), instance.GetType());}
         List<AlliGuildInfo> allis = instance.alliSearch;
         if (allis != null) {
             List<AlliGuildInfo> list = allis;
@@ -272,7 +272,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// parse as the other.
     /// </summary>
     static void Write(AlliGetRecommendInfoOk instance, ProtoWriter dest) {
-        if((object)((object)instance).GetType() != (object)typeof(AlliGetRecommendInfoOk)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliGetRecommendInfoOk), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(AlliGetRecommendInfoOk)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliGetRecommendInfoOk), instance.GetType());}
         List<AlliGuildInfo> allis = instance.alliRecommend;
         if (allis != null) {
             List<AlliGuildInfo> list = allis;
@@ -318,7 +318,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// AllianceInfo overloads.
     /// </summary>
     static void Write(AlliGetAllianceInfoOk instance, ProtoWriter dest) {
-        if((object)((object)instance).GetType() != (object)typeof(AlliGetAllianceInfoOk)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliGetAllianceInfoOk), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(AlliGetAllianceInfoOk)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliGetAllianceInfoOk), instance.GetType());}
         List<AllianceInfo> allis = instance.allianceInfos;
         if (allis != null) {
             List<AllianceInfo> list = allis;
@@ -364,7 +364,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// decodes as the other.
     /// </summary>
     static void Write(AlliInviteOk instance, ProtoWriter dest) {
-        if((object)((object)instance).GetType() != (object)typeof(AlliInviteOk)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliInviteOk), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(AlliInviteOk)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliInviteOk), instance.GetType());}
         List<AllianceInfo> allis = instance.allianceInfos;
         if (allis != null) {
             List<AllianceInfo> list = allis;
@@ -410,7 +410,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// non-null.
     /// </summary>
     static void Write(AlliInviteErr instance, ProtoWriter dest) {
-        if((object)((object)instance).GetType() != (object)typeof(AlliInviteErr)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliInviteErr), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(AlliInviteErr)) {TypeModel.ThrowUnexpectedSubtype(typeof(AlliInviteErr), instance.GetType());}
         int resultCode = instance.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
         ProtoWriter.WriteInt32(resultCode, dest);

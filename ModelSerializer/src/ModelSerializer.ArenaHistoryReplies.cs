@@ -8,7 +8,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
   private static void Write(SELBETO.ArenaHistory obj, global::ProtoBuf.ProtoWriter writer) {
     // Only the exact type is accepted. A subclass would lose its extra members silently, so it
     // throws instead.
-    if((object)obj.GetType() != (object)typeof(global::SELBETO.ArenaHistory)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ArenaHistory), obj.GetType()); }
+    if(obj.GetType() != typeof(global::SELBETO.ArenaHistory)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ArenaHistory), obj.GetType()); }
     int num = default(int);
     global::SELBETO.OtherPlayer val = default(global::SELBETO.OtherPlayer);
     global::SELBETO.OtherPlayer val2 = default(global::SELBETO.OtherPlayer);
@@ -526,7 +526,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
   /// written as no entries.
   /// </summary>
   private static void Write(global::SELBETO.GetNextArenaHistoryListOk obj, global::ProtoBuf.ProtoWriter writer) {
-    if((object)obj.GetType() != (object)typeof(global::SELBETO.GetNextArenaHistoryListOk)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetNextArenaHistoryListOk), obj.GetType()); }
+    if(obj.GetType() != typeof(global::SELBETO.GetNextArenaHistoryListOk)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetNextArenaHistoryListOk), obj.GetType()); }
     int num = default(int);
     global::System.Collections.Generic.List<global::SELBETO.ArenaHistory> val = default(global::System.Collections.Generic.List<global::SELBETO.ArenaHistory>);
     global::System.Collections.Generic.List<global::SELBETO.ArenaHistory>.Enumerator enumerator = default(global::System.Collections.Generic.List<global::SELBETO.ArenaHistory>.Enumerator);
@@ -655,7 +655,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
   /// know which message it is parsing.
   /// </summary>
   private static void Write(global::SELBETO.GetArenaHistoryDetailOk obj, global::ProtoBuf.ProtoWriter writer) {
-    if((object)obj.GetType() != (object)typeof(global::SELBETO.GetArenaHistoryDetailOk)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetArenaHistoryDetailOk), obj.GetType()); }
+    if(obj.GetType() != typeof(global::SELBETO.GetArenaHistoryDetailOk)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetArenaHistoryDetailOk), obj.GetType()); }
     long num = default(long);
     int arenaBatchId = default(int);
     int atkWin = default(int);

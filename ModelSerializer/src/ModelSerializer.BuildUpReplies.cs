@@ -15,21 +15,21 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     // The token ties the length prefix written now to the EndSubItem call below. The nested Write
     // must stay between the two calls, or the prefix will not match the bytes that follow.
     global::ProtoBuf.SubItemToken inven_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.inven, dest);
-    Write((SELBETO.Inven) obj.inven, dest);
+    Write(obj.inven, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(inven_token__, dest);
         }
     // scalar player
         if(obj.player != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken player_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.player, dest);
-    Write((SELBETO.Player) obj.player, dest);
+    Write(obj.player, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(player_token__, dest);
         }
     // scalar ability
         if(obj.ability != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken ability_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.ability, dest);
-    Write((SELBETO.Ability) obj.ability, dest);
+    Write(obj.ability, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(ability_token__, dest);
         }
     // Emitted last, so any unknown fields captured when this object was read are appended after
@@ -195,21 +195,21 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         if(obj.inven != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken inven_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.inven, dest);
-    Write((SELBETO.Inven) obj.inven, dest);
+    Write(obj.inven, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(inven_token__, dest);
         }
     // scalar player
         if(obj.player != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken player_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.player, dest);
-    Write((SELBETO.Player) obj.player, dest);
+    Write(obj.player, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(player_token__, dest);
         }
     // scalar ability
         if(obj.ability != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken ability_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.ability, dest);
-    Write((SELBETO.Ability) obj.ability, dest);
+    Write(obj.ability, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(ability_token__, dest);
         }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -354,28 +354,28 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     // this data.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken ability_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.ability, dest);
-    Write((SELBETO.Ability) obj.ability, dest);
+    Write(obj.ability, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(ability_token__, dest);
         }
     // scalar build
         if(obj.build != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken build_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.build, dest);
-    Write((SELBETO.Build) obj.build, dest);
+    Write(obj.build, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(build_token__, dest);
         }
     // scalar castle
         if(obj.castle != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken castle_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.castle, dest);
-    Write((SELBETO.Castle) obj.castle, dest);
+    Write(obj.castle, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(castle_token__, dest);
         }
     // scalar player
         if(obj.player != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken player_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.player, dest);
-    Write((SELBETO.Player) obj.player, dest);
+    Write(obj.player, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(player_token__, dest);
         }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -532,28 +532,28 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         if(obj.inven != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken inven_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.inven, dest);
-    Write((SELBETO.Inven) obj.inven, dest);
+    Write(obj.inven, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(inven_token__, dest);
         }
     // scalar player
         if(obj.player != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken player_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.player, dest);
-    Write((SELBETO.Player) obj.player, dest);
+    Write(obj.player, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(player_token__, dest);
         }
     // scalar ability
         if(obj.ability != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken ability_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.ability, dest);
-    Write((SELBETO.Ability) obj.ability, dest);
+    Write(obj.ability, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(ability_token__, dest);
         }
     // scalar build
         if(obj.build != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken build_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.build, dest);
-    Write((SELBETO.Build) obj.build, dest);
+    Write(obj.build, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(build_token__, dest);
         }
     // scalar castle
@@ -562,7 +562,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     // WallFixWithTimeOk. The numbers are per type.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken castle_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.castle, dest);
-    Write((SELBETO.Castle) obj.castle, dest);
+    Write(obj.castle, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(castle_token__, dest);
         }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -729,14 +729,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     // numbering.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken build_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.build, dest);
-    Write((SELBETO.Build) obj.build, dest);
+    Write(obj.build, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(build_token__, dest);
         }
     // scalar castle
         if(obj.castle != null) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.SubItemToken castle_token__ = global::ProtoBuf.ProtoWriter.StartSubItem(obj.castle, dest);
-    Write((SELBETO.Castle) obj.castle, dest);
+    Write(obj.castle, dest);
     global::ProtoBuf.ProtoWriter.EndSubItem(castle_token__, dest);
         }
     // Re-emits fields captured as unknown on an earlier read, keeping them across a round trip.

@@ -15,7 +15,7 @@ using SELBETO;
         {
             // Only the exact type is accepted. An instance of a subclass throws instead of being
             // written without its extra members.
-            if ((object)(obj.GetType()) != typeof(SELBETO.Cells))
+            if (obj.GetType() != typeof(SELBETO.Cells))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.Cells), (obj.GetType()));
             }
@@ -143,7 +143,7 @@ using SELBETO;
                             // The instance is created lazily by whichever field arrives first.
                             // NoteObject registers it with the reader before any nested read, so
                             // reference tracking sees it in the right order.
-                            if ((object)obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             // The hint must match the writer's SignedVariant, otherwise zigzag
                             // values decode to the wrong numbers.
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -153,7 +153,7 @@ using SELBETO;
                         }
                     case 2:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             List<SELBETO.CastlePosition> subObject = obj.castles;
                             if (subObject == null) { subObject = new List<SELBETO.CastlePosition>(); }
                             // The current field number is remembered so that the loop below keeps
@@ -176,7 +176,7 @@ using SELBETO;
                         }
                     case 3:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             List<SELBETO.MinePosition> subObject = obj.mines;
                             if (subObject == null) { subObject = new List<SELBETO.MinePosition>(); }
                             // Same repeat-consuming loop as castles, keyed to field 3.
@@ -193,7 +193,7 @@ using SELBETO;
                         }
                     case 4:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             List<SELBETO.MonsterPosition> subObject = obj.monsters;
                             if (subObject == null) { subObject = new List<SELBETO.MonsterPosition>(); }
                             // Same repeat-consuming loop as castles, keyed to field 4.
@@ -210,7 +210,7 @@ using SELBETO;
                         }
                     case 5:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             List<SELBETO.ThronePosition> subObject = obj.throne;
                             if (subObject == null) { subObject = new List<SELBETO.ThronePosition>(); }
                             // Same repeat-consuming loop as castles, keyed to field 5.
@@ -227,7 +227,7 @@ using SELBETO;
                         }
                     case 6:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             List<SELBETO.MagicTowerPosition> subObject = obj.magicTowers;
                             if (subObject == null) { subObject = new List<SELBETO.MagicTowerPosition>(); }
                             // Same repeat-consuming loop as castles, keyed to field 6.
@@ -244,7 +244,7 @@ using SELBETO;
                         }
                     default:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             // Unknown field numbers are stored on the object instead of being
                             // dropped, and Write appends them again.
                             reader.AppendExtensionData(obj);
@@ -254,7 +254,7 @@ using SELBETO;
             }
             // An empty message has no fields to trigger creation, so this still returns an
             // instance instead of null.
-            if ((object)obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new SELBETO.Cells(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             return obj;
         }
         #endregion
@@ -267,7 +267,7 @@ using SELBETO;
         private static void Write(SELBETO.CastlePosition obj, ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass instance throws.
-            if ((object)(obj.GetType()) != typeof(SELBETO.CastlePosition))
+            if (obj.GetType() != typeof(SELBETO.CastlePosition))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.CastlePosition), (obj.GetType()));
             }
@@ -414,7 +414,7 @@ using SELBETO;
                 {
                     case 1:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.pixel_id = tag2;
@@ -422,7 +422,7 @@ using SELBETO;
                         }
                     case 2:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             // This is a 64-bit read to match the writer's WriteInt64 for
                             // player_id.
@@ -432,7 +432,7 @@ using SELBETO;
                         }
                     case 3:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             // ReadString consumes the length-delimited body. The null check only
                             // guards the assignment, so an existing value is never cleared by a
                             // missing field.
@@ -445,7 +445,7 @@ using SELBETO;
                         }
                     case 4:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.level = tag2;
@@ -453,7 +453,7 @@ using SELBETO;
                         }
                     case 5:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.x = tag2;
@@ -461,7 +461,7 @@ using SELBETO;
                         }
                     case 6:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.y = tag2;
@@ -469,7 +469,7 @@ using SELBETO;
                         }
                     case 7:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.union = tag2;
@@ -477,7 +477,7 @@ using SELBETO;
                         }
                     case 8:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.energy = tag2;
@@ -485,7 +485,7 @@ using SELBETO;
                         }
                     case 9:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.maxEnergy = tag2;
@@ -493,7 +493,7 @@ using SELBETO;
                         }
                     case 10:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.bShield = tag2;
@@ -501,7 +501,7 @@ using SELBETO;
                         }
                     case 11:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             // This uses the same string handling as nickname, so a field that is
                             // absent leaves shieldEndTime as it was.
                             string value3 = reader.ReadString();
@@ -513,7 +513,7 @@ using SELBETO;
                         }
                     case 12:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.fireStep = tag2;
@@ -521,7 +521,7 @@ using SELBETO;
                         }
                     case 13:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             string value3 = reader.ReadString();
                             if (value3 != null)
                             {
@@ -531,7 +531,7 @@ using SELBETO;
                         }
                     case 14:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.guildFlag1_0 = tag2;
@@ -539,7 +539,7 @@ using SELBETO;
                         }
                     case 15:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.guildFlag1_1 = tag2;
@@ -547,7 +547,7 @@ using SELBETO;
                         }
                     case 16:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.guildFlag1_2 = tag2;
@@ -555,7 +555,7 @@ using SELBETO;
                         }
                     case 17:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             string value3 = reader.ReadString();
                             if (value3 != null)
                             {
@@ -565,7 +565,7 @@ using SELBETO;
                         }
                     case 18:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.immigration = tag2;
@@ -573,7 +573,7 @@ using SELBETO;
                         }
                     case 19:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             string value3 = reader.ReadString();
                             if (value3 != null)
                             {
@@ -583,7 +583,7 @@ using SELBETO;
                         }
                     case 20:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.profile_char_id = tag2;
@@ -591,7 +591,7 @@ using SELBETO;
                         }
                     case 21:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.profile_charEv_id = tag2;
@@ -599,7 +599,7 @@ using SELBETO;
                         }
                     case 22:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.cell_id = tag2;
@@ -607,7 +607,7 @@ using SELBETO;
                         }
                     case 23:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.bGatherCrew = tag2;
@@ -615,7 +615,7 @@ using SELBETO;
                         }
                     case 24:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
                             tag2 = reader.ReadInt32();
                             obj.conquestMonsterLv_id = tag2;
@@ -623,7 +623,7 @@ using SELBETO;
                         }
                     default:
                         {
-                            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                             // Field numbers not listed above are preserved on the object for a
                             // later Write.
                             reader.AppendExtensionData(obj);
@@ -633,7 +633,7 @@ using SELBETO;
             }
             // A castle sub-item with no fields still yields an instance, so the Cells list never
             // receives null from here.
-            if ((object)obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new SELBETO.CastlePosition(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             return obj;
         }
         #endregion
@@ -646,7 +646,7 @@ using SELBETO;
         private static void Write(SELBETO.MinePosition obj, ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass instance throws.
-            if ((object)(obj.GetType()) != typeof(SELBETO.MinePosition))
+            if (obj.GetType() != typeof(SELBETO.MinePosition))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.MinePosition), (obj.GetType()));
             }

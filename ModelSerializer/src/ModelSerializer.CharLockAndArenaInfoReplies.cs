@@ -25,7 +25,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         // The instance is created lazily, on the first field that needs it, so a
                         // caller-supplied object is filled in place rather than replaced.
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.NextReviewByRecentOk(), b);
                         }
@@ -40,12 +40,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.NextReviewByRecentOk(), b);
                         }
                         global::System.Collections.Generic.List<SELBETO.Review> item = a.review;
-                        if (((object)item) == null)
+                        if (item == null)
                         {
                             item = new global::System.Collections.Generic.List<SELBETO.Review>();
                         }
@@ -70,7 +70,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 3:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.NextReviewByRecentOk(), b);
                         }
@@ -83,7 +83,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             // Any field number not handled above is kept as extension data instead of being
             // dropped. The matching Write call sends it back out, so fields this code does not
             // know about survive a round trip.
-            if (((object)a) == null)
+            if (a == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.NextReviewByRecentOk(), b);
             }
@@ -91,7 +91,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         }
         // An empty message, with no fields at all, still yields a non-null instance. NoteObject
         // registers the new object with the reader so that reference tracking can resolve it.
-        if (((object)a) == null)
+        if (a == null)
         {
             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.NextReviewByRecentOk(), b);
         }
@@ -106,27 +106,27 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         // Only the exact type is accepted, because this method writes only the fields declared on
         // LockCharOk. A derived instance would lose its extra members without notice, so it throws
         // instead.
-        if (((object)((object)a).GetType()) != ((object)typeof(SELBETO.LockCharOk)))
+        if (a.GetType() != typeof(SELBETO.LockCharOk))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.LockCharOk), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.LockCharOk), a.GetType());
         }
         ProtoBuf.SubItemToken token;
         SELBETO.Player player = a.player;
-        if (((object)player) != null)
+        if (player != null)
         {
             // Wire type 2 is length-delimited. StartSubItem reserves space for the length, and
             // EndSubItem fills it in once the nested Write has finished, so the two calls must
             // stay paired and in this order.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, b);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)player, b);
+            token = ProtoBuf.ProtoWriter.StartSubItem(player, b);
             Write(player, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
         SELBETO.Char char2 = a.@char;
-        if (((object)char2) != null)
+        if (char2 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)char2, b);
+            token = ProtoBuf.ProtoWriter.StartSubItem(char2, b);
             Write(char2, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -149,7 +149,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             {
                 case 1:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.LockCharOk(), b);
                         }
@@ -160,7 +160,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         SELBETO.Player player = id;
                         // If the nested Read returns null, the current value is left as it is
                         // rather than cleared.
-                        if (((object)player) != null)
+                        if (player != null)
                         {
                             a.player = player;
                         }
@@ -168,7 +168,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.LockCharOk(), b);
                         }
@@ -177,20 +177,20 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         SELBETO.Char id2 = Read(item2, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
                         SELBETO.Char char2 = id2;
-                        if (((object)char2) != null)
+                        if (char2 != null)
                         {
                             a.@char = char2;
                         }
                         continue;
                     }
             }
-            if (((object)a) == null)
+            if (a == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.LockCharOk(), b);
             }
             b.AppendExtensionData(((ProtoBuf.IExtensible)(object)a));
         }
-        if (((object)a) == null)
+        if (a == null)
         {
             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.LockCharOk(), b);
         }
@@ -202,24 +202,24 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(SELBETO.UnlockCharOk a, ProtoBuf.ProtoWriter b)
     {
-        if (((object)((object)a).GetType()) != ((object)typeof(SELBETO.UnlockCharOk)))
+        if (a.GetType() != typeof(SELBETO.UnlockCharOk))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.UnlockCharOk), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.UnlockCharOk), a.GetType());
         }
         ProtoBuf.SubItemToken token;
         SELBETO.Player player = a.player;
-        if (((object)player) != null)
+        if (player != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, b);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)player, b);
+            token = ProtoBuf.ProtoWriter.StartSubItem(player, b);
             Write(player, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
         SELBETO.Char char2 = a.@char;
-        if (((object)char2) != null)
+        if (char2 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)char2, b);
+            token = ProtoBuf.ProtoWriter.StartSubItem(char2, b);
             Write(char2, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -238,7 +238,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             {
                 case 1:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.UnlockCharOk(), b);
                         }
@@ -247,7 +247,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         SELBETO.Player id = Read(item, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
                         SELBETO.Player player = id;
-                        if (((object)player) != null)
+                        if (player != null)
                         {
                             a.player = player;
                         }
@@ -255,7 +255,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.UnlockCharOk(), b);
                         }
@@ -264,20 +264,20 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         SELBETO.Char id2 = Read(item2, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
                         SELBETO.Char char2 = id2;
-                        if (((object)char2) != null)
+                        if (char2 != null)
                         {
                             a.@char = char2;
                         }
                         continue;
                     }
             }
-            if (((object)a) == null)
+            if (a == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.UnlockCharOk(), b);
             }
             b.AppendExtensionData(((ProtoBuf.IExtensible)(object)a));
         }
-        if (((object)a) == null)
+        if (a == null)
         {
             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.UnlockCharOk(), b);
         }
@@ -289,32 +289,32 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(SELBETO.RepCharOk a, ProtoBuf.ProtoWriter b)
     {
-        if (((object)((object)a).GetType()) != ((object)typeof(SELBETO.RepCharOk)))
+        if (a.GetType() != typeof(SELBETO.RepCharOk))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.RepCharOk), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.RepCharOk), a.GetType());
         }
         ProtoBuf.SubItemToken token;
         SELBETO.Player player = a.player;
-        if (((object)player) != null)
+        if (player != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, b);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)player, b);
+            token = ProtoBuf.ProtoWriter.StartSubItem(player, b);
             Write(player, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
         SELBETO.Char unrepChar = a.unrepChar;
-        if (((object)unrepChar) != null)
+        if (unrepChar != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)unrepChar, b);
+            token = ProtoBuf.ProtoWriter.StartSubItem(unrepChar, b);
             Write(unrepChar, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
         SELBETO.Char repChar = a.repChar;
-        if (((object)repChar) != null)
+        if (repChar != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, b);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)repChar, b);
+            token = ProtoBuf.ProtoWriter.StartSubItem(repChar, b);
             Write(repChar, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -334,7 +334,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             {
                 case 1:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.RepCharOk(), b);
                         }
@@ -343,7 +343,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         SELBETO.Player id = Read(item, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
                         SELBETO.Player player = id;
-                        if (((object)player) != null)
+                        if (player != null)
                         {
                             a.player = player;
                         }
@@ -351,7 +351,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.RepCharOk(), b);
                         }
@@ -360,7 +360,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         SELBETO.Char id2 = Read(item2, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
                         SELBETO.Char unrepChar = id2;
-                        if (((object)unrepChar) != null)
+                        if (unrepChar != null)
                         {
                             a.unrepChar = unrepChar;
                         }
@@ -368,7 +368,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 3:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.RepCharOk(), b);
                         }
@@ -377,20 +377,20 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         SELBETO.Char id3 = Read(item3, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
                         SELBETO.Char repChar = id3;
-                        if (((object)repChar) != null)
+                        if (repChar != null)
                         {
                             a.repChar = repChar;
                         }
                         continue;
                     }
             }
-            if (((object)a) == null)
+            if (a == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.RepCharOk(), b);
             }
             b.AppendExtensionData(((ProtoBuf.IExtensible)(object)a));
         }
-        if (((object)a) == null)
+        if (a == null)
         {
             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.RepCharOk(), b);
         }
@@ -398,9 +398,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(SELBETO.RepCharErr a, ProtoBuf.ProtoWriter b)
     {
-        if (((object)((object)a).GetType()) != ((object)typeof(SELBETO.RepCharErr)))
+        if (a.GetType() != typeof(SELBETO.RepCharErr))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.RepCharErr), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.RepCharErr), a.GetType());
         }
         // resultCode has no null state and is always written, including 0. On reading, the field
         // stays at its default only when the header is missing altogether.
@@ -410,7 +410,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         // A null resultText is left out. An empty string is still written as a zero-length field,
         // so on reading it stays distinct from null.
         string resultText = a.resultText;
-        if (((object)resultText) != null)
+        if (resultText != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
             ProtoBuf.ProtoWriter.WriteString(resultText, b);
@@ -430,7 +430,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             {
                 case 1:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.RepCharErr(), b);
                         }
@@ -441,27 +441,27 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.RepCharErr(), b);
                         }
                         string text = b.ReadString();
                         // The null check keeps an existing resultText when the reader yields no
                         // string.
-                        if (((object)text) != null)
+                        if (text != null)
                         {
                             a.resultText = text;
                         }
                         continue;
                     }
             }
-            if (((object)a) == null)
+            if (a == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.RepCharErr(), b);
             }
             b.AppendExtensionData(((ProtoBuf.IExtensible)(object)a));
         }
-        if (((object)a) == null)
+        if (a == null)
         {
             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.RepCharErr(), b);
         }
@@ -473,15 +473,15 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(SELBETO.CreateDaggerWithDiaOk a, ProtoBuf.ProtoWriter b)
     {
-        if (((object)((object)a).GetType()) != ((object)typeof(SELBETO.CreateDaggerWithDiaOk)))
+        if (a.GetType() != typeof(SELBETO.CreateDaggerWithDiaOk))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.CreateDaggerWithDiaOk), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.CreateDaggerWithDiaOk), a.GetType());
         }
         SELBETO.Inven inven = a.inven;
-        if (((object)inven) != null)
+        if (inven != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, b);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)inven, b);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(inven, b);
             Write(inven, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -499,7 +499,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             {
                 case 1:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.CreateDaggerWithDiaOk(), b);
                         }
@@ -508,20 +508,20 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         SELBETO.Inven id = Read(item, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
                         SELBETO.Inven inven = id;
-                        if (((object)inven) != null)
+                        if (inven != null)
                         {
                             a.inven = inven;
                         }
                         continue;
                     }
             }
-            if (((object)a) == null)
+            if (a == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.CreateDaggerWithDiaOk(), b);
             }
             b.AppendExtensionData(((ProtoBuf.IExtensible)(object)a));
         }
-        if (((object)a) == null)
+        if (a == null)
         {
             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.CreateDaggerWithDiaOk(), b);
         }
@@ -533,15 +533,15 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(SELBETO.CreateDaggerWithDiaErr a, ProtoBuf.ProtoWriter b)
     {
-        if (((object)((object)a).GetType()) != ((object)typeof(SELBETO.CreateDaggerWithDiaErr)))
+        if (a.GetType() != typeof(SELBETO.CreateDaggerWithDiaErr))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.CreateDaggerWithDiaErr), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.CreateDaggerWithDiaErr), a.GetType());
         }
         int resultCode = a.resultCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)8, b);
         ProtoBuf.ProtoWriter.WriteInt32(resultCode, b);
         string resultText = a.resultText;
-        if (((object)resultText) != null)
+        if (resultText != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
             ProtoBuf.ProtoWriter.WriteString(resultText, b);
@@ -557,7 +557,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             {
                 case 1:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.CreateDaggerWithDiaErr(), b);
                         }
@@ -568,25 +568,25 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.CreateDaggerWithDiaErr(), b);
                         }
                         string text = b.ReadString();
-                        if (((object)text) != null)
+                        if (text != null)
                         {
                             a.resultText = text;
                         }
                         continue;
                     }
             }
-            if (((object)a) == null)
+            if (a == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.CreateDaggerWithDiaErr(), b);
             }
             b.AppendExtensionData(((ProtoBuf.IExtensible)(object)a));
         }
-        if (((object)a) == null)
+        if (a == null)
         {
             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.CreateDaggerWithDiaErr(), b);
         }
@@ -598,9 +598,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(SELBETO.ArenaPlayer a, ProtoBuf.ProtoWriter b)
     {
-        if (((object)((object)a).GetType()) != ((object)typeof(SELBETO.ArenaPlayer)))
+        if (a.GetType() != typeof(SELBETO.ArenaPlayer))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.ArenaPlayer), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.ArenaPlayer), a.GetType());
         }
         int slotIdx = a.slotIdx;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)8, b);
@@ -629,7 +629,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             {
                 case 1:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.ArenaPlayer(), b);
                         }
@@ -640,7 +640,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.ArenaPlayer(), b);
                         }
@@ -651,7 +651,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 3:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.ArenaPlayer(), b);
                         }
@@ -661,13 +661,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         continue;
                     }
             }
-            if (((object)a) == null)
+            if (a == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.ArenaPlayer(), b);
             }
             b.AppendExtensionData(((ProtoBuf.IExtensible)(object)a));
         }
-        if (((object)a) == null)
+        if (a == null)
         {
             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.ArenaPlayer(), b);
         }
@@ -679,9 +679,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(SELBETO.GetArenaInfoOk a, ProtoBuf.ProtoWriter b)
     {
-        if (((object)((object)a).GetType()) != ((object)typeof(SELBETO.GetArenaInfoOk)))
+        if (a.GetType() != typeof(SELBETO.GetArenaInfoOk))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetArenaInfoOk), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetArenaInfoOk), a.GetType());
         }
         int closed = a.closed;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)8, b);
@@ -692,25 +692,25 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         // Each date is sent only when non-null. The receiver therefore cannot tell a null date
         // from one that was never set.
         string startedDate = a.startedDate;
-        if (((object)startedDate) != null)
+        if (startedDate != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, b);
             ProtoBuf.ProtoWriter.WriteString(startedDate, b);
         }
         string finishDate = a.finishDate;
-        if (((object)finishDate) != null)
+        if (finishDate != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, b);
             ProtoBuf.ProtoWriter.WriteString(finishDate, b);
         }
         string calcDate = a.calcDate;
-        if (((object)calcDate) != null)
+        if (calcDate != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, b);
             ProtoBuf.ProtoWriter.WriteString(calcDate, b);
         }
         string nextDate = a.nextDate;
-        if (((object)nextDate) != null)
+        if (nextDate != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)2, b);
             ProtoBuf.ProtoWriter.WriteString(nextDate, b);
@@ -731,7 +731,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             {
                 case 1:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoOk(), b);
                         }
@@ -742,7 +742,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoOk(), b);
                         }
@@ -753,12 +753,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 3:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoOk(), b);
                         }
                         string text = b.ReadString();
-                        if (((object)text) != null)
+                        if (text != null)
                         {
                             a.startedDate = text;
                         }
@@ -766,12 +766,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 4:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoOk(), b);
                         }
                         string text2 = b.ReadString();
-                        if (((object)text2) != null)
+                        if (text2 != null)
                         {
                             a.finishDate = text2;
                         }
@@ -779,12 +779,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 5:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoOk(), b);
                         }
                         string text3 = b.ReadString();
-                        if (((object)text3) != null)
+                        if (text3 != null)
                         {
                             a.calcDate = text3;
                         }
@@ -792,25 +792,25 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 6:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoOk(), b);
                         }
                         string text4 = b.ReadString();
-                        if (((object)text4) != null)
+                        if (text4 != null)
                         {
                             a.nextDate = text4;
                         }
                         continue;
                     }
             }
-            if (((object)a) == null)
+            if (a == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoOk(), b);
             }
             b.AppendExtensionData(((ProtoBuf.IExtensible)(object)a));
         }
-        if (((object)a) == null)
+        if (a == null)
         {
             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoOk(), b);
         }
@@ -821,15 +821,15 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(SELBETO.GetArenaInfoErr a, ProtoBuf.ProtoWriter b)
     {
-        if (((object)((object)a).GetType()) != ((object)typeof(SELBETO.GetArenaInfoErr)))
+        if (a.GetType() != typeof(SELBETO.GetArenaInfoErr))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetArenaInfoErr), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetArenaInfoErr), a.GetType());
         }
         int resultCode = a.resultCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)8, b);
         ProtoBuf.ProtoWriter.WriteInt32(resultCode, b);
         string resultText = a.resultText;
-        if (((object)resultText) != null)
+        if (resultText != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
             ProtoBuf.ProtoWriter.WriteString(resultText, b);
@@ -848,7 +848,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             {
                 case 1:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoErr(), b);
                         }
@@ -859,25 +859,25 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if (((object)a) == null)
+                        if (a == null)
                         {
                             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoErr(), b);
                         }
                         string text = b.ReadString();
-                        if (((object)text) != null)
+                        if (text != null)
                         {
                             a.resultText = text;
                         }
                         continue;
                     }
             }
-            if (((object)a) == null)
+            if (a == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoErr(), b);
             }
             b.AppendExtensionData(((ProtoBuf.IExtensible)(object)a));
         }
-        if (((object)a) == null)
+        if (a == null)
         {
             ProtoBuf.ProtoReader.NoteObject(a = new SELBETO.GetArenaInfoErr(), b);
         }

@@ -15,7 +15,7 @@ private static global::SELBETO.LvupCharErr Read(global::SELBETO.LvupCharErr  a, 
         case 1: {
             // NoteObject must run right after construction, before any nested read, so the reader
             // can resolve references to this instance while the rest of it is still being filled.
-            if((object)a == null) { a = new global::SELBETO.LvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.LvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             // The hint makes the following ReadInt32 decode a zigzag varint, matching the
             // SignedVariant header that Write uses for resultCode; without it a negative code
             // would come back as a different number.
@@ -25,7 +25,7 @@ private static global::SELBETO.LvupCharErr Read(global::SELBETO.LvupCharErr  a, 
             break;
         }
         case 2: {
-            if((object)a == null) { a = new global::SELBETO.LvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.LvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             string tmp = b.ReadString();
             // A null string leaves any existing resultText in place, so merging into a pre-filled
             // object keeps its text.
@@ -33,7 +33,7 @@ private static global::SELBETO.LvupCharErr Read(global::SELBETO.LvupCharErr  a, 
             break;
         }
         default: {
-            if((object)a == null) { a = new global::SELBETO.LvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.LvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             // Unknown field numbers are stored as extension data rather than skipped, so a later
             // Write emits them again and fields from newer peers survive a round trip.
             b.AppendExtensionData(a);
@@ -42,7 +42,7 @@ private static global::SELBETO.LvupCharErr Read(global::SELBETO.LvupCharErr  a, 
     }
     // Covers input with no fields at all, where no case ever ran, so the method never returns
     // null.
-    if((object)a == null) { a = new global::SELBETO.LvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+    if(a == null) { a = new global::SELBETO.LvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
     return a;
 }
 /// <summary>
@@ -132,7 +132,7 @@ private static global::SELBETO.EvupCharOk Read(global::SELBETO.EvupCharOk  a, gl
     int field;
     while((field = b.ReadFieldHeader()) > 0) switch(field) {
         case 1: {
-            if((object)a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             global::SELBETO.Inven var_inven = a.inven;
             global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
             global::SELBETO.Inven tmp = Read(var_inven , b);
@@ -143,7 +143,7 @@ private static global::SELBETO.EvupCharOk Read(global::SELBETO.EvupCharOk  a, gl
             break;
         }
         case 2: {
-            if((object)a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             List<global::SELBETO.Rune> var_runes = a.runes;
             // A missing list is created here, but it is only stored through the reference taken
             // from a.runes; when a.runes was null the new list is not assigned back by the shown
@@ -165,7 +165,7 @@ private static global::SELBETO.EvupCharOk Read(global::SELBETO.EvupCharOk  a, gl
             break;
         }
         case 3: {
-            if((object)a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             global::SELBETO.Char var_char = a.@char;
             global::ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
             global::SELBETO.Char tmp2 = Read(var_char , b);
@@ -175,7 +175,7 @@ private static global::SELBETO.EvupCharOk Read(global::SELBETO.EvupCharOk  a, gl
             break;
         }
         case 4: {
-            if((object)a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             List<global::SELBETO.Char> var_foods = a.foods;
             if(var_foods==null) var_foods=new List<global::SELBETO.Char>();
             int num2 = b.FieldNumber;
@@ -189,7 +189,7 @@ private static global::SELBETO.EvupCharOk Read(global::SELBETO.EvupCharOk  a, gl
             break;
         }
         case 5: {
-            if((object)a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             global::SELBETO.Herobook var_herobook = a.herobook;
             global::ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
             global::SELBETO.Herobook tmp3 = Read(var_herobook , b);
@@ -199,7 +199,7 @@ private static global::SELBETO.EvupCharOk Read(global::SELBETO.EvupCharOk  a, gl
             break;
         }
         case 6: {
-            if((object)a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             global::SELBETO.Player var_player = a.player;
             global::ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
             global::SELBETO.Player tmp4 = Read(var_player , b);
@@ -209,13 +209,13 @@ private static global::SELBETO.EvupCharOk Read(global::SELBETO.EvupCharOk  a, gl
             break;
         }
         default: {
-            if((object)a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.AppendExtensionData(a);
             break;
         }
     }
     // Guarantees a non-null result for an empty message, as in every Read here.
-    if((object)a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+    if(a == null) { a = new global::SELBETO.EvupCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
     return a;
 }
 /// <summary>
@@ -248,25 +248,25 @@ private static global::SELBETO.EvupCharErr Read(global::SELBETO.EvupCharErr  a, 
     int field;
     while((field = b.ReadFieldHeader()) > 0) switch(field) {
         case 1: {
-            if((object)a == null) { a = new global::SELBETO.EvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.EvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.Hint(ProtoBuf.WireType.SignedVariant);
             int tmp = b.ReadInt32();
             a.resultCode = tmp;
             break;
         }
         case 2: {
-            if((object)a == null) { a = new global::SELBETO.EvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.EvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             string tmp = b.ReadString();
             if(tmp!=null) a.resultText=tmp;
             break;
         }
         default: {
-            if((object)a == null) { a = new global::SELBETO.EvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.EvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.AppendExtensionData(a);
             break;
         }
     }
-    if((object)a == null) { a = new global::SELBETO.EvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+    if(a == null) { a = new global::SELBETO.EvupCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
     return a;
 }
 /// <summary>
@@ -302,7 +302,7 @@ private static global::SELBETO.SellCharOk Read(global::SELBETO.SellCharOk  a, gl
     int field;
     while((field = b.ReadFieldHeader()) > 0) switch(field) {
         case 1: {
-            if((object)a == null) { a = new global::SELBETO.SellCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SellCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             global::SELBETO.Inven var_inven = a.inven;
             global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
             global::SELBETO.Inven tmp = Read(var_inven , b);
@@ -312,7 +312,7 @@ private static global::SELBETO.SellCharOk Read(global::SELBETO.SellCharOk  a, gl
             break;
         }
         case 2: {
-            if((object)a == null) { a = new global::SELBETO.SellCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SellCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             global::SELBETO.Char var_charInfo = a.charInfo;
             global::ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
             global::SELBETO.Char tmp2 = Read(var_charInfo , b);
@@ -322,12 +322,12 @@ private static global::SELBETO.SellCharOk Read(global::SELBETO.SellCharOk  a, gl
             break;
         }
         default: {
-            if((object)a == null) { a = new global::SELBETO.SellCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SellCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.AppendExtensionData(a);
             break;
         }
     }
-    if((object)a == null) { a = new global::SELBETO.SellCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+    if(a == null) { a = new global::SELBETO.SellCharOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
     return a;
 }
 /// <summary>
@@ -353,25 +353,25 @@ private static global::SELBETO.SellCharErr Read(global::SELBETO.SellCharErr  a, 
     int field;
     while((field = b.ReadFieldHeader()) > 0) switch(field) {
         case 1: {
-            if((object)a == null) { a = new global::SELBETO.SellCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SellCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.Hint(ProtoBuf.WireType.SignedVariant);
             int tmp = b.ReadInt32();
             a.resultCode = tmp;
             break;
         }
         case 2: {
-            if((object)a == null) { a = new global::SELBETO.SellCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SellCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             string tmp = b.ReadString();
             if(tmp!=null) a.resultText=tmp;
             break;
         }
         default: {
-            if((object)a == null) { a = new global::SELBETO.SellCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SellCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.AppendExtensionData(a);
             break;
         }
     }
-    if((object)a == null) { a = new global::SELBETO.SellCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+    if(a == null) { a = new global::SELBETO.SellCharErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
     return a;
 }
 /// <summary>
@@ -438,7 +438,7 @@ private static global::SELBETO.SetTeamOk Read(global::SELBETO.SetTeamOk  a, glob
     int field;
     while((field = b.ReadFieldHeader()) > 0) switch(field) {
         case 1: {
-            if((object)a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             global::SELBETO.Player var_player = a.player;
             global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
             global::SELBETO.Player tmp = Read(var_player , b);
@@ -448,7 +448,7 @@ private static global::SELBETO.SetTeamOk Read(global::SELBETO.SetTeamOk  a, glob
             break;
         }
         case 2: {
-            if((object)a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             // Must match the zigzag encoding used on write for teamIdx, otherwise negative indexes
             // decode wrong.
             b.Hint(ProtoBuf.WireType.SignedVariant);
@@ -457,7 +457,7 @@ private static global::SELBETO.SetTeamOk Read(global::SELBETO.SetTeamOk  a, glob
             break;
         }
         case 3: {
-            if((object)a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             List<global::SELBETO.Char> var_leave = a.leave;
             if(var_leave==null) var_leave=new List<global::SELBETO.Char>();
             int num = b.FieldNumber;
@@ -471,7 +471,7 @@ private static global::SELBETO.SetTeamOk Read(global::SELBETO.SetTeamOk  a, glob
             break;
         }
         case 4: {
-            if((object)a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             List<global::SELBETO.Char> var_enter = a.enter;
             if(var_enter==null) var_enter=new List<global::SELBETO.Char>();
             int num2 = b.FieldNumber;
@@ -485,12 +485,12 @@ private static global::SELBETO.SetTeamOk Read(global::SELBETO.SetTeamOk  a, glob
             break;
         }
         default: {
-            if((object)a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.AppendExtensionData(a);
             break;
         }
     }
-    if((object)a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+    if(a == null) { a = new global::SELBETO.SetTeamOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
     return a;
 }
 /// <summary>
@@ -519,25 +519,25 @@ private static global::SELBETO.SetTeamErr Read(global::SELBETO.SetTeamErr  a, gl
     int field;
     while((field = b.ReadFieldHeader()) > 0) switch(field) {
         case 1: {
-            if((object)a == null) { a = new global::SELBETO.SetTeamErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SetTeamErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.Hint(ProtoBuf.WireType.SignedVariant);
             int tmp = b.ReadInt32();
             a.resultCode = tmp;
             break;
         }
         case 2: {
-            if((object)a == null) { a = new global::SELBETO.SetTeamErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SetTeamErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             string tmp = b.ReadString();
             if(tmp!=null) a.resultText=tmp;
             break;
         }
         default: {
-            if((object)a == null) { a = new global::SELBETO.SetTeamErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.SetTeamErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.AppendExtensionData(a);
             break;
         }
     }
-    if((object)a == null) { a = new global::SELBETO.SetTeamErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+    if(a == null) { a = new global::SELBETO.SetTeamErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
     return a;
 }
 /// <summary>
@@ -577,7 +577,7 @@ private static global::SELBETO.LvupRuneOk Read(global::SELBETO.LvupRuneOk  a, gl
     int field;
     while((field = b.ReadFieldHeader()) > 0) switch(field) {
         case 1: {
-            if((object)a == null) { a = new global::SELBETO.LvupRuneOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.LvupRuneOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             global::SELBETO.Inven var_inven = a.inven;
             global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
             global::SELBETO.Inven tmp = Read(var_inven , b);
@@ -587,7 +587,7 @@ private static global::SELBETO.LvupRuneOk Read(global::SELBETO.LvupRuneOk  a, gl
             break;
         }
         case 2: {
-            if((object)a == null) { a = new global::SELBETO.LvupRuneOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.LvupRuneOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             global::SELBETO.Rune var_rune = a.rune;
             global::ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
             global::SELBETO.Rune tmp2 = Read(var_rune , b);
@@ -597,18 +597,18 @@ private static global::SELBETO.LvupRuneOk Read(global::SELBETO.LvupRuneOk  a, gl
             break;
         }
         case 3: {
-            if((object)a == null) { a = new global::SELBETO.LvupRuneOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.LvupRuneOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             bool tmp = b.ReadBoolean();
             a.success = tmp;
             break;
         }
         default: {
-            if((object)a == null) { a = new global::SELBETO.LvupRuneOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.LvupRuneOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.AppendExtensionData(a);
             break;
         }
     }
-    if((object)a == null) { a = new global::SELBETO.LvupRuneOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+    if(a == null) { a = new global::SELBETO.LvupRuneOk(); ProtoBuf.ProtoReader.NoteObject(a, b); }
     return a;
 }
 /// <summary>
@@ -637,25 +637,25 @@ private static global::SELBETO.LvupRuneErr Read(global::SELBETO.LvupRuneErr  a, 
     int field;
     while((field = b.ReadFieldHeader()) > 0) switch(field) {
         case 1: {
-            if((object)a == null) { a = new global::SELBETO.LvupRuneErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.LvupRuneErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.Hint(ProtoBuf.WireType.SignedVariant);
             int tmp = b.ReadInt32();
             a.resultCode = tmp;
             break;
         }
         case 2: {
-            if((object)a == null) { a = new global::SELBETO.LvupRuneErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.LvupRuneErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             string tmp = b.ReadString();
             if(tmp!=null) a.resultText=tmp;
             break;
         }
         default: {
-            if((object)a == null) { a = new global::SELBETO.LvupRuneErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+            if(a == null) { a = new global::SELBETO.LvupRuneErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
             b.AppendExtensionData(a);
             break;
         }
     }
-    if((object)a == null) { a = new global::SELBETO.LvupRuneErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+    if(a == null) { a = new global::SELBETO.LvupRuneErr(); ProtoBuf.ProtoReader.NoteObject(a, b); }
     return a;
 }
 }

@@ -14,9 +14,9 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted. A subclass would carry members this method never
 		// writes, so it is rejected instead of being silently cut down to the base fields.
-		if (object.ReferenceEquals((object)((global::SELBETO.LobbySystemToContinentOk)obj).GetType(), (object)typeof(global::SELBETO.LobbySystemToContinentOk)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.LobbySystemToContinentOk)) == false)
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.LobbySystemToContinentOk), ((global::SELBETO.LobbySystemToContinentOk)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.LobbySystemToContinentOk), obj.GetType());
 		}
 		global::ProtoBuf.SubItemToken token;
 		global::SELBETO.OtherPlayer otherPlayer = obj.otherPlayer;
@@ -182,9 +182,9 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SELBETO.GetServerChatOk obj, ProtoWriter dest)
 	{
-		if (object.ReferenceEquals((object)((global::SELBETO.GetServerChatOk)obj).GetType(), (object)typeof(global::SELBETO.GetServerChatOk)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.GetServerChatOk)) == false)
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetServerChatOk), ((global::SELBETO.GetServerChatOk)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetServerChatOk), obj.GetType());
 		}
 		long playerId = obj.player_id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
@@ -289,9 +289,9 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SELBETO.GetGuildChatOk obj, ProtoWriter dest)
 	{
-		if (object.ReferenceEquals((object)((global::SELBETO.GetGuildChatOk)obj).GetType(), (object)typeof(global::SELBETO.GetGuildChatOk)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.GetGuildChatOk)) == false)
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetGuildChatOk), ((global::SELBETO.GetGuildChatOk)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetGuildChatOk), obj.GetType());
 		}
 		long guildId = obj.guild_id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
@@ -387,9 +387,9 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SELBETO.GetContinentChatOk obj, ProtoWriter dest)
 	{
-		if (object.ReferenceEquals((object)((global::SELBETO.GetContinentChatOk)obj).GetType(), (object)typeof(global::SELBETO.GetContinentChatOk)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.GetContinentChatOk)) == false)
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetContinentChatOk), ((global::SELBETO.GetContinentChatOk)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetContinentChatOk), obj.GetType());
 		}
 		int nationType = obj.nationType;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
@@ -486,9 +486,9 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SELBETO.SbTeamBtPwr obj, ProtoWriter dest)
 	{
-		if (object.ReferenceEquals((object)((global::SELBETO.SbTeamBtPwr)obj).GetType(), (object)typeof(global::SELBETO.SbTeamBtPwr)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.SbTeamBtPwr)) == false)
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbTeamBtPwr), ((global::SELBETO.SbTeamBtPwr)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbTeamBtPwr), obj.GetType());
 		}
 		long playerId = obj.player_id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
@@ -547,9 +547,9 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SELBETO.SbTeamBtPwrDown obj, ProtoWriter dest)
 	{
-		if (object.ReferenceEquals((object)((global::SELBETO.SbTeamBtPwrDown)obj).GetType(), (object)typeof(global::SELBETO.SbTeamBtPwrDown)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.SbTeamBtPwrDown)) == false)
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbTeamBtPwrDown), ((global::SELBETO.SbTeamBtPwrDown)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbTeamBtPwrDown), obj.GetType());
 		}
 		long playerId = obj.player_id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
@@ -598,9 +598,9 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SELBETO.SbCharStamina obj, ProtoWriter dest)
 	{
-		if (object.ReferenceEquals((object)((global::SELBETO.SbCharStamina)obj).GetType(), (object)typeof(global::SELBETO.SbCharStamina)) == false)
+		if (object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.SbCharStamina)) == false)
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbCharStamina), ((global::SELBETO.SbCharStamina)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbCharStamina), obj.GetType());
 		}
 		long charId = obj.p_char_id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);

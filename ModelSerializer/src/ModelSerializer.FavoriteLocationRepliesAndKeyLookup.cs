@@ -58,7 +58,7 @@ public sealed partial class ModelSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members this field layout cannot
         // express, so it fails here instead of losing data silently.
-        if (((object)obj).GetType() != typeof(AddFavoriteLocationOk)) TypeModel.ThrowUnexpectedSubtype(typeof(AddFavoriteLocationOk), ((object)obj).GetType());
+        if (obj.GetType() != typeof(AddFavoriteLocationOk)) TypeModel.ThrowUnexpectedSubtype(typeof(AddFavoriteLocationOk), obj.GetType());
         List<FavoriteLocation> list = obj.favoriteLocation;
         if (list != null)
         {
@@ -123,7 +123,7 @@ public sealed partial class ModelSerializer : TypeModel
     
     static void Write(AddFavoriteLocationErr obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(AddFavoriteLocationErr)) TypeModel.ThrowUnexpectedSubtype(typeof(AddFavoriteLocationErr), ((object)obj).GetType());
+        if (obj.GetType() != typeof(AddFavoriteLocationErr)) TypeModel.ThrowUnexpectedSubtype(typeof(AddFavoriteLocationErr), obj.GetType());
         {
             // resultCode is always written, even when it is zero, so the receiver never has to
             // treat a missing field 1 as a default.
@@ -183,7 +183,7 @@ public sealed partial class ModelSerializer : TypeModel
     
     static void Write(DelFavoriteLocationOk obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(DelFavoriteLocationOk)) TypeModel.ThrowUnexpectedSubtype(typeof(DelFavoriteLocationOk), ((object)obj).GetType());
+        if (obj.GetType() != typeof(DelFavoriteLocationOk)) TypeModel.ThrowUnexpectedSubtype(typeof(DelFavoriteLocationOk), obj.GetType());
         {
             // Both ids are always written. player_id uses the 64-bit writer, so a value outside
             // the int range is not truncated here.
@@ -242,7 +242,7 @@ public sealed partial class ModelSerializer : TypeModel
     
     static void Write(DelFavoriteLocationErr obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(DelFavoriteLocationErr)) TypeModel.ThrowUnexpectedSubtype(typeof(DelFavoriteLocationErr), ((object)obj).GetType());
+        if (obj.GetType() != typeof(DelFavoriteLocationErr)) TypeModel.ThrowUnexpectedSubtype(typeof(DelFavoriteLocationErr), obj.GetType());
         {
             int val = obj.resultCode;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
@@ -295,7 +295,7 @@ public sealed partial class ModelSerializer : TypeModel
     
     static void Write(GetFavoriteLocationInfoOk obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(GetFavoriteLocationInfoOk)) TypeModel.ThrowUnexpectedSubtype(typeof(GetFavoriteLocationInfoOk), ((object)obj).GetType());
+        if (obj.GetType() != typeof(GetFavoriteLocationInfoOk)) TypeModel.ThrowUnexpectedSubtype(typeof(GetFavoriteLocationInfoOk), obj.GetType());
         {
             int val = obj.count;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);

@@ -24,7 +24,7 @@ public sealed partial class ModelSerializer : TypeModel
             // tracking sees it first.
             if (obj == null) {
               global::SELBETO.BuyShopItemErr obj2 = new global::SELBETO.BuyShopItemErr();
-              ProtoBuf.ProtoReader.NoteObject((object) obj2, source);
+              ProtoBuf.ProtoReader.NoteObject(obj2, source);
               obj = obj2;
             }
             // The writer encodes this field as SignedVariant (zigzag), so the reader must be told
@@ -39,7 +39,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.BuyShopItemErr obj3 = new global::SELBETO.BuyShopItemErr();
-              ProtoBuf.ProtoReader.NoteObject((object) obj3, source);
+              ProtoBuf.ProtoReader.NoteObject(obj3, source);
               obj = obj3;
             }
             string str = source.ReadString();
@@ -52,7 +52,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.BuyShopItemErr obj4 = new global::SELBETO.BuyShopItemErr();
-              ProtoBuf.ProtoReader.NoteObject((object) obj4, source);
+              ProtoBuf.ProtoReader.NoteObject(obj4, source);
               obj = obj4;
             }
             source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -66,7 +66,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
           if (obj == null) {
             global::SELBETO.BuyShopItemErr obj5 = new global::SELBETO.BuyShopItemErr();
-            ProtoBuf.ProtoReader.NoteObject((object) obj5, source);
+            ProtoBuf.ProtoReader.NoteObject(obj5, source);
             obj = obj5;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -78,7 +78,7 @@ public sealed partial class ModelSerializer : TypeModel
     // null.
     if (obj == null) {
       global::SELBETO.BuyShopItemErr obj6 = new global::SELBETO.BuyShopItemErr();
-      ProtoBuf.ProtoReader.NoteObject((object) obj6, source);
+      ProtoBuf.ProtoReader.NoteObject(obj6, source);
       obj = obj6;
     }
     return obj;
@@ -103,14 +103,14 @@ public sealed partial class ModelSerializer : TypeModel
       // StartSubItem and EndSubItem must be paired around the nested Write. Together they produce
       // the length prefix that bounds the sub-message; an unpaired call corrupts everything that
       // follows.
-      token = ProtoBuf.ProtoWriter.StartSubItem((object) obj1, dest);
+      token = ProtoBuf.ProtoWriter.StartSubItem(obj1, dest);
       Write(obj1, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     global::SELBETO.Formation obj2 = obj.formation;
     if (obj2 != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object) obj2, dest);
+      token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
       Write(obj2, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -127,7 +127,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.CreateFormationOk obj2 = new global::SELBETO.CreateFormationOk();
-              ProtoBuf.ProtoReader.NoteObject((object) obj2, source);
+              ProtoBuf.ProtoReader.NoteObject(obj2, source);
               obj = obj2;
             }
             // The existing inven is passed in, so a repeated field 1 merges into the same object
@@ -149,7 +149,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.CreateFormationOk obj4 = new global::SELBETO.CreateFormationOk();
-              ProtoBuf.ProtoReader.NoteObject((object) obj4, source);
+              ProtoBuf.ProtoReader.NoteObject(obj4, source);
               obj = obj4;
             }
             global::SELBETO.Formation local = obj.formation;
@@ -166,7 +166,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
           if (obj == null) {
             global::SELBETO.CreateFormationOk obj6 = new global::SELBETO.CreateFormationOk();
-            ProtoBuf.ProtoReader.NoteObject((object) obj6, source);
+            ProtoBuf.ProtoReader.NoteObject(obj6, source);
             obj = obj6;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -176,7 +176,7 @@ public sealed partial class ModelSerializer : TypeModel
     }
     if (obj == null) {
       global::SELBETO.CreateFormationOk obj7 = new global::SELBETO.CreateFormationOk();
-      ProtoBuf.ProtoReader.NoteObject((object) obj7, source);
+      ProtoBuf.ProtoReader.NoteObject(obj7, source);
       obj = obj7;
     }
     return obj;
@@ -216,7 +216,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.CreateFormationErr obj2 = new global::SELBETO.CreateFormationErr();
-              ProtoBuf.ProtoReader.NoteObject((object) obj2, source);
+              ProtoBuf.ProtoReader.NoteObject(obj2, source);
               obj = obj2;
             }
             source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -228,7 +228,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.CreateFormationErr obj3 = new global::SELBETO.CreateFormationErr();
-              ProtoBuf.ProtoReader.NoteObject((object) obj3, source);
+              ProtoBuf.ProtoReader.NoteObject(obj3, source);
               obj = obj3;
             }
             string str = source.ReadString();
@@ -240,7 +240,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
           if (obj == null) {
             global::SELBETO.CreateFormationErr obj4 = new global::SELBETO.CreateFormationErr();
-            ProtoBuf.ProtoReader.NoteObject((object) obj4, source);
+            ProtoBuf.ProtoReader.NoteObject(obj4, source);
             obj = obj4;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -250,7 +250,7 @@ public sealed partial class ModelSerializer : TypeModel
     }
     if (obj == null) {
       global::SELBETO.CreateFormationErr obj5 = new global::SELBETO.CreateFormationErr();
-      ProtoBuf.ProtoReader.NoteObject((object) obj5, source);
+      ProtoBuf.ProtoReader.NoteObject(obj5, source);
       obj = obj5;
     }
     return obj;
@@ -267,21 +267,21 @@ public sealed partial class ModelSerializer : TypeModel
     ProtoBuf.SubItemToken token;
     if (obj1 != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object) obj1, dest);
+      token = ProtoBuf.ProtoWriter.StartSubItem(obj1, dest);
       Write(obj1, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     global::SELBETO.Formation obj2 = obj.formation;
     if (obj2 != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object) obj2, dest);
+      token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
       Write(obj2, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     global::SELBETO.Player obj3 = obj.player;
     if (obj3 != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object) obj3, dest);
+      token = ProtoBuf.ProtoWriter.StartSubItem(obj3, dest);
       Write(obj3, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -296,7 +296,7 @@ public sealed partial class ModelSerializer : TypeModel
         while (enumerator.MoveNext()) {
           global::SELBETO.FormationSlot current = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-          token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+          token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
           // A null element would reach the nested Write as null. The list is expected to hold no
           // nulls.
           Write(current, dest);
@@ -321,7 +321,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.LvupFormationOk obj2 = new global::SELBETO.LvupFormationOk();
-              ProtoBuf.ProtoReader.NoteObject((object) obj2, source);
+              ProtoBuf.ProtoReader.NoteObject(obj2, source);
               obj = obj2;
             }
             global::SELBETO.Inven local = obj.inven;
@@ -338,7 +338,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.LvupFormationOk obj4 = new global::SELBETO.LvupFormationOk();
-              ProtoBuf.ProtoReader.NoteObject((object) obj4, source);
+              ProtoBuf.ProtoReader.NoteObject(obj4, source);
               obj = obj4;
             }
             global::SELBETO.Formation local = obj.formation;
@@ -355,7 +355,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.LvupFormationOk obj6 = new global::SELBETO.LvupFormationOk();
-              ProtoBuf.ProtoReader.NoteObject((object) obj6, source);
+              ProtoBuf.ProtoReader.NoteObject(obj6, source);
               obj = obj6;
             }
             global::SELBETO.Player local = obj.player;
@@ -372,7 +372,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.LvupFormationOk obj8 = new global::SELBETO.LvupFormationOk();
-              ProtoBuf.ProtoReader.NoteObject((object) obj8, source);
+              ProtoBuf.ProtoReader.NoteObject(obj8, source);
               obj = obj8;
             }
             List<global::SELBETO.FormationSlot> list = obj.formationSlots;
@@ -399,7 +399,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
           if (obj == null) {
             global::SELBETO.LvupFormationOk obj10 = new global::SELBETO.LvupFormationOk();
-            ProtoBuf.ProtoReader.NoteObject((object) obj10, source);
+            ProtoBuf.ProtoReader.NoteObject(obj10, source);
             obj = obj10;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -409,7 +409,7 @@ public sealed partial class ModelSerializer : TypeModel
     }
     if (obj == null) {
       global::SELBETO.LvupFormationOk obj11 = new global::SELBETO.LvupFormationOk();
-      ProtoBuf.ProtoReader.NoteObject((object) obj11, source);
+      ProtoBuf.ProtoReader.NoteObject(obj11, source);
       obj = obj11;
     }
     return obj;
@@ -446,7 +446,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.LvupFormationErr obj2 = new global::SELBETO.LvupFormationErr();
-              ProtoBuf.ProtoReader.NoteObject((object) obj2, source);
+              ProtoBuf.ProtoReader.NoteObject(obj2, source);
               obj = obj2;
             }
             source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -458,7 +458,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.LvupFormationErr obj3 = new global::SELBETO.LvupFormationErr();
-              ProtoBuf.ProtoReader.NoteObject((object) obj3, source);
+              ProtoBuf.ProtoReader.NoteObject(obj3, source);
               obj = obj3;
             }
             string str = source.ReadString();
@@ -470,7 +470,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
           if (obj == null) {
             global::SELBETO.LvupFormationErr obj4 = new global::SELBETO.LvupFormationErr();
-            ProtoBuf.ProtoReader.NoteObject((object) obj4, source);
+            ProtoBuf.ProtoReader.NoteObject(obj4, source);
             obj = obj4;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -480,7 +480,7 @@ public sealed partial class ModelSerializer : TypeModel
     }
     if (obj == null) {
       global::SELBETO.LvupFormationErr obj5 = new global::SELBETO.LvupFormationErr();
-      ProtoBuf.ProtoReader.NoteObject((object) obj5, source);
+      ProtoBuf.ProtoReader.NoteObject(obj5, source);
       obj = obj5;
     }
     return obj;
@@ -500,7 +500,7 @@ public sealed partial class ModelSerializer : TypeModel
         while (enumerator.MoveNext()) {
           global::SELBETO.Char current = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
           Write(current, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -524,7 +524,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.SetFormationTeamOk obj2 = new global::SELBETO.SetFormationTeamOk();
-              ProtoBuf.ProtoReader.NoteObject((object) obj2, source);
+              ProtoBuf.ProtoReader.NoteObject(obj2, source);
               obj = obj2;
             }
             List<global::SELBETO.Char> list = obj.chars;
@@ -549,7 +549,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
           if (obj == null) {
             global::SELBETO.SetFormationTeamOk obj3 = new global::SELBETO.SetFormationTeamOk();
-            ProtoBuf.ProtoReader.NoteObject((object) obj3, source);
+            ProtoBuf.ProtoReader.NoteObject(obj3, source);
             obj = obj3;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -559,7 +559,7 @@ public sealed partial class ModelSerializer : TypeModel
     }
     if (obj == null) {
       global::SELBETO.SetFormationTeamOk obj4 = new global::SELBETO.SetFormationTeamOk();
-      ProtoBuf.ProtoReader.NoteObject((object) obj4, source);
+      ProtoBuf.ProtoReader.NoteObject(obj4, source);
       obj = obj4;
     }
     return obj;
@@ -580,7 +580,7 @@ public sealed partial class ModelSerializer : TypeModel
         while (enumerator.MoveNext()) {
           global::SELBETO.Char current = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
           Write(current, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -603,7 +603,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.SetAllFormationTeamOk obj2 = new global::SELBETO.SetAllFormationTeamOk();
-              ProtoBuf.ProtoReader.NoteObject((object) obj2, source);
+              ProtoBuf.ProtoReader.NoteObject(obj2, source);
               obj = obj2;
             }
             List<global::SELBETO.Char> list = obj.chars;
@@ -626,7 +626,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
           if (obj == null) {
             global::SELBETO.SetAllFormationTeamOk obj3 = new global::SELBETO.SetAllFormationTeamOk();
-            ProtoBuf.ProtoReader.NoteObject((object) obj3, source);
+            ProtoBuf.ProtoReader.NoteObject(obj3, source);
             obj = obj3;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -636,7 +636,7 @@ public sealed partial class ModelSerializer : TypeModel
     }
     if (obj == null) {
       global::SELBETO.SetAllFormationTeamOk obj4 = new global::SELBETO.SetAllFormationTeamOk();
-      ProtoBuf.ProtoReader.NoteObject((object) obj4, source);
+      ProtoBuf.ProtoReader.NoteObject(obj4, source);
       obj = obj4;
     }
     return obj;
@@ -654,7 +654,7 @@ public sealed partial class ModelSerializer : TypeModel
     ProtoBuf.SubItemToken token;
     if (obj1 != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object) obj1, dest);
+      token = ProtoBuf.ProtoWriter.StartSubItem(obj1, dest);
       Write(obj1, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -663,7 +663,7 @@ public sealed partial class ModelSerializer : TypeModel
     global::SELBETO.BuyCnt obj2 = obj.buyCnt;
     if (obj2 != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object) obj2, dest);
+      token = ProtoBuf.ProtoWriter.StartSubItem(obj2, dest);
       Write(obj2, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -682,7 +682,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.BuyTicketCntWithDiaOk obj2 = new global::SELBETO.BuyTicketCntWithDiaOk();
-              ProtoBuf.ProtoReader.NoteObject((object) obj2, source);
+              ProtoBuf.ProtoReader.NoteObject(obj2, source);
               obj = obj2;
             }
             global::SELBETO.Inven local = obj.inven;
@@ -699,7 +699,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.BuyTicketCntWithDiaOk obj4 = new global::SELBETO.BuyTicketCntWithDiaOk();
-              ProtoBuf.ProtoReader.NoteObject((object) obj4, source);
+              ProtoBuf.ProtoReader.NoteObject(obj4, source);
               obj = obj4;
             }
             global::SELBETO.BuyCnt local = obj.buyCnt;
@@ -716,7 +716,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
           if (obj == null) {
             global::SELBETO.BuyTicketCntWithDiaOk obj6 = new global::SELBETO.BuyTicketCntWithDiaOk();
-            ProtoBuf.ProtoReader.NoteObject((object) obj6, source);
+            ProtoBuf.ProtoReader.NoteObject(obj6, source);
             obj = obj6;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -726,7 +726,7 @@ public sealed partial class ModelSerializer : TypeModel
     }
     if (obj == null) {
       global::SELBETO.BuyTicketCntWithDiaOk obj7 = new global::SELBETO.BuyTicketCntWithDiaOk();
-      ProtoBuf.ProtoReader.NoteObject((object) obj7, source);
+      ProtoBuf.ProtoReader.NoteObject(obj7, source);
       obj = obj7;
     }
     return obj;
@@ -763,7 +763,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.BuyTicketCntWithDiaErr obj2 = new global::SELBETO.BuyTicketCntWithDiaErr();
-              ProtoBuf.ProtoReader.NoteObject((object) obj2, source);
+              ProtoBuf.ProtoReader.NoteObject(obj2, source);
               obj = obj2;
             }
             source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -775,7 +775,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.BuyTicketCntWithDiaErr obj3 = new global::SELBETO.BuyTicketCntWithDiaErr();
-              ProtoBuf.ProtoReader.NoteObject((object) obj3, source);
+              ProtoBuf.ProtoReader.NoteObject(obj3, source);
               obj = obj3;
             }
             string str = source.ReadString();
@@ -787,7 +787,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
           if (obj == null) {
             global::SELBETO.BuyTicketCntWithDiaErr obj4 = new global::SELBETO.BuyTicketCntWithDiaErr();
-            ProtoBuf.ProtoReader.NoteObject((object) obj4, source);
+            ProtoBuf.ProtoReader.NoteObject(obj4, source);
             obj = obj4;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -797,7 +797,7 @@ public sealed partial class ModelSerializer : TypeModel
     }
     if (obj == null) {
       global::SELBETO.BuyTicketCntWithDiaErr obj5 = new global::SELBETO.BuyTicketCntWithDiaErr();
-      ProtoBuf.ProtoReader.NoteObject((object) obj5, source);
+      ProtoBuf.ProtoReader.NoteObject(obj5, source);
       obj = obj5;
     }
     return obj;
@@ -840,7 +840,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.FriendAccess obj2 = new global::SELBETO.FriendAccess();
-              ProtoBuf.ProtoReader.NoteObject((object) obj2, source);
+              ProtoBuf.ProtoReader.NoteObject(obj2, source);
               obj = obj2;
             }
             // The hint must match the SignedVariant written for player_id, or negative ids would
@@ -854,7 +854,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.FriendAccess obj3 = new global::SELBETO.FriendAccess();
-              ProtoBuf.ProtoReader.NoteObject((object) obj3, source);
+              ProtoBuf.ProtoReader.NoteObject(obj3, source);
               obj = obj3;
             }
             source.Hint(ProtoBuf.WireType.SignedVariant);
@@ -866,7 +866,7 @@ public sealed partial class ModelSerializer : TypeModel
           {
             if (obj == null) {
               global::SELBETO.FriendAccess obj4 = new global::SELBETO.FriendAccess();
-              ProtoBuf.ProtoReader.NoteObject((object) obj4, source);
+              ProtoBuf.ProtoReader.NoteObject(obj4, source);
               obj = obj4;
             }
             string str = source.ReadString();
@@ -878,7 +878,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
           if (obj == null) {
             global::SELBETO.FriendAccess obj5 = new global::SELBETO.FriendAccess();
-            ProtoBuf.ProtoReader.NoteObject((object) obj5, source);
+            ProtoBuf.ProtoReader.NoteObject(obj5, source);
             obj = obj5;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -888,7 +888,7 @@ public sealed partial class ModelSerializer : TypeModel
     }
     if (obj == null) {
       global::SELBETO.FriendAccess obj6 = new global::SELBETO.FriendAccess();
-      ProtoBuf.ProtoReader.NoteObject((object) obj6, source);
+      ProtoBuf.ProtoReader.NoteObject(obj6, source);
       obj = obj6;
     }
     return obj;
@@ -909,7 +909,7 @@ public sealed partial class ModelSerializer : TypeModel
         while (enumerator.MoveNext()) {
           global::SELBETO.FriendAccess current = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
           Write(current, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }

@@ -347,9 +347,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass is rejected with an exception, because its
         // extra members would be silently lost by this fixed field list.
-        if(((object) obj).GetType() != typeof(global::SELBETO.Formation))
+        if(obj.GetType() != typeof(global::SELBETO.Formation))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.Formation), ((object) obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.Formation), obj.GetType());
         }
         // Numeric fields are written every time, even when zero, so a reader always receives all
         // eight. This also means a merge into an existing object always overwrites these values.
@@ -535,9 +535,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     {
         // Rejects subclasses for the same reason as Formation: only the listed fields would be
         // written.
-        if(((object) obj).GetType() != typeof(global::SELBETO.ShopItem))
+        if(obj.GetType() != typeof(global::SELBETO.ShopItem))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ShopItem), ((object) obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ShopItem), obj.GetType());
         }
         long tmp = obj.player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
@@ -718,9 +718,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::SELBETO.ResetSchedule obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object) obj).GetType() != typeof(global::SELBETO.ResetSchedule))
+        if(obj.GetType() != typeof(global::SELBETO.ResetSchedule))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResetSchedule), ((object) obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResetSchedule), obj.GetType());
         }
         long tmp = obj.player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
@@ -875,9 +875,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::SELBETO.GuildInfoForRank obj, ProtoBuf.ProtoWriter dest)
     {
         // The exact type is required, and subclasses throw.
-        if(((object) obj).GetType() != typeof(global::SELBETO.GuildInfoForRank))
+        if(obj.GetType() != typeof(global::SELBETO.GuildInfoForRank))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GuildInfoForRank), ((object) obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GuildInfoForRank), obj.GetType());
         }
         // Field 1 is a string here, unlike the other types, where field 1 is a 64-bit player_id.
         // This type has no player_id.
@@ -1095,9 +1095,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::SELBETO.Herobook obj, ProtoBuf.ProtoWriter dest)
     {
         // Only exact Herobook instances are accepted, and subclasses throw.
-        if(((object) obj).GetType() != typeof(global::SELBETO.Herobook))
+        if(obj.GetType() != typeof(global::SELBETO.Herobook))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.Herobook), ((object) obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.Herobook), obj.GetType());
         }
         long tmp = obj.player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);

@@ -56,7 +56,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// have no field numbers here and would be lost.
     /// </summary>
     private static void Write(SELBETO.FriendCame instance, ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(SELBETO.FriendCame)) ThrowUnexpectedSubtype(typeof(SELBETO.FriendCame), ((object)instance).GetType());
+        if (instance.GetType() != typeof(SELBETO.FriendCame)) ThrowUnexpectedSubtype(typeof(SELBETO.FriendCame), instance.GetType());
         {
             
                 // player_id is written even when it is zero, so the field is always present on the
@@ -98,7 +98,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// player_id.
     /// </summary>
     private static void Write(SELBETO.FriendGone instance, ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(SELBETO.FriendGone)) ThrowUnexpectedSubtype(typeof(SELBETO.FriendGone), ((object)instance).GetType());
+        if (instance.GetType() != typeof(SELBETO.FriendGone)) ThrowUnexpectedSubtype(typeof(SELBETO.FriendGone), instance.GetType());
         {
             
                 long writeTest = instance.player_id;
@@ -135,7 +135,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// not null, so a null text and a missing field look the same on the wire.
     /// </summary>
     private static void Write(SELBETO.SessionErr instance, ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(SELBETO.SessionErr)) ThrowUnexpectedSubtype(typeof(SELBETO.SessionErr), ((object)instance).GetType());
+        if (instance.GetType() != typeof(SELBETO.SessionErr)) ThrowUnexpectedSubtype(typeof(SELBETO.SessionErr), instance.GetType());
         {
             
                 int writeTest = instance.resultCode;
@@ -192,13 +192,13 @@ public sealed partial class ModelSerializer : TypeModel {
     /// length filled in at EndSubItem. A null inven or build is skipped entirely.
     /// </summary>
     private static void Write(SELBETO.PatrolStartOk instance, ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(SELBETO.PatrolStartOk)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolStartOk), ((object)instance).GetType());
+        if (instance.GetType() != typeof(SELBETO.PatrolStartOk)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolStartOk), instance.GetType());
         {
             
                 SELBETO.Inven writeTest = instance.inven;
                 if (writeTest != null) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    var tok3 = ProtoWriter.StartSubItem((object)writeTest, dest);
+                    var tok3 = ProtoWriter.StartSubItem(writeTest, dest);
                     Write(writeTest, dest);
                     ProtoWriter.EndSubItem(tok3, dest);
                 }
@@ -208,7 +208,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 SELBETO.Build writeTest = instance.build;
                 if (writeTest != null) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    var tok4 = ProtoWriter.StartSubItem((object)writeTest, dest);
+                    var tok4 = ProtoWriter.StartSubItem(writeTest, dest);
                     Write(writeTest, dest);
                     ProtoWriter.EndSubItem(tok4, dest);
                 }
@@ -222,7 +222,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 if (writeTest != null) {
                     { var oenum0 = writeTest.GetEnumerator(); try { for( ; oenum0.MoveNext(); ) { SELBETO.Char subValue = oenum0.Current;
                         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                        var tok295 = ProtoWriter.StartSubItem((object)subValue, dest);
+                        var tok295 = ProtoWriter.StartSubItem(subValue, dest);
                         Write(subValue, dest);
                         ProtoWriter.EndSubItem(tok295, dest);
                     } } finally { oenum0.Dispose(); }}
@@ -292,7 +292,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// field 2 is the optional text.
     /// </summary>
     private static void Write(SELBETO.PatrolStartErr instance, ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(SELBETO.PatrolStartErr)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolStartErr), ((object)instance).GetType());
+        if (instance.GetType() != typeof(SELBETO.PatrolStartErr)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolStartErr), instance.GetType());
         {
             
                 int writeTest = instance.resultCode;
@@ -347,13 +347,13 @@ public sealed partial class ModelSerializer : TypeModel {
     /// PatrolStartOk, so the field numbers cannot be shared between the two messages.
     /// </summary>
     private static void Write(SELBETO.PatrolCancelOk instance, ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(SELBETO.PatrolCancelOk)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolCancelOk), ((object)instance).GetType());
+        if (instance.GetType() != typeof(SELBETO.PatrolCancelOk)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolCancelOk), instance.GetType());
         {
             
                 SELBETO.Build writeTest = instance.build;
                 if (writeTest != null) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    var tok3 = ProtoWriter.StartSubItem((object)writeTest, dest);
+                    var tok3 = ProtoWriter.StartSubItem(writeTest, dest);
                     Write(writeTest, dest);
                     ProtoWriter.EndSubItem(tok3, dest);
                 }
@@ -364,7 +364,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 if (writeTest != null) {
                     { var oenum1 = writeTest.GetEnumerator(); try { for( ; oenum1.MoveNext(); ) { SELBETO.Char subValue = oenum1.Current;
                         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                        var tok300 = ProtoWriter.StartSubItem((object)subValue, dest);
+                        var tok300 = ProtoWriter.StartSubItem(subValue, dest);
                         Write(subValue, dest);
                         ProtoWriter.EndSubItem(tok300, dest);
                     } } finally { oenum1.Dispose(); }}
@@ -417,7 +417,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// Encodes a PatrolCancelErr with the shared code-and-text error layout.
     /// </summary>
     private static void Write(SELBETO.PatrolCancelErr instance, ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(SELBETO.PatrolCancelErr)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolCancelErr), ((object)instance).GetType());
+        if (instance.GetType() != typeof(SELBETO.PatrolCancelErr)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolCancelErr), instance.GetType());
         {
             
                 int writeTest = instance.resultCode;
@@ -472,13 +472,13 @@ public sealed partial class ModelSerializer : TypeModel {
     /// Each of the three lists emits one entry per element.
     /// </summary>
     private static void Write(SELBETO.PatrolFinishWithTimeOk instance, ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(SELBETO.PatrolFinishWithTimeOk)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolFinishWithTimeOk), ((object)instance).GetType());
+        if (instance.GetType() != typeof(SELBETO.PatrolFinishWithTimeOk)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolFinishWithTimeOk), instance.GetType());
         {
             
                 SELBETO.Inven writeTest = instance.inven;
                 if (writeTest != null) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    var tok5 = ProtoWriter.StartSubItem((object)writeTest, dest);
+                    var tok5 = ProtoWriter.StartSubItem(writeTest, dest);
                     Write(writeTest, dest);
                     ProtoWriter.EndSubItem(tok5, dest);
                 }
@@ -488,7 +488,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 SELBETO.Build writeTest = instance.build;
                 if (writeTest != null) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    var tok6 = ProtoWriter.StartSubItem((object)writeTest, dest);
+                    var tok6 = ProtoWriter.StartSubItem(writeTest, dest);
                     Write(writeTest, dest);
                     ProtoWriter.EndSubItem(tok6, dest);
                 }
@@ -499,7 +499,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 if (writeTest != null) {
                     { var oenum2 = writeTest.GetEnumerator(); try { for( ; oenum2.MoveNext(); ) { SELBETO.Rune subValue = oenum2.Current;
                         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                        var tok393 = ProtoWriter.StartSubItem((object)subValue, dest);
+                        var tok393 = ProtoWriter.StartSubItem(subValue, dest);
                         Write(subValue, dest);
                         ProtoWriter.EndSubItem(tok393, dest);
                     } } finally { oenum2.Dispose(); }}
@@ -513,7 +513,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 if (writeTest != null) {
                     { var oenum3 = writeTest.GetEnumerator(); try { for( ; oenum3.MoveNext(); ) { SELBETO.Player subValue = oenum3.Current;
                         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                        var tok394 = ProtoWriter.StartSubItem((object)subValue, dest);
+                        var tok394 = ProtoWriter.StartSubItem(subValue, dest);
                         Write(subValue, dest);
                         ProtoWriter.EndSubItem(tok394, dest);
                     } } finally { oenum3.Dispose(); }}
@@ -525,7 +525,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 if (writeTest != null) {
                     { var oenum4 = writeTest.GetEnumerator(); try { for( ; oenum4.MoveNext(); ) { SELBETO.Char subValue = oenum4.Current;
                         ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                        var tok399 = ProtoWriter.StartSubItem((object)subValue, dest);
+                        var tok399 = ProtoWriter.StartSubItem(subValue, dest);
                         Write(subValue, dest);
                         ProtoWriter.EndSubItem(tok399, dest);
                     } } finally { oenum4.Dispose(); }}
@@ -620,7 +620,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// Encodes a PatrolFinishWithTimeErr with the shared code-and-text error layout.
     /// </summary>
     private static void Write(SELBETO.PatrolFinishWithTimeErr instance, ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(SELBETO.PatrolFinishWithTimeErr)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolFinishWithTimeErr), ((object)instance).GetType());
+        if (instance.GetType() != typeof(SELBETO.PatrolFinishWithTimeErr)) ThrowUnexpectedSubtype(typeof(SELBETO.PatrolFinishWithTimeErr), instance.GetType());
         {
             
                 int writeTest = instance.resultCode;

@@ -231,7 +231,7 @@ public sealed partial class ModelSerializer : TypeModel {
 	{
 		// Only the exact type is accepted. A subclass instance throws, because this schema
 		// declares no inheritance and its extra members would be lost.
-		if(object.ReferenceEquals(((object)obj).GetType(), typeof(global::SELBETO.DeleteGatheringinfo))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteGatheringinfo), ((object)obj).GetType());}
+		if(object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.DeleteGatheringinfo))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteGatheringinfo), obj.GetType());}
 		long tmp0 = obj.gotowar_id;
 		// The value is written even when it is 0, so a reader always sees field 1. Field numbers
 		// and wire types here are the wire contract and must match the Read method.
@@ -263,7 +263,7 @@ public sealed partial class ModelSerializer : TypeModel {
 
 	private static void Write(global::SELBETO.ResultGetAllGathering obj, ProtoWriter writer)
 	{
-		if(object.ReferenceEquals(((object)obj).GetType(), typeof(global::SELBETO.ResultGetAllGathering))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultGetAllGathering), ((object)obj).GetType());}
+		if(object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.ResultGetAllGathering))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultGetAllGathering), obj.GetType());}
 		List<global::SELBETO.GatherCrewInfos> tmp0 = obj.infos;
 		// A null list writes nothing. An empty list also writes nothing, so the two cannot be told
 		// apart after a round trip.
@@ -281,7 +281,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 					// The token reserves room for the length prefix. EndSubItem back-fills it once
 					// the element's bytes are known.
-					SubItemToken tmp1 = ProtoWriter.StartSubItem((object) enumerator.Current, writer);
+					SubItemToken tmp1 = ProtoWriter.StartSubItem(enumerator.Current, writer);
 					global::SELBETO.GatherCrewInfos tmp2 = enumerator.Current;
 					Write(tmp2, writer);
 					ProtoWriter.EndSubItem(tmp1, writer);
@@ -329,13 +329,13 @@ public sealed partial class ModelSerializer : TypeModel {
 
 	private static void Write(global::SELBETO.AddGatheringInfo obj, ProtoWriter writer)
 	{
-		if(object.ReferenceEquals(((object)obj).GetType(), typeof(global::SELBETO.AddGatheringInfo))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.AddGatheringInfo), ((object)obj).GetType());}
+		if(object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.AddGatheringInfo))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.AddGatheringInfo), obj.GetType());}
 		global::SELBETO.GatherCrewInfos tmp0 = obj.info;
 		// A null info is omitted entirely, so Read leaves info at whatever the new instance holds.
 		if (tmp0 != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			SubItemToken tmp1 = ProtoWriter.StartSubItem((object) tmp0, writer);
+			SubItemToken tmp1 = ProtoWriter.StartSubItem(tmp0, writer);
 			Write(tmp0, writer);
 			ProtoWriter.EndSubItem(tmp1, writer);
 		}
@@ -371,12 +371,12 @@ public sealed partial class ModelSerializer : TypeModel {
 
 	private static void Write(global::SELBETO.ModifyGatheringInfo obj, ProtoWriter writer)
 	{
-		if(object.ReferenceEquals(((object)obj).GetType(), typeof(global::SELBETO.ModifyGatheringInfo))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.ModifyGatheringInfo), ((object)obj).GetType());}
+		if(object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.ModifyGatheringInfo))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.ModifyGatheringInfo), obj.GetType());}
 		global::SELBETO.GatherCrewInfos tmp0 = obj.info;
 		if (tmp0 != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			SubItemToken tmp1 = ProtoWriter.StartSubItem((object) tmp0, writer);
+			SubItemToken tmp1 = ProtoWriter.StartSubItem(tmp0, writer);
 			Write(tmp0, writer);
 			ProtoWriter.EndSubItem(tmp1, writer);
 		}
@@ -410,7 +410,7 @@ public sealed partial class ModelSerializer : TypeModel {
 
 	private static void Write(global::SELBETO.CharInfos obj, ProtoWriter writer)
 	{
-		if(object.ReferenceEquals(((object)obj).GetType(), typeof(global::SELBETO.CharInfos))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.CharInfos), ((object)obj).GetType());}
+		if(object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.CharInfos))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.CharInfos), obj.GetType());}
 		// Same layout as ResultGetAllGathering: each Char is its own length-prefixed field 1
 		// entry, and a null or empty list writes nothing.
 		List<global::SELBETO.Char> tmp0 = obj.chars;
@@ -422,7 +422,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				while (enumerator.MoveNext())
 				{
 					ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-					SubItemToken tmp1 = ProtoWriter.StartSubItem((object) enumerator.Current, writer);
+					SubItemToken tmp1 = ProtoWriter.StartSubItem(enumerator.Current, writer);
 					global::SELBETO.Char tmp2 = enumerator.Current;
 					Write(tmp2, writer);
 					ProtoWriter.EndSubItem(tmp1, writer);
@@ -469,7 +469,7 @@ public sealed partial class ModelSerializer : TypeModel {
 
 	private static void Write(global::SELBETO.CastleBattleFinance obj, ProtoWriter writer)
 	{
-		if(object.ReferenceEquals(((object)obj).GetType(), typeof(global::SELBETO.CastleBattleFinance))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.CastleBattleFinance), ((object)obj).GetType());}
+		if(object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.CastleBattleFinance))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.CastleBattleFinance), obj.GetType());}
 		// All three values are written unconditionally, including zeros. They go in field order 1,
 		// 2, 3, but Read accepts them in any order.
 		int tmp0 = obj.orhc;
@@ -525,7 +525,7 @@ public sealed partial class ModelSerializer : TypeModel {
 
 	private static void Write(global::SELBETO.DeleteMapObj obj, ProtoWriter writer)
 	{
-		if(object.ReferenceEquals(((object)obj).GetType(), typeof(global::SELBETO.DeleteMapObj))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteMapObj), ((object)obj).GetType());}
+		if(object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.DeleteMapObj))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteMapObj), obj.GetType());}
 		// Six fields written unconditionally. The numbers 1 to 6 must stay paired with the same
 		// members in Read below, or values land in the wrong members.
 		int tmp0 = obj.cell_id;
@@ -614,7 +614,7 @@ public sealed partial class ModelSerializer : TypeModel {
 
 	private static void Write(global::SELBETO.DeleteAttackLine obj, ProtoWriter writer)
 	{
-		if(object.ReferenceEquals(((object)obj).GetType(), typeof(global::SELBETO.DeleteAttackLine))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteAttackLine), ((object)obj).GetType());}
+		if(object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.DeleteAttackLine))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteAttackLine), obj.GetType());}
 		// The encoding is byte-identical to DeleteGatheringinfo and DeleteGotowarInfo. The message
 		// type cannot be told from the bytes and must come from the surrounding context.
 		long tmp0 = obj.gotowar_id;
@@ -652,7 +652,7 @@ public sealed partial class ModelSerializer : TypeModel {
 	/// </summary>
 	private static void Write(global::SELBETO.DeleteGotowarInfo obj, ProtoWriter writer)
 	{
-		if(object.ReferenceEquals(((object)obj).GetType(), typeof(global::SELBETO.DeleteGotowarInfo))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteGotowarInfo), ((object)obj).GetType());}
+		if(object.ReferenceEquals(obj.GetType(), typeof(global::SELBETO.DeleteGotowarInfo))) {} else {ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteGotowarInfo), obj.GetType());}
 		long tmp0 = obj.gotowar_id;
 		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt64(tmp0, writer);

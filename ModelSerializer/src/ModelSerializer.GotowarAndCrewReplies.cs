@@ -148,7 +148,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// here. Int fields are always written, even when zero; strings are skipped when null.
   /// </summary>
   private static void Write(global::SELBETO.ResultGotowar value, global::ProtoBuf.ProtoWriter writer){
-    if (((object)value).GetType() != typeof(global::SELBETO.ResultGotowar)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultGotowar), ((object)value).GetType()); }
+    if (value.GetType() != typeof(global::SELBETO.ResultGotowar)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultGotowar), value.GetType()); }
     {
       int tmp = value.resultCode;
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
@@ -216,7 +216,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     return value;
   }
   private static void Write(global::SELBETO.ResultGetGotowarInfos value, global::ProtoBuf.ProtoWriter writer){
-    if (((object)value).GetType() != typeof(global::SELBETO.ResultGetGotowarInfos)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultGetGotowarInfos), ((object)value).GetType()); }
+    if (value.GetType() != typeof(global::SELBETO.ResultGetGotowarInfos)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultGetGotowarInfos), value.GetType()); }
     {
       int tmp = value.resultCode;
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
@@ -298,7 +298,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     return value;
   }
   private static void Write(global::SELBETO.ResultGotohome value, global::ProtoBuf.ProtoWriter writer){
-    if (((object)value).GetType() != typeof(global::SELBETO.ResultGotohome)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultGotohome), ((object)value).GetType()); }
+    if (value.GetType() != typeof(global::SELBETO.ResultGotohome)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultGotohome), value.GetType()); }
     {
       int tmp = value.resultCode;
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
@@ -340,7 +340,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     return value;
   }
   private static void Write(global::SELBETO.ResultGatherCrew value, global::ProtoBuf.ProtoWriter writer){
-    if (((object)value).GetType() != typeof(global::SELBETO.ResultGatherCrew)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultGatherCrew), ((object)value).GetType()); }
+    if (value.GetType() != typeof(global::SELBETO.ResultGatherCrew)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultGatherCrew), value.GetType()); }
     {
       int tmp = value.resultCode;
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
@@ -382,7 +382,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     return value;
   }
   private static void Write(global::SELBETO.ResultJoinCrew value, global::ProtoBuf.ProtoWriter writer){
-    if (((object)value).GetType() != typeof(global::SELBETO.ResultJoinCrew)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultJoinCrew), ((object)value).GetType()); }
+    if (value.GetType() != typeof(global::SELBETO.ResultJoinCrew)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultJoinCrew), value.GetType()); }
     {
       int tmp = value.resultCode;
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
@@ -428,7 +428,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// and are written even when zero.
   /// </summary>
   private static void Write(global::SELBETO.GatherCrewInfoMember value, global::ProtoBuf.ProtoWriter writer){
-    if (((object)value).GetType() != typeof(global::SELBETO.GatherCrewInfoMember)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GatherCrewInfoMember), ((object)value).GetType()); }
+    if (value.GetType() != typeof(global::SELBETO.GatherCrewInfoMember)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GatherCrewInfoMember), value.GetType()); }
     {
       long tmp = value.player_id;
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
@@ -534,7 +534,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     return value;
   }
   private static void Write(global::SELBETO.ResultSetDefenceTeam value, global::ProtoBuf.ProtoWriter writer){
-    if (((object)value).GetType() != typeof(global::SELBETO.ResultSetDefenceTeam)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultSetDefenceTeam), ((object)value).GetType()); }
+    if (value.GetType() != typeof(global::SELBETO.ResultSetDefenceTeam)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ResultSetDefenceTeam), value.GetType()); }
     {
       int tmp = value.resultCode;
       ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);

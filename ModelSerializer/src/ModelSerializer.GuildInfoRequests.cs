@@ -36,7 +36,7 @@ public sealed partial class ModelSerializer : TypeModel
 				// header the writer emits; a plain varint decode would turn -1 (wire value 1) into
 				// 1 and 1 (wire value 2) into 2.
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			case 2:
 				if (value == null)
@@ -47,7 +47,7 @@ public sealed partial class ModelSerializer : TypeModel
 				}
 				reader.Hint(WireType.SignedVariant);
 				// ReadInt32 throws on a value outside the int range rather than truncating it.
-				value.playerServerKey = (int)reader.ReadInt32();
+				value.playerServerKey = reader.ReadInt32();
 				break;
 			default:
 				if (value == null)
@@ -89,7 +89,7 @@ public sealed partial class ModelSerializer : TypeModel
 		// SignedVariant is zigzag encoding: -1 goes out as 1 and 1 as 2, so small negative ids
 		// stay short instead of taking ten bytes.
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		// Extension data goes last, after the known fields, which keeps the known fields in
 		// field-number order on the wire.
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -113,7 +113,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetMainInfo;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			default:
 				if (value == null)
@@ -146,9 +146,9 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdGetGuildInfo), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.guild_id, writer);
+		ProtoWriter.WriteInt64(value.guild_id, writer);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
@@ -170,7 +170,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetGuildInfo;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.guild_id = (long)reader.ReadInt64();
+				value.guild_id = reader.ReadInt64();
 				break;
 			case 2:
 				if (value == null)
@@ -180,7 +180,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetGuildInfo2;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			default:
 				if (value == null)
@@ -213,9 +213,9 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdGetMemberInfo), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.guild_id, writer);
+		ProtoWriter.WriteInt64(value.guild_id, writer);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
@@ -236,7 +236,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetMemberInfo;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.guild_id = (long)reader.ReadInt64();
+				value.guild_id = reader.ReadInt64();
 				break;
 			case 2:
 				if (value == null)
@@ -246,7 +246,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetMemberInfo2;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			default:
 				if (value == null)
@@ -278,7 +278,7 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdGetSupplyInfo), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
@@ -299,7 +299,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetSupplyInfo;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			default:
 				if (value == null)
@@ -331,7 +331,7 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdGetResearchInfo), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
@@ -352,7 +352,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetResearchInfo;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			default:
 				if (value == null)
@@ -384,7 +384,7 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdGetShopInfo), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
@@ -405,7 +405,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetShopInfo;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			default:
 				if (value == null)
@@ -434,11 +434,11 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdGetRecommendInfo), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
 		// @from is written through WriteInt32 with a zigzag header, so the reader must hint
 		// SignedVariant before ReadInt32 to get the same value back.
-		ProtoWriter.WriteInt32((int)value.@from, writer);
+		ProtoWriter.WriteInt32(value.@from, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	private static DRAVAVEL.GdGetRecommendInfo Read(DRAVAVEL.GdGetRecommendInfo value, ProtoReader reader)
@@ -456,7 +456,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetRecommendInfo;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			case 2:
 				if (value == null)
@@ -467,7 +467,7 @@ public sealed partial class ModelSerializer : TypeModel
 				}
 				reader.Hint(WireType.SignedVariant);
 				// A field 2 value outside the int range makes ReadInt32 throw instead of wrapping.
-				value.@from = (int)reader.ReadInt32();
+				value.@from = reader.ReadInt32();
 				break;
 			default:
 				if (value == null)
@@ -496,9 +496,9 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdGetNextRecommendInfo), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt32((int)value.@from, writer);
+		ProtoWriter.WriteInt32(value.@from, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	private static DRAVAVEL.GdGetNextRecommendInfo Read(DRAVAVEL.GdGetNextRecommendInfo value, ProtoReader reader)
@@ -516,7 +516,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetNextRecommendInfo;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			case 2:
 				if (value == null)
@@ -526,7 +526,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetNextRecommendInfo2;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.@from = (int)reader.ReadInt32();
+				value.@from = reader.ReadInt32();
 				break;
 			default:
 				if (value == null)
@@ -558,7 +558,7 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdGetApplicantInfo), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
@@ -579,7 +579,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdGetApplicantInfo;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			default:
 				if (value == null)
@@ -612,9 +612,9 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdAcceptApplicant), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.other_id, writer);
+		ProtoWriter.WriteInt64(value.other_id, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
@@ -636,7 +636,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdAcceptApplicant;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			case 2:
 				if (value == null)
@@ -646,7 +646,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdAcceptApplicant2;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.other_id = (long)reader.ReadInt64();
+				value.other_id = reader.ReadInt64();
 				break;
 			default:
 				if (value == null)
@@ -679,9 +679,9 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdDenyApplicant), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.other_id, writer);
+		ProtoWriter.WriteInt64(value.other_id, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
@@ -702,7 +702,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdDenyApplicant;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			case 2:
 				if (value == null)
@@ -712,7 +712,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdDenyApplicant2;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.other_id = (long)reader.ReadInt64();
+				value.other_id = reader.ReadInt64();
 				break;
 			default:
 				if (value == null)
@@ -745,9 +745,9 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdApplyApplicant), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.guild_id, writer);
+		ProtoWriter.WriteInt64(value.guild_id, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
@@ -768,7 +768,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdApplyApplicant;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			case 2:
 				if (value == null)
@@ -778,7 +778,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdApplyApplicant2;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.guild_id = (long)reader.ReadInt64();
+				value.guild_id = reader.ReadInt64();
 				break;
 			default:
 				if (value == null)
@@ -811,9 +811,9 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GdCancelApplicant), value.GetType());
 		}
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.player_id, writer);
+		ProtoWriter.WriteInt64(value.player_id, writer);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
-		ProtoWriter.WriteInt64((long)value.guild_id, writer);
+		ProtoWriter.WriteInt64(value.guild_id, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
@@ -834,7 +834,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdCancelApplicant;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.player_id = (long)reader.ReadInt64();
+				value.player_id = reader.ReadInt64();
 				break;
 			case 2:
 				if (value == null)
@@ -844,7 +844,7 @@ public sealed partial class ModelSerializer : TypeModel
 					value = gdCancelApplicant2;
 				}
 				reader.Hint(WireType.SignedVariant);
-				value.guild_id = (long)reader.ReadInt64();
+				value.guild_id = reader.ReadInt64();
 				break;
 			default:
 				if (value == null)

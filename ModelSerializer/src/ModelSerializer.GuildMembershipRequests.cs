@@ -9,7 +9,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     if (obj.GetType() != typeof(global::DRAVAVEL.GdCreate)) ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GdCreate), obj.GetType());
     // Fields are written in ascending field-number order, matching the case order in Read. Numbers
     // 1 to 9 are the wire contract, so renumbering any of them breaks older peers.
-    var __key_player_id = (long) obj.player_id;
+    var __key_player_id = obj.player_id;
     // SignedVariant is zigzag encoding, so small negative ids stay short. For example, -1 is sent
     // as 1, 1 as 2 and -2 as 3. Read must hint the same wire type or the value decodes wrongly.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -42,16 +42,16 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     }
     // Numeric fields are always written, even when zero. The reader therefore always sees
     // joinSetting and the three flags for a message produced here.
-    var __key_joinSetting = (int) obj.joinSetting;
+    var __key_joinSetting = obj.joinSetting;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(__key_joinSetting, writer);
-    var __key_flag1_0 = (int) obj.flag1_0;
+    var __key_flag1_0 = obj.flag1_0;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(__key_flag1_0, writer);
-    var __key_flag1_1 = (int) obj.flag1_1;
+    var __key_flag1_1 = obj.flag1_1;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(__key_flag1_1, writer);
-    var __key_flag1_2 = (int) obj.flag1_2;
+    var __key_flag1_2 = obj.flag1_2;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(__key_flag1_2, writer);
     // Re-emits any unknown fields captured during Read, so data from a newer message version
@@ -80,7 +80,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           // in Write. Without it, -1 would be read back as 1.
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.player_id = value;
           }
           continue;
@@ -118,7 +118,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdCreate = new global::DRAVAVEL.GdCreate(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdCreate, reader); obj = __pb_type_GdCreate; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (int)reader.ReadInt32();
+            var value = reader.ReadInt32();
             obj.joinSetting = value;
           }
           continue;
@@ -126,7 +126,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdCreate = new global::DRAVAVEL.GdCreate(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdCreate, reader); obj = __pb_type_GdCreate; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (int)reader.ReadInt32();
+            var value = reader.ReadInt32();
             obj.flag1_0 = value;
           }
           continue;
@@ -134,7 +134,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdCreate = new global::DRAVAVEL.GdCreate(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdCreate, reader); obj = __pb_type_GdCreate; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (int)reader.ReadInt32();
+            var value = reader.ReadInt32();
             obj.flag1_1 = value;
           }
           continue;
@@ -142,7 +142,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdCreate = new global::DRAVAVEL.GdCreate(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdCreate, reader); obj = __pb_type_GdCreate; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (int)reader.ReadInt32();
+            var value = reader.ReadInt32();
             obj.flag1_2 = value;
           }
           continue;
@@ -167,7 +167,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
   private static void Write(global::DRAVAVEL.GdDisperse obj, global::ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(global::DRAVAVEL.GdDisperse)) ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GdDisperse), obj.GetType());
-    var __key_player_id = (long) obj.player_id;
+    var __key_player_id = obj.player_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_player_id, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -188,7 +188,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdDisperse = new global::DRAVAVEL.GdDisperse(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdDisperse, reader); obj = __pb_type_GdDisperse; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.player_id = value;
           }
           continue;
@@ -205,7 +205,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
   private static void Write(global::DRAVAVEL.GdDropOut obj, global::ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(global::DRAVAVEL.GdDropOut)) ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GdDropOut), obj.GetType());
-    var __key_player_id = (long) obj.player_id;
+    var __key_player_id = obj.player_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_player_id, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -226,7 +226,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdDropOut = new global::DRAVAVEL.GdDropOut(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdDropOut, reader); obj = __pb_type_GdDropOut; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.player_id = value;
           }
           continue;
@@ -247,10 +247,10 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
   private static void Write(global::DRAVAVEL.GdJoin obj, global::ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(global::DRAVAVEL.GdJoin)) ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GdJoin), obj.GetType());
-    var __key_player_id = (long) obj.player_id;
+    var __key_player_id = obj.player_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_player_id, writer);
-    var __key_guild_id = (long) obj.guild_id;
+    var __key_guild_id = obj.guild_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_guild_id, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -271,7 +271,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdJoin = new global::DRAVAVEL.GdJoin(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdJoin, reader); obj = __pb_type_GdJoin; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.player_id = value;
           }
           continue;
@@ -279,7 +279,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdJoin = new global::DRAVAVEL.GdJoin(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdJoin, reader); obj = __pb_type_GdJoin; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.guild_id = value;
           }
           continue;
@@ -300,15 +300,15 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
   private static void Write(global::DRAVAVEL.GdKickOut obj, global::ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(global::DRAVAVEL.GdKickOut)) ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GdKickOut), obj.GetType());
-    var __key_player_id = (long) obj.player_id;
+    var __key_player_id = obj.player_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_player_id, writer);
-    var __key_other_id = (long) obj.other_id;
+    var __key_other_id = obj.other_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_other_id, writer);
     // The reason value is written as a 32-bit value. Read uses ReadInt32 with the same hint, so
     // the encodings on both sides must stay paired.
-    var __key_reason = (int) obj.reason;
+    var __key_reason = obj.reason;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(__key_reason, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -325,7 +325,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdKickOut = new global::DRAVAVEL.GdKickOut(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdKickOut, reader); obj = __pb_type_GdKickOut; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.player_id = value;
           }
           continue;
@@ -333,7 +333,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdKickOut = new global::DRAVAVEL.GdKickOut(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdKickOut, reader); obj = __pb_type_GdKickOut; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.other_id = value;
           }
           continue;
@@ -341,7 +341,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdKickOut = new global::DRAVAVEL.GdKickOut(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdKickOut, reader); obj = __pb_type_GdKickOut; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (int)reader.ReadInt32();
+            var value = reader.ReadInt32();
             obj.reason = value;
           }
           continue;
@@ -361,7 +361,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
   private static void Write(global::DRAVAVEL.GdSearch obj, global::ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(global::DRAVAVEL.GdSearch)) ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GdSearch), obj.GetType());
-    var __key_player_id = (long) obj.player_id;
+    var __key_player_id = obj.player_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_player_id, writer);
     var __value_search = obj.search;
@@ -384,7 +384,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdSearch = new global::DRAVAVEL.GdSearch(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdSearch, reader); obj = __pb_type_GdSearch; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.player_id = value;
           }
           continue;
@@ -413,10 +413,10 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
   private static void Write(global::DRAVAVEL.GdSupport obj, global::ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(global::DRAVAVEL.GdSupport)) ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GdSupport), obj.GetType());
-    var __key_player_id = (long) obj.player_id;
+    var __key_player_id = obj.player_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_player_id, writer);
-    var __key_supplyType = (int) obj.supplyType;
+    var __key_supplyType = obj.supplyType;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(__key_supplyType, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -433,7 +433,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdSupport = new global::DRAVAVEL.GdSupport(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdSupport, reader); obj = __pb_type_GdSupport; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.player_id = value;
           }
           continue;
@@ -441,7 +441,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdSupport = new global::DRAVAVEL.GdSupport(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdSupport, reader); obj = __pb_type_GdSupport; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (int)reader.ReadInt32();
+            var value = reader.ReadInt32();
             obj.supplyType = value;
           }
           continue;
@@ -462,7 +462,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
   private static void Write(global::DRAVAVEL.GdStartResearch obj, global::ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(global::DRAVAVEL.GdStartResearch)) ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GdStartResearch), obj.GetType());
-    var __key_player_id = (long) obj.player_id;
+    var __key_player_id = obj.player_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_player_id, writer);
     var __value_ability_id = obj.ability_id;
@@ -485,7 +485,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdStartResearch = new global::DRAVAVEL.GdStartResearch(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdStartResearch, reader); obj = __pb_type_GdStartResearch; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.player_id = value;
           }
           continue;
@@ -513,7 +513,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
   private static void Write(global::DRAVAVEL.GdAccelResearch obj, global::ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(global::DRAVAVEL.GdAccelResearch)) ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GdAccelResearch), obj.GetType());
-    var __key_player_id = (long) obj.player_id;
+    var __key_player_id = obj.player_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_player_id, writer);
     var __value_ability_id = obj.ability_id;
@@ -536,7 +536,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdAccelResearch = new global::DRAVAVEL.GdAccelResearch(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdAccelResearch, reader); obj = __pb_type_GdAccelResearch; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.player_id = value;
           }
           continue;
@@ -564,7 +564,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
   private static void Write(global::DRAVAVEL.GdSetting obj, global::ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(global::DRAVAVEL.GdSetting)) ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GdSetting), obj.GetType());
-    var __key_player_id = (long) obj.player_id;
+    var __key_player_id = obj.player_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_player_id, writer);
     // country_id and lang_id are optional. Leaving them null omits them, and the reader keeps its
@@ -582,7 +582,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteString(__value_lang_id, writer);
     }
     // joinSetting is always written, so it cannot be left out the way the string settings can.
-    var __key_joinSetting = (int) obj.joinSetting;
+    var __key_joinSetting = obj.joinSetting;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(__key_joinSetting, writer);
     // motto and notice are fields 5 and 6. They are written only when non-null and must keep these
@@ -601,13 +601,13 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     }
     // The three flags are always written on fields 7 to 9 as zigzag 32-bit values, in the same
     // order Read expects.
-    var __key_flag1_0 = (int) obj.flag1_0;
+    var __key_flag1_0 = obj.flag1_0;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(__key_flag1_0, writer);
-    var __key_flag1_1 = (int) obj.flag1_1;
+    var __key_flag1_1 = obj.flag1_1;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(__key_flag1_1, writer);
-    var __key_flag1_2 = (int) obj.flag1_2;
+    var __key_flag1_2 = obj.flag1_2;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(__key_flag1_2, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -628,7 +628,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdSetting = new global::DRAVAVEL.GdSetting(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdSetting, reader); obj = __pb_type_GdSetting; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (long)reader.ReadInt64();
+            var value = reader.ReadInt64();
             obj.player_id = value;
           }
           continue;
@@ -652,7 +652,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdSetting = new global::DRAVAVEL.GdSetting(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdSetting, reader); obj = __pb_type_GdSetting; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (int)reader.ReadInt32();
+            var value = reader.ReadInt32();
             obj.joinSetting = value;
           }
           continue;
@@ -674,7 +674,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdSetting = new global::DRAVAVEL.GdSetting(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdSetting, reader); obj = __pb_type_GdSetting; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (int)reader.ReadInt32();
+            var value = reader.ReadInt32();
             obj.flag1_0 = value;
           }
           continue;
@@ -682,7 +682,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdSetting = new global::DRAVAVEL.GdSetting(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdSetting, reader); obj = __pb_type_GdSetting; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (int)reader.ReadInt32();
+            var value = reader.ReadInt32();
             obj.flag1_1 = value;
           }
           continue;
@@ -690,7 +690,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj is null) { var __pb_type_GdSetting = new global::DRAVAVEL.GdSetting(); global::ProtoBuf.ProtoReader.NoteObject(__pb_type_GdSetting, reader); obj = __pb_type_GdSetting; };
           reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           {
-            var value = (int)reader.ReadInt32();
+            var value = reader.ReadInt32();
             obj.flag1_2 = value;
           }
           continue;
@@ -711,10 +711,10 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
   private static void Write(global::DRAVAVEL.GdAuthorizeLeader obj, global::ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(global::DRAVAVEL.GdAuthorizeLeader)) ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GdAuthorizeLeader), obj.GetType());
-    var __key_player_id = (long) obj.player_id;
+    var __key_player_id = obj.player_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_player_id, writer);
-    var __key_other_id = (long) obj.other_id;
+    var __key_other_id = obj.other_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(__key_other_id, writer);
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

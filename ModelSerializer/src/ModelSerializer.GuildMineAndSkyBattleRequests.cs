@@ -7,8 +7,8 @@ public sealed partial class ModelSerializer : TypeModel{
 			// Only the exact type is accepted. A subclass instance makes ThrowUnexpectedSubtype
 			// throw, because this layout lists only the fields declared on this type and would not
 			// write anything a subclass adds.
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.GetAllGuildMine))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetAllGuildMine), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.GetAllGuildMine)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetAllGuildMine), obj.GetType());
 			}
 
 			// player_id is written even when it is zero, so every encoded message carries field 1.
@@ -37,7 +37,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					case 1:{
 						// The instance is created on the first field seen. NoteObject registers it
 						// with the reader before any member is set.
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GetAllGuildMine createdObj = new DRAVAVEL.GetAllGuildMine();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -52,7 +52,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					default:{
 						// An unknown field number is stored as extension data instead of being
 						// skipped, so writing the object again reproduces it.
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GetAllGuildMine createdObj = new DRAVAVEL.GetAllGuildMine();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -63,7 +63,7 @@ public sealed partial class ModelSerializer : TypeModel{
 				}
 			}
 			// A stream with no fields still yields a new instance, so Read never returns null.
-			if((object)(obj) == null){
+			if(obj == null){
 				DRAVAVEL.GetAllGuildMine createdObj = new DRAVAVEL.GetAllGuildMine();
 				 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 				obj = createdObj;
@@ -76,8 +76,8 @@ public sealed partial class ModelSerializer : TypeModel{
 	 /// </summary>
 	 private static void Write(DRAVAVEL.GetAllGuildCastlePosition obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.GetAllGuildCastlePosition))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetAllGuildCastlePosition), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.GetAllGuildCastlePosition)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetAllGuildCastlePosition), obj.GetType());
 			}
 
 			long num = obj.player_id;
@@ -96,7 +96,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0){
 				switch(fieldNumber){
 					case 1:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GetAllGuildCastlePosition createdObj = new DRAVAVEL.GetAllGuildCastlePosition();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -107,7 +107,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					default:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GetAllGuildCastlePosition createdObj = new DRAVAVEL.GetAllGuildCastlePosition();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -117,7 +117,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					}
 				}
 			}
-			if((object)(obj) == null){
+			if(obj == null){
 				DRAVAVEL.GetAllGuildCastlePosition createdObj = new DRAVAVEL.GetAllGuildCastlePosition();
 				 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 				obj = createdObj;
@@ -129,8 +129,8 @@ public sealed partial class ModelSerializer : TypeModel{
 	 /// </summary>
 	 private static void Write(DRAVAVEL.SkyBattle_Login obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.SkyBattle_Login))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.SkyBattle_Login), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.SkyBattle_Login)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.SkyBattle_Login), obj.GetType());
 			}
 
 			long num = obj.player_id;
@@ -148,7 +148,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0){
 				switch(fieldNumber){
 					case 1:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.SkyBattle_Login createdObj = new DRAVAVEL.SkyBattle_Login();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -159,7 +159,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					default:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.SkyBattle_Login createdObj = new DRAVAVEL.SkyBattle_Login();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -169,7 +169,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					}
 				}
 			}
-			if((object)(obj) == null){
+			if(obj == null){
 				DRAVAVEL.SkyBattle_Login createdObj = new DRAVAVEL.SkyBattle_Login();
 				 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 				obj = createdObj;
@@ -182,8 +182,8 @@ public sealed partial class ModelSerializer : TypeModel{
 	 /// </summary>
 	 private static void Write(DRAVAVEL.SkyBattle_ReLogin obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.SkyBattle_ReLogin))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.SkyBattle_ReLogin), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.SkyBattle_ReLogin)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.SkyBattle_ReLogin), obj.GetType());
 			}
 
 			long num = obj.player_id;
@@ -201,7 +201,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0){
 				switch(fieldNumber){
 					case 1:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.SkyBattle_ReLogin createdObj = new DRAVAVEL.SkyBattle_ReLogin();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -212,7 +212,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					default:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.SkyBattle_ReLogin createdObj = new DRAVAVEL.SkyBattle_ReLogin();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -222,7 +222,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					}
 				}
 			}
-			if((object)(obj) == null){
+			if(obj == null){
 				DRAVAVEL.SkyBattle_ReLogin createdObj = new DRAVAVEL.SkyBattle_ReLogin();
 				 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 				obj = createdObj;
@@ -231,8 +231,8 @@ public sealed partial class ModelSerializer : TypeModel{
 		}
 	 private static void Write(DRAVAVEL.AccelerateGotowar obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.AccelerateGotowar))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.AccelerateGotowar), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.AccelerateGotowar)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.AccelerateGotowar), obj.GetType());
 			}
 
 			long num = obj.player_id;
@@ -260,7 +260,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0){
 				switch(fieldNumber){
 					case 1:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.AccelerateGotowar createdObj = new DRAVAVEL.AccelerateGotowar();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -271,7 +271,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 2:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.AccelerateGotowar createdObj = new DRAVAVEL.AccelerateGotowar();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -282,7 +282,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 3:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.AccelerateGotowar createdObj = new DRAVAVEL.AccelerateGotowar();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -295,7 +295,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					default:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.AccelerateGotowar createdObj = new DRAVAVEL.AccelerateGotowar();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -305,7 +305,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					}
 				}
 			}
-			if((object)(obj) == null){
+			if(obj == null){
 				DRAVAVEL.AccelerateGotowar createdObj = new DRAVAVEL.AccelerateGotowar();
 				 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 				obj = createdObj;
@@ -318,8 +318,8 @@ public sealed partial class ModelSerializer : TypeModel{
 	 /// </summary>
 	 private static void Write(DRAVAVEL.GotohomeImmediatelyByItem obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.GotohomeImmediatelyByItem))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GotohomeImmediatelyByItem), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.GotohomeImmediatelyByItem)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GotohomeImmediatelyByItem), obj.GetType());
 			}
 
 			long num = obj.player_id;
@@ -344,7 +344,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0){
 				switch(fieldNumber){
 					case 1:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GotohomeImmediatelyByItem createdObj = new DRAVAVEL.GotohomeImmediatelyByItem();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -355,7 +355,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 2:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GotohomeImmediatelyByItem createdObj = new DRAVAVEL.GotohomeImmediatelyByItem();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -366,7 +366,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 3:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GotohomeImmediatelyByItem createdObj = new DRAVAVEL.GotohomeImmediatelyByItem();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -377,7 +377,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					default:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GotohomeImmediatelyByItem createdObj = new DRAVAVEL.GotohomeImmediatelyByItem();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -387,7 +387,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					}
 				}
 			}
-			if((object)(obj) == null){
+			if(obj == null){
 				DRAVAVEL.GotohomeImmediatelyByItem createdObj = new DRAVAVEL.GotohomeImmediatelyByItem();
 				 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 				obj = createdObj;
@@ -399,8 +399,8 @@ public sealed partial class ModelSerializer : TypeModel{
 	 /// </summary>
 	 private static void Write(DRAVAVEL.RandomMoveCastle obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.RandomMoveCastle))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.RandomMoveCastle), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.RandomMoveCastle)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.RandomMoveCastle), obj.GetType());
 			}
 
 			long num = obj.player_id;
@@ -418,7 +418,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0){
 				switch(fieldNumber){
 					case 1:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.RandomMoveCastle createdObj = new DRAVAVEL.RandomMoveCastle();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -429,7 +429,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					default:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.RandomMoveCastle createdObj = new DRAVAVEL.RandomMoveCastle();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -439,7 +439,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					}
 				}
 			}
-			if((object)(obj) == null){
+			if(obj == null){
 				DRAVAVEL.RandomMoveCastle createdObj = new DRAVAVEL.RandomMoveCastle();
 				 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 				obj = createdObj;
@@ -448,8 +448,8 @@ public sealed partial class ModelSerializer : TypeModel{
 		}
 	 private static void Write(DRAVAVEL.GetMapObjForMission obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.GetMapObjForMission))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetMapObjForMission), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.GetMapObjForMission)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetMapObjForMission), obj.GetType());
 			}
 
 			// objType (field 2) and objLv (field 4) are always written. objName (field 3) is
@@ -486,7 +486,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0){
 				switch(fieldNumber){
 					case 1:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GetMapObjForMission createdObj = new DRAVAVEL.GetMapObjForMission();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -497,7 +497,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 2:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GetMapObjForMission createdObj = new DRAVAVEL.GetMapObjForMission();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -508,7 +508,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 3:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GetMapObjForMission createdObj = new DRAVAVEL.GetMapObjForMission();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -524,7 +524,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 4:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GetMapObjForMission createdObj = new DRAVAVEL.GetMapObjForMission();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -535,7 +535,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					default:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GetMapObjForMission createdObj = new DRAVAVEL.GetMapObjForMission();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -545,7 +545,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					}
 				}
 			}
-			if((object)(obj) == null){
+			if(obj == null){
 				DRAVAVEL.GetMapObjForMission createdObj = new DRAVAVEL.GetMapObjForMission();
 				 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 				obj = createdObj;
@@ -554,8 +554,8 @@ public sealed partial class ModelSerializer : TypeModel{
 		}
 	 private static void Write(DRAVAVEL.Repatriate_Defender obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.Repatriate_Defender))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.Repatriate_Defender), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.Repatriate_Defender)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.Repatriate_Defender), obj.GetType());
 			}
 
 			long num = obj.player_id;
@@ -581,7 +581,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0){
 				switch(fieldNumber){
 					case 1:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.Repatriate_Defender createdObj = new DRAVAVEL.Repatriate_Defender();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -592,7 +592,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 2:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.Repatriate_Defender createdObj = new DRAVAVEL.Repatriate_Defender();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -603,7 +603,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 3:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.Repatriate_Defender createdObj = new DRAVAVEL.Repatriate_Defender();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -614,7 +614,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					default:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.Repatriate_Defender createdObj = new DRAVAVEL.Repatriate_Defender();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -624,7 +624,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					}
 				}
 			}
-			if((object)(obj) == null){
+			if(obj == null){
 				DRAVAVEL.Repatriate_Defender createdObj = new DRAVAVEL.Repatriate_Defender();
 				 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 				obj = createdObj;
@@ -636,8 +636,8 @@ public sealed partial class ModelSerializer : TypeModel{
 	 /// </summary>
 	 private static void Write(DRAVAVEL.GetCastleDefenders obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.GetCastleDefenders))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetCastleDefenders), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.GetCastleDefenders)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetCastleDefenders), obj.GetType());
 			}
 
 			long num = obj.player_id;
@@ -656,7 +656,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0){
 				switch(fieldNumber){
 					case 1:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GetCastleDefenders createdObj = new DRAVAVEL.GetCastleDefenders();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -667,7 +667,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					default:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GetCastleDefenders createdObj = new DRAVAVEL.GetCastleDefenders();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -677,7 +677,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					}
 				}
 			}
-			if((object)(obj) == null){
+			if(obj == null){
 				DRAVAVEL.GetCastleDefenders createdObj = new DRAVAVEL.GetCastleDefenders();
 				 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 				obj = createdObj;
@@ -686,8 +686,8 @@ public sealed partial class ModelSerializer : TypeModel{
 		}
 	 private static void Write(DRAVAVEL.GotoReconnoiter obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.GotoReconnoiter))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GotoReconnoiter), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.GotoReconnoiter)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GotoReconnoiter), obj.GetType());
 			}
 
 			// Six int32 fields are numbered 1 to 6. The reader matches on these numbers, not on
@@ -723,7 +723,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0){
 				switch(fieldNumber){
 					case 1:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GotoReconnoiter createdObj = new DRAVAVEL.GotoReconnoiter();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -734,7 +734,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 2:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GotoReconnoiter createdObj = new DRAVAVEL.GotoReconnoiter();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -745,7 +745,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 3:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GotoReconnoiter createdObj = new DRAVAVEL.GotoReconnoiter();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -756,7 +756,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 4:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GotoReconnoiter createdObj = new DRAVAVEL.GotoReconnoiter();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -767,7 +767,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 5:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GotoReconnoiter createdObj = new DRAVAVEL.GotoReconnoiter();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -778,7 +778,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					case 6:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GotoReconnoiter createdObj = new DRAVAVEL.GotoReconnoiter();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -789,7 +789,7 @@ public sealed partial class ModelSerializer : TypeModel{
 						break;
 					}
 					default:{
-						if((object)(obj) == null){
+						if(obj == null){
 							DRAVAVEL.GotoReconnoiter createdObj = new DRAVAVEL.GotoReconnoiter();
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
@@ -799,7 +799,7 @@ public sealed partial class ModelSerializer : TypeModel{
 					}
 				}
 			}
-			if((object)(obj) == null){
+			if(obj == null){
 				DRAVAVEL.GotoReconnoiter createdObj = new DRAVAVEL.GotoReconnoiter();
 				 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 				obj = createdObj;
@@ -812,8 +812,8 @@ public sealed partial class ModelSerializer : TypeModel{
 	 /// </summary>
 	 private static void Write(DRAVAVEL.TestBro obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)(((object)obj).GetType()) != (object)(typeof(DRAVAVEL.TestBro))){
-				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.TestBro), ((object)obj).GetType());
+			if(obj.GetType() != typeof(DRAVAVEL.TestBro)){
+				TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.TestBro), obj.GetType());
 			}
 
 			long num = obj.player_id;

@@ -179,7 +179,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         // An exact type match is required because this writer knows only the fields of
         // GuildRankInfo itself; a derived instance would lose its extra members silently, so it is
         // rejected instead.
-        if(((object)obj).GetType() != typeof(SELBETO.GuildRankInfo)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GuildRankInfo), ((object)obj).GetType());}
+        if(obj.GetType() != typeof(SELBETO.GuildRankInfo)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GuildRankInfo), obj.GetType());}
         {
             long val = obj.guild_id;
             // SignedVariant means zigzag encoding: 0 maps to 0, -1 to 1 and 1 to 2. That keeps
@@ -569,7 +569,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(SELBETO.GetGuildRankInfoOk obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(SELBETO.GetGuildRankInfoOk)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetGuildRankInfoOk), ((object)obj).GetType());}
+        if(obj.GetType() != typeof(SELBETO.GetGuildRankInfoOk)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetGuildRankInfoOk), obj.GetType());}
         {
             SELBETO.GuildRankInfo val = obj.guildRankInfo;
             if (val != null)
@@ -621,7 +621,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(SELBETO.GetGuildRankInfoErr obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(SELBETO.GetGuildRankInfoErr)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetGuildRankInfoErr), ((object)obj).GetType());}
+        if(obj.GetType() != typeof(SELBETO.GetGuildRankInfoErr)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetGuildRankInfoErr), obj.GetType());}
         {
             int val = obj.resultCode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -678,7 +678,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(SELBETO.GetNextGuildRankListOk obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(SELBETO.GetNextGuildRankListOk)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetNextGuildRankListOk), ((object)obj).GetType());}
+        if(obj.GetType() != typeof(SELBETO.GetNextGuildRankListOk)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetNextGuildRankListOk), obj.GetType());}
         {
             int val = obj.count;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);

@@ -130,7 +130,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     string resultText = obj.resultText;
     // A null string is omitted entirely, so the reader keeps its default. An empty string is
     // written as a zero-length field.
-    if((object)resultText != null)
+    if(resultText != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(resultText, w);
@@ -197,7 +197,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, w);
     ProtoBuf.ProtoWriter.WriteInt64(guildId, w);
     string abilityId = obj.ability_id;
-    if((object)abilityId != null)
+    if(abilityId != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(abilityId, w);
@@ -206,13 +206,13 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, w);
     ProtoBuf.ProtoWriter.WriteInt32(guildPoint, w);
     string startDate = obj.startDate;
-    if((object)startDate != null)
+    if(startDate != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(startDate, w);
     }
     string finishDate = obj.finishDate;
-    if((object)finishDate != null)
+    if(finishDate != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(finishDate, w);
@@ -296,7 +296,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, w);
     ProtoBuf.ProtoWriter.WriteInt32(resultCode, w);
     string resultText = obj.resultText;
-    if((object)resultText != null)
+    if(resultText != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(resultText, w);
@@ -357,13 +357,13 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, w);
     ProtoBuf.ProtoWriter.WriteInt64(guildId, w);
     string abilityId = obj.ability_id;
-    if((object)abilityId != null)
+    if(abilityId != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(abilityId, w);
     }
     string finishDate = obj.finishDate;
-    if((object)finishDate != null)
+    if(finishDate != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(finishDate, w);
@@ -471,7 +471,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, w);
     ProtoBuf.ProtoWriter.WriteInt32(resultCode, w);
     string resultText = obj.resultText;
-    if((object)resultText != null)
+    if(resultText != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(resultText, w);
@@ -532,13 +532,13 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, w);
     ProtoBuf.ProtoWriter.WriteInt64(guildId, w);
     string countryId = obj.country_id;
-    if((object)countryId != null)
+    if(countryId != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(countryId, w);
     }
     string langId = obj.lang_id;
-    if((object)langId != null)
+    if(langId != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(langId, w);
@@ -549,13 +549,13 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     // motto and notice follow the same rule as the other strings: null omits the field, empty
     // still sends it.
     string motto = obj.motto;
-    if((object)motto != null)
+    if(motto != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(motto, w);
     }
     string notice = obj.notice;
-    if((object)notice != null)
+    if(notice != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(notice, w);
@@ -667,7 +667,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, w);
     ProtoBuf.ProtoWriter.WriteInt32(resultCode, w);
     string resultText = obj.resultText;
-    if((object)resultText != null)
+    if(resultText != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, w);
       ProtoBuf.ProtoWriter.WriteString(resultText, w);

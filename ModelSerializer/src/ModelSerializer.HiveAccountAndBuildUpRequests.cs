@@ -124,10 +124,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         {
             // Only the exact type is accepted and a subclass throws here. This method writes only
             // the fields it knows and would otherwise drop the rest.
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.HiveSignUp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.HiveSignUp), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.HiveSignUp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.HiveSignUp), obj.GetType());
             string tmp4 = obj.hiveId;
-            if((object)tmp4 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            if(tmp4 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp4, writer);
             }
             // Unknown fields kept from an earlier Read are appended after the known ones. This way
@@ -175,15 +175,15 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.Join obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.Join)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.Join), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.Join)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.Join), obj.GetType());
             string tmp4 = obj.hiveId;
-            if((object)tmp4 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            if(tmp4 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp4, writer);
             }
             string tmp5 = obj.nickname;
-            if((object)tmp5 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            if(tmp5 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -238,10 +238,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.HiveLogin obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.HiveLogin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.HiveLogin), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.HiveLogin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.HiveLogin), obj.GetType());
             string tmp4 = obj.hiveId;
-            if((object)tmp4 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            if(tmp4 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp4, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -287,15 +287,15 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.ChangeHiveId obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.ChangeHiveId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.ChangeHiveId), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.ChangeHiveId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.ChangeHiveId), obj.GetType());
             string tmp4 = obj.hiveId1;
-            if((object)tmp4 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            if(tmp4 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp4, writer);
             }
             string tmp5 = obj.hiveId2;
-            if((object)tmp5 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            if(tmp5 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -348,10 +348,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.GetChoiceData obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.GetChoiceData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GetChoiceData), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.GetChoiceData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.GetChoiceData), obj.GetType());
             string tmp4 = obj.hiveId;
-            if((object)tmp4 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            if(tmp4 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp4, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -396,10 +396,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.NotUseHiveId obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.NotUseHiveId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.NotUseHiveId), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.NotUseHiveId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.NotUseHiveId), obj.GetType());
             string tmp4 = obj.hiveId;
-            if((object)tmp4 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            if(tmp4 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp4, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -445,15 +445,15 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.UpdateStope obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.UpdateStope)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.UpdateStope), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.UpdateStope)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.UpdateStope), obj.GetType());
             long tmp4 = obj.player_id;
             // This wire type must stay SignedVariant to match the reader's hint. A plain varint 6
             // would be decoded by that reader as 3.
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
             string tmp5 = obj.ability_id;
-            if((object)tmp5 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            if(tmp5 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -510,13 +510,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.RscStartChar obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.RscStartChar)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscStartChar), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.RscStartChar)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscStartChar), obj.GetType());
             long tmp4 = obj.player_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
             string tmp5 = obj.ability_id;
-            if((object)tmp5 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            if(tmp5 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -571,13 +571,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.RscFinishCharWithTime obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.RscFinishCharWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscFinishCharWithTime), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.RscFinishCharWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscFinishCharWithTime), obj.GetType());
             long tmp4 = obj.player_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
             string tmp5 = obj.ability_id;
-            if((object)tmp5 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            if(tmp5 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -631,13 +631,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.RscFinishCharWithDia obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.RscFinishCharWithDia)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscFinishCharWithDia), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.RscFinishCharWithDia)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.RscFinishCharWithDia), obj.GetType());
             long tmp4 = obj.player_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
             string tmp5 = obj.ability_id;
-            if((object)tmp5 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            if(tmp5 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -692,13 +692,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.BuildUpStart obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.BuildUpStart)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpStart), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.BuildUpStart)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpStart), obj.GetType());
             long tmp4 = obj.player_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
             string tmp5 = obj.ability_id;
-            if((object)tmp5 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            if(tmp5 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -752,13 +752,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.BuildUpFinishWithTime obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.BuildUpFinishWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpFinishWithTime), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.BuildUpFinishWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpFinishWithTime), obj.GetType());
             long tmp4 = obj.player_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
             string tmp5 = obj.ability_id;
-            if((object)tmp5 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            if(tmp5 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -812,13 +812,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.BuildUpFinishWithDia obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.BuildUpFinishWithDia)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpFinishWithDia), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.BuildUpFinishWithDia)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.BuildUpFinishWithDia), obj.GetType());
             long tmp4 = obj.player_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
             string tmp5 = obj.ability_id;
-            if((object)tmp5 != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            if(tmp5 != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp5, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -873,9 +873,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(DRAVAVEL.WallFixWithTime obj, ProtoWriter writer)
         {
-            if((object)obj.GetType()!=(object)typeof(global::DRAVAVEL.WallFixWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.WallFixWithTime), obj.GetType());
+            if(obj.GetType()!=typeof(global::DRAVAVEL.WallFixWithTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DRAVAVEL.WallFixWithTime), obj.GetType());
             long tmp4 = obj.player_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
             // Any unknown fields stored on the instance are written after player_id.
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

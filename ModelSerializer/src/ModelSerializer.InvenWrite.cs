@@ -15,7 +15,7 @@ public sealed partial class ModelSerializer : TypeModel {
         // Only the exact Inven type is accepted. A derived instance would carry members this
         // method never writes. It is rejected here, before anything reaches the writer, so no
         // partial message is produced.
-        if ((((object)inven.GetType()) != typeof(SELBETO.Inven))) {
+        if ((inven.GetType() != typeof(SELBETO.Inven))) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.Inven), inven.GetType());
         }
         // Each value is copied into a local before its header is written. The header and the

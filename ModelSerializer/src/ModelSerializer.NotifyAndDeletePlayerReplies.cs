@@ -20,7 +20,7 @@ using SELBETO;
 					// too, so that an empty message still yields a fresh instance at the end
 					// rather than null. NoteObject registers the new instance with the reader
 					// before any field is assigned to it.
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					// Fields 1, 2, 3, 5, 12 and 13 are read as signed zigzag varints. The writer
 					// must use the same wire type, or the values decode wrongly, for example -1
 					// coming back as a large positive number.
@@ -29,19 +29,19 @@ using SELBETO;
 					param.rollingNotification_id = __temp;
 				}
 				else if (fieldNumber == 2) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					source.Hint(ProtoBuf.WireType.SignedVariant);
 					__temp = source.ReadInt32();
 					param.noticeType = __temp;
 				}
 				else if (fieldNumber == 3) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					source.Hint(ProtoBuf.WireType.SignedVariant);
 					__temp = source.ReadInt32();
 					param.bmMarket_id = __temp;
 				}
 				else if (fieldNumber == 4) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					// A null string from the reader leaves the existing field value untouched
 					// instead of overwriting it with null. The same rule applies to every string
 					// field below.
@@ -51,67 +51,67 @@ using SELBETO;
 					}
 				}
 				else if (fieldNumber == 5) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					source.Hint(ProtoBuf.WireType.SignedVariant);
 					__temp = source.ReadInt32();
 					param.serverKey = __temp;
 				}
 				else if (fieldNumber == 6) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					string value = source.ReadString();
 					if (value != null) {
 						param.lang_id = value;
 					}
 				}
 				else if (fieldNumber == 7) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					string value = source.ReadString();
 					if (value != null) {
 						param.comment = value;
 					}
 				}
 				else if (fieldNumber == 8) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					string value = source.ReadString();
 					if (value != null) {
 						param.startDate = value;
 					}
 				}
 				else if (fieldNumber == 9) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					string value = source.ReadString();
 					if (value != null) {
 						param.endDate = value;
 					}
 				}
 				else if (fieldNumber == 10) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					string value = source.ReadString();
 					if (value != null) {
 						param.createdDate = value;
 					}
 				}
 				else if (fieldNumber == 11) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					string value = source.ReadString();
 					if (value != null) {
 						param.gm_id = value;
 					}
 				}
 				else if (fieldNumber == 12) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					source.Hint(ProtoBuf.WireType.SignedVariant);
 					__temp = source.ReadInt32();
 					param.state = __temp;
 				}
 				else if (fieldNumber == 13) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					source.Hint(ProtoBuf.WireType.SignedVariant);
 					__temp = source.ReadInt32();
 					param.interval = __temp;
 				}
 				else if (fieldNumber == 14) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					// Fields 14 to 18 each carry the notice text for one language. Each one is
 					// independent, so a message can leave any of them out and the existing value
 					// stays in place.
@@ -121,28 +121,28 @@ using SELBETO;
 					}
 				}
 				else if (fieldNumber == 15) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					string value = source.ReadString();
 					if (value != null) {
 						param.en = value;
 					}
 				}
 				else if (fieldNumber == 16) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					string value = source.ReadString();
 					if (value != null) {
 						param.ja = value;
 					}
 				}
 				else if (fieldNumber == 17) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					string value = source.ReadString();
 					if (value != null) {
 						param.zhhans = value;
 					}
 				}
 				else if (fieldNumber == 18) {
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					string value = source.ReadString();
 					if (value != null) {
 						param.zhhant = value;
@@ -152,13 +152,13 @@ using SELBETO;
 					// Field numbers this reader does not know are kept as extension data rather
 					// than dropped. They are written back out by AppendExtensionData, so a round
 					// trip through an older client preserves fields added later.
-					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 					source.AppendExtensionData(param);
 				}
 			}
 			// This covers a message with no fields at all, where the loop body never ran. Without
 			// it, an empty payload would return null.
-			if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+			if(param == null){ SELBETO.RollingNotify __key = new SELBETO.RollingNotify(); ProtoReader.NoteObject(__key, source); param = __key; }
 			return param;
 		}
 
@@ -187,7 +187,7 @@ using SELBETO;
 			int fieldNumber;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				if (fieldNumber == 1) {
-					if(param == null){ SELBETO.UpdateRollingNotifyOk __key = new SELBETO.UpdateRollingNotifyOk(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.UpdateRollingNotifyOk __key = new SELBETO.UpdateRollingNotifyOk(); ProtoReader.NoteObject(__key, source); param = __key; }
 					// The current nested value is passed into Read, so a second field 1 in the
 					// same stream merges into the existing notice instead of replacing it. This
 					// matches protobuf's rule for repeated embedded-message fields.
@@ -205,11 +205,11 @@ using SELBETO;
 					}
 				}
 				else {
-					if(param == null){ SELBETO.UpdateRollingNotifyOk __key = new SELBETO.UpdateRollingNotifyOk(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.UpdateRollingNotifyOk __key = new SELBETO.UpdateRollingNotifyOk(); ProtoReader.NoteObject(__key, source); param = __key; }
 					source.AppendExtensionData(param);
 				}
 			}
-			if(param == null){ SELBETO.UpdateRollingNotifyOk __key = new SELBETO.UpdateRollingNotifyOk(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+			if(param == null){ SELBETO.UpdateRollingNotifyOk __key = new SELBETO.UpdateRollingNotifyOk(); ProtoReader.NoteObject(__key, source); param = __key; }
 			return param;
 		}
 		private static void Write(SELBETO.DeletePlayerOk param, ProtoWriter dest) {
@@ -227,17 +227,17 @@ using SELBETO;
 			int fieldNumber;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				if (fieldNumber == 1) {
-					if(param == null){ SELBETO.DeletePlayerOk __key = new SELBETO.DeletePlayerOk(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.DeletePlayerOk __key = new SELBETO.DeletePlayerOk(); ProtoReader.NoteObject(__key, source); param = __key; }
 					source.Hint(ProtoBuf.WireType.SignedVariant);
 					long __temp = source.ReadInt64();
 					param.player_id = __temp;
 				}
 				else {
-					if(param == null){ SELBETO.DeletePlayerOk __key = new SELBETO.DeletePlayerOk(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.DeletePlayerOk __key = new SELBETO.DeletePlayerOk(); ProtoReader.NoteObject(__key, source); param = __key; }
 					source.AppendExtensionData(param);
 				}
 			}
-			if(param == null){ SELBETO.DeletePlayerOk __key = new SELBETO.DeletePlayerOk(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+			if(param == null){ SELBETO.DeletePlayerOk __key = new SELBETO.DeletePlayerOk(); ProtoReader.NoteObject(__key, source); param = __key; }
 			return param;
 		}
 		private static void Write(SELBETO.DeletePlayerErr param, ProtoWriter dest) {
@@ -258,24 +258,24 @@ using SELBETO;
 			int fieldNumber;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				if (fieldNumber == 1) {
-					if(param == null){ SELBETO.DeletePlayerErr __key = new SELBETO.DeletePlayerErr(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.DeletePlayerErr __key = new SELBETO.DeletePlayerErr(); ProtoReader.NoteObject(__key, source); param = __key; }
 					source.Hint(ProtoBuf.WireType.SignedVariant);
 					int __temp = source.ReadInt32();
 					param.resultCode = __temp;
 				}
 				else if (fieldNumber == 2) {
-					if(param == null){ SELBETO.DeletePlayerErr __key = new SELBETO.DeletePlayerErr(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.DeletePlayerErr __key = new SELBETO.DeletePlayerErr(); ProtoReader.NoteObject(__key, source); param = __key; }
 					string value = source.ReadString();
 					if (value != null) {
 						param.resultText = value;
 					}
 				}
 				else {
-					if(param == null){ SELBETO.DeletePlayerErr __key = new SELBETO.DeletePlayerErr(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+					if(param == null){ SELBETO.DeletePlayerErr __key = new SELBETO.DeletePlayerErr(); ProtoReader.NoteObject(__key, source); param = __key; }
 					source.AppendExtensionData(param);
 				}
 			}
-			if(param == null){ SELBETO.DeletePlayerErr __key = new SELBETO.DeletePlayerErr(); ProtoReader.NoteObject((object)__key, source); param = __key; }
+			if(param == null){ SELBETO.DeletePlayerErr __key = new SELBETO.DeletePlayerErr(); ProtoReader.NoteObject(__key, source); param = __key; }
 			return param;
 		}
 		/// <summary>

@@ -23,7 +23,7 @@ public sealed partial class ModelSerializer: TypeModel {
                 // Each case repeats this null check, so whichever field comes first creates the
                 // object. NoteObject registers the new instance with the reader so that reference
                 // tracking can resolve it.
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    // The hint makes the reader decode the varint as zigzag-signed, so a negative
                    // id stays small on the wire. For example, the raw varint 3 decodes to -2. The
@@ -35,7 +35,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 2:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.state = source.ReadInt32();
@@ -43,7 +43,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 3:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                 // ReadString reads a length-prefixed UTF-8 string. The null test means a null
                 // result leaves the current nickname as it was, so a preset value survives.
@@ -53,7 +53,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 4:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.playerLv_id = source.ReadInt32();
@@ -61,7 +61,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 5:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.guild_id = source.ReadInt64();
@@ -69,7 +69,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 6:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.playerExp = source.ReadInt32();
@@ -77,7 +77,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 7:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                 // The dates are kept as raw strings and are not parsed here, so any date format
                 // check must happen where they are used.
@@ -87,7 +87,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 8:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                 string s_u = source.ReadString();
                 if (s_u != null) instance.destroyedDate = s_u;
@@ -95,7 +95,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 10:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.lang_id = source.ReadInt32();
@@ -103,7 +103,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 11:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    // The map position is zigzag-signed, so negative coordinates are read
@@ -113,7 +113,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 12:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.position_y = source.ReadInt32();
@@ -121,7 +121,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 13:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.arenaRank = source.ReadInt32();
@@ -129,7 +129,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 14:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.vipLv_id = source.ReadInt32();
@@ -137,7 +137,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 15:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.stratum = source.ReadInt32();
@@ -145,7 +145,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 16:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                 string s_17 = source.ReadString();
                 if (s_17 != null) instance.guildName = s_17;
@@ -153,7 +153,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 17:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                 string s_18 = source.ReadString();
                 if (s_18 != null) instance.tag = s_18;
@@ -161,7 +161,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 18:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.guildLv_id = source.ReadInt32();
@@ -169,7 +169,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 19:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    // flag0 and flag1_0 to flag1_2 are read as plain signed ints. Their meaning as
@@ -179,7 +179,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 20:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.flag1_0 = source.ReadInt32();
@@ -187,7 +187,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 21:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.flag1_1 = source.ReadInt32();
@@ -195,7 +195,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 22:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.flag1_2 = source.ReadInt32();
@@ -203,7 +203,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 23:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.playerType_id = source.ReadInt32();
@@ -211,7 +211,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 24:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                 string s_25 = source.ReadString();
                 // country_id is a string, unlike the other _id fields, which are integers.
@@ -221,7 +221,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 25:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.castleLv_id = source.ReadInt32();
@@ -229,7 +229,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 26:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.profile_char_id = source.ReadInt32();
@@ -237,7 +237,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 27:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.profile_charEv_id = source.ReadInt32();
@@ -245,7 +245,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 28:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    // online is read as an int, not a bool, so values other than 0 and 1 pass
@@ -255,7 +255,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 29:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                 string s_30 = source.ReadString();
                 if (s_30 != null) instance.lastOfflineDate = s_30;
@@ -263,7 +263,7 @@ public sealed partial class ModelSerializer: TypeModel {
             }
             case 30:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                    source.Hint(ProtoBuf.WireType.SignedVariant);
                    instance.nationType = source.ReadInt32();
@@ -274,7 +274,7 @@ public sealed partial class ModelSerializer: TypeModel {
             // extension data.
             default:
             {
-                if (((object) instance) == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
                 source.AppendExtensionData(instance);
                 continue;
@@ -283,7 +283,7 @@ public sealed partial class ModelSerializer: TypeModel {
            } // while
         // An empty message, or one with no field headers at all, reaches here with instance still
         // null. Creating it here keeps the return value non-null for every input.
-        if (((object) instance) == null)
+        if (instance == null)
             ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.OtherPlayer(), source);
         return instance;
     }

@@ -15,9 +15,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
           // The instance is created lazily, on the first field, and is registered with NoteObject
           // before any member is set. Registration must come first so that the reader's object
           // tracking can resolve references to it while the message is still being read.
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           // The hint tells the reader to decode the varint as zigzag-encoded. Without it, a value
@@ -30,9 +30,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 2) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -42,9 +42,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 3) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -54,9 +54,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 4) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -66,9 +66,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 5) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -81,9 +81,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         string text;
         if(fieldNumber != 6) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           // Strings are read as length-prefixed UTF-8. The null check keeps an existing value from
@@ -96,9 +96,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 7) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -108,9 +108,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 8) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -120,9 +120,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 9) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -132,9 +132,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 10) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           text = reader.ReadString();
@@ -145,9 +145,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 11) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -160,9 +160,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         long longValue;
         if(fieldNumber != 12) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -172,9 +172,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 13) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -184,9 +184,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 14) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           text = reader.ReadString();
@@ -197,9 +197,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 15) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MinePosition created = new SELBETO.MinePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -209,18 +209,18 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         // Any field number outside 1 to 15 is stored as extension data rather than skipped, so it
         // can be written back out later.
-        if((object)obj == null) {
+        if(obj == null) {
           SELBETO.MinePosition created = new SELBETO.MinePosition();
-          ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
         reader.AppendExtensionData(obj);
       }
       // An empty message still yields a new, registered instance. This method therefore never
       // returns null, even when the input has no fields.
-      if((object)obj == null) {
+      if(obj == null) {
         SELBETO.MinePosition created = new SELBETO.MinePosition();
-        ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
       return obj;
@@ -235,8 +235,8 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
       // Only the exact type is accepted. A subclass instance throws instead of being written with
       // this layout, because this method knows only MonsterPosition's fields and would drop any
       // extra members.
-      if(((object)((object)obj).GetType()) != (object)typeof(SELBETO.MonsterPosition)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.MonsterPosition), ((object)obj).GetType());
+      if(obj.GetType() != typeof(SELBETO.MonsterPosition)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.MonsterPosition), obj.GetType());
       }
       int pixelId = obj.pixel_id;
       // SignedVariant means zigzag varint encoding. For example, -1 encodes as 1 and 1 encodes as
@@ -302,9 +302,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         int intValue;
         if(fieldNumber != 1) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -314,9 +314,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 2) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -326,9 +326,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 3) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -338,9 +338,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 4) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -350,9 +350,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 5) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -362,9 +362,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 6) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -377,9 +377,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         long longValue;
         if(fieldNumber != 7) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -389,9 +389,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 8) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -401,9 +401,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 9) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           string text = reader.ReadString();
@@ -414,9 +414,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 10) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -426,9 +426,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 11) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -438,9 +438,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 12) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -450,9 +450,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 13) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -460,18 +460,18 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
           obj.cell_id = intValue;
           continue;
         }
-        if((object)obj == null) {
+        if(obj == null) {
           SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-          ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
         reader.AppendExtensionData(obj);
       }
       // Zero fields still produce a new, registered instance, so callers always receive a non-null
       // object.
-      if((object)obj == null) {
+      if(obj == null) {
         SELBETO.MonsterPosition created = new SELBETO.MonsterPosition();
-        ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
       return obj;
@@ -485,8 +485,8 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
     private static void Write(SELBETO.ThronePosition obj, ProtoBuf.ProtoWriter writer) {
       // An exact type check, as in the other writers: a subclass throws rather than being partly
       // written.
-      if(((object)((object)obj).GetType()) != (object)typeof(SELBETO.ThronePosition)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.ThronePosition), ((object)obj).GetType());
+      if(obj.GetType() != typeof(SELBETO.ThronePosition)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.ThronePosition), obj.GetType());
       }
       int pixelId = obj.pixel_id;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
@@ -539,9 +539,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         int intValue;
         if(fieldNumber != 1) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -551,9 +551,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 2) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -563,9 +563,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 3) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -575,9 +575,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 4) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -587,9 +587,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 5) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           string text = reader.ReadString();
@@ -600,9 +600,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 6) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -612,9 +612,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 7) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -624,9 +624,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 8) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -636,9 +636,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 9) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -648,9 +648,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 10) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -660,9 +660,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 11) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -671,16 +671,16 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
           continue;
         }
         // Unknown field numbers are kept as extension data. Write re-emits them after field 11.
-        if((object)obj == null) {
+        if(obj == null) {
           SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-          ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
         reader.AppendExtensionData(obj);
       }
-      if((object)obj == null) {
+      if(obj == null) {
         SELBETO.ThronePosition created = new SELBETO.ThronePosition();
-        ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
       return obj;
@@ -691,8 +691,8 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
     /// carry over to the other; each pair of methods must be edited separately.
     /// </summary>
     private static void Write(SELBETO.MagicTowerPosition obj, ProtoBuf.ProtoWriter writer) {
-      if(((object)((object)obj).GetType()) != (object)typeof(SELBETO.MagicTowerPosition)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.MagicTowerPosition), ((object)obj).GetType());
+      if(obj.GetType() != typeof(SELBETO.MagicTowerPosition)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.MagicTowerPosition), obj.GetType());
       }
       int pixelId = obj.pixel_id;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
@@ -743,9 +743,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         int intValue;
         if(fieldNumber != 1) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -755,9 +755,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 2) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -767,9 +767,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 3) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -779,9 +779,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 4) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -791,9 +791,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 5) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           string text = reader.ReadString();
@@ -804,9 +804,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 6) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -816,9 +816,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 7) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -828,9 +828,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 8) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -840,9 +840,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 9) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -852,9 +852,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 10) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -864,9 +864,9 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         if(fieldNumber != 11) { }
         else {
-          if((object)obj == null) {
+          if(obj == null) {
             SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -876,17 +876,17 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
         }
         // The object is created, if still null, before extension data is stored, because
         // AppendExtensionData needs an instance to hold it.
-        if((object)obj == null) {
+        if(obj == null) {
           SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-          ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+          ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
         reader.AppendExtensionData(obj);
       }
       // An empty input still returns a fresh, registered object, never null.
-      if((object)obj == null) {
+      if(obj == null) {
         SELBETO.MagicTowerPosition created = new SELBETO.MagicTowerPosition();
-        ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
       return obj;

@@ -13,9 +13,9 @@ public sealed partial class ModelSerializer : TypeModel
     {
         // Only the exact type is accepted; a derived instance would lose its extra members here,
         // so it is rejected rather than silently truncated.
-        if (((object)a).GetType() != (object)typeof(GetNextBtPwrRank))
+        if (a.GetType() != typeof(GetNextBtPwrRank))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetNextBtPwrRank), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetNextBtPwrRank), a.GetType());
         }
 
         long c = a.from;
@@ -52,7 +52,7 @@ public sealed partial class ModelSerializer : TypeModel
                     // NoteObject registers the new instance with the reader before its fields are
                     // filled, which reference tracking needs in order to resolve references back
                     // to this object.
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -73,7 +73,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 GetNextBtPwrRank created = new GetNextBtPwrRank();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -85,7 +85,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             GetNextBtPwrRank created = new GetNextBtPwrRank();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 
@@ -97,9 +97,9 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(GetMyBtPwrRank a, ProtoWriter b)
     {
-        if (((object)a).GetType() != (object)typeof(GetMyBtPwrRank))
+        if (a.GetType() != typeof(GetMyBtPwrRank))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetMyBtPwrRank), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetMyBtPwrRank), a.GetType());
         }
 
         long c = a.from;
@@ -124,7 +124,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     GetMyBtPwrRank created = new GetMyBtPwrRank();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -142,7 +142,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 GetMyBtPwrRank created = new GetMyBtPwrRank();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -152,7 +152,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             GetMyBtPwrRank created = new GetMyBtPwrRank();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 
@@ -165,9 +165,9 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(GetNextSbScoreRank a, ProtoWriter b)
     {
-        if (((object)a).GetType() != (object)typeof(GetNextSbScoreRank))
+        if (a.GetType() != typeof(GetNextSbScoreRank))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetNextSbScoreRank), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetNextSbScoreRank), a.GetType());
         }
 
         long c = a.from;
@@ -192,7 +192,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     GetNextSbScoreRank created = new GetNextSbScoreRank();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -208,7 +208,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 GetNextSbScoreRank created = new GetNextSbScoreRank();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -218,7 +218,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             GetNextSbScoreRank created = new GetNextSbScoreRank();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 
@@ -230,9 +230,9 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(GetMySbScoreRank a, ProtoWriter b)
     {
-        if (((object)a).GetType() != (object)typeof(GetMySbScoreRank))
+        if (a.GetType() != typeof(GetMySbScoreRank))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetMySbScoreRank), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetMySbScoreRank), a.GetType());
         }
 
         long c = a.from;
@@ -257,7 +257,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     GetMySbScoreRank created = new GetMySbScoreRank();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -273,7 +273,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 GetMySbScoreRank created = new GetMySbScoreRank();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -283,7 +283,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             GetMySbScoreRank created = new GetMySbScoreRank();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 
@@ -296,9 +296,9 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(Cheat a, ProtoWriter b)
     {
-        if (((object)a).GetType() != (object)typeof(Cheat))
+        if (a.GetType() != typeof(Cheat))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Cheat), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Cheat), a.GetType());
         }
 
         long c = a.player_id;
@@ -367,7 +367,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Cheat created = new Cheat();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -385,7 +385,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Cheat created = new Cheat();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -408,7 +408,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Cheat created = new Cheat();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -426,7 +426,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Cheat created = new Cheat();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -444,7 +444,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Cheat created = new Cheat();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -463,7 +463,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Cheat created = new Cheat();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -480,7 +480,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 Cheat created = new Cheat();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -490,7 +490,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             Cheat created = new Cheat();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 
@@ -503,9 +503,9 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(SetSystemOption a, ProtoWriter b)
     {
-        if (((object)a).GetType() != (object)typeof(SetSystemOption))
+        if (a.GetType() != typeof(SetSystemOption))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(SetSystemOption), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(SetSystemOption), a.GetType());
         }
 
         long c = a.player_id;
@@ -539,7 +539,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     SetSystemOption created = new SetSystemOption();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -557,7 +557,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     SetSystemOption created = new SetSystemOption();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -573,7 +573,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 SetSystemOption created = new SetSystemOption();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -583,7 +583,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             SetSystemOption created = new SetSystemOption();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 
@@ -596,9 +596,9 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(RegisterRoom a, ProtoWriter b)
     {
-        if (((object)a).GetType() != (object)typeof(RegisterRoom))
+        if (a.GetType() != typeof(RegisterRoom))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(RegisterRoom), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(RegisterRoom), a.GetType());
         }
 
         long c = a.player_id;
@@ -636,7 +636,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     RegisterRoom created = new RegisterRoom();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -654,7 +654,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     RegisterRoom created = new RegisterRoom();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -672,7 +672,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     RegisterRoom created = new RegisterRoom();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -688,7 +688,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 RegisterRoom created = new RegisterRoom();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -698,7 +698,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             RegisterRoom created = new RegisterRoom();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 
@@ -710,9 +710,9 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(JoinCell a, ProtoWriter b)
     {
-        if (((object)a).GetType() != (object)typeof(JoinCell))
+        if (a.GetType() != typeof(JoinCell))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(JoinCell), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(JoinCell), a.GetType());
         }
 
         long c = a.player_id;
@@ -743,7 +743,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     JoinCell created = new JoinCell();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -761,7 +761,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     JoinCell created = new JoinCell();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -777,7 +777,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 JoinCell created = new JoinCell();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -787,7 +787,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             JoinCell created = new JoinCell();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 
@@ -799,9 +799,9 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(GetMyCastleCoordinate a, ProtoWriter b)
     {
-        if (((object)a).GetType() != (object)typeof(GetMyCastleCoordinate))
+        if (a.GetType() != typeof(GetMyCastleCoordinate))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetMyCastleCoordinate), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetMyCastleCoordinate), a.GetType());
         }
 
         long c = a.player_id;
@@ -827,7 +827,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     GetMyCastleCoordinate created = new GetMyCastleCoordinate();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -843,7 +843,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 GetMyCastleCoordinate created = new GetMyCastleCoordinate();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -853,7 +853,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             GetMyCastleCoordinate created = new GetMyCastleCoordinate();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 
@@ -866,9 +866,9 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(Gotowar a, ProtoWriter b)
     {
-        if (((object)a).GetType() != (object)typeof(Gotowar))
+        if (a.GetType() != typeof(Gotowar))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Gotowar), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Gotowar), a.GetType());
         }
 
         int c = a.a_cellid;
@@ -938,7 +938,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Gotowar created = new Gotowar();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -956,7 +956,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Gotowar created = new Gotowar();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -974,7 +974,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Gotowar created = new Gotowar();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -992,7 +992,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Gotowar created = new Gotowar();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -1010,7 +1010,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Gotowar created = new Gotowar();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -1028,7 +1028,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Gotowar created = new Gotowar();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -1046,7 +1046,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Gotowar created = new Gotowar();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -1064,7 +1064,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Gotowar created = new Gotowar();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -1080,7 +1080,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 Gotowar created = new Gotowar();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -1090,7 +1090,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             Gotowar created = new Gotowar();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 
@@ -1102,9 +1102,9 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(GetGotowarInfos a, ProtoWriter b)
     {
-        if (((object)a).GetType() != (object)typeof(GetGotowarInfos))
+        if (a.GetType() != typeof(GetGotowarInfos))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GetGotowarInfos), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetGotowarInfos), a.GetType());
         }
 
         long c = a.player_id;
@@ -1129,7 +1129,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     GetGotowarInfos created = new GetGotowarInfos();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -1145,7 +1145,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 GetGotowarInfos created = new GetGotowarInfos();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -1155,7 +1155,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             GetGotowarInfos created = new GetGotowarInfos();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 
@@ -1168,9 +1168,9 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(Gotohome a, ProtoWriter b)
     {
-        if (((object)a).GetType() != (object)typeof(Gotohome))
+        if (a.GetType() != typeof(Gotohome))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Gotohome), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Gotohome), a.GetType());
         }
 
         long c = a.player_id;
@@ -1208,7 +1208,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Gotohome created = new Gotohome();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -1226,7 +1226,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Gotohome created = new Gotohome();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -1244,7 +1244,7 @@ public sealed partial class ModelSerializer : TypeModel
                 if (a == null)
                 {
                     Gotohome created = new Gotohome();
-                    ProtoReader.NoteObject((object)created, b);
+                    ProtoReader.NoteObject(created, b);
                     a = created;
                 }
 
@@ -1262,7 +1262,7 @@ public sealed partial class ModelSerializer : TypeModel
             if (a == null)
             {
                 Gotohome created = new Gotohome();
-                ProtoReader.NoteObject((object)created, b);
+                ProtoReader.NoteObject(created, b);
                 a = created;
             }
 
@@ -1272,7 +1272,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a == null)
         {
             Gotohome created = new Gotohome();
-            ProtoReader.NoteObject((object)created, b);
+            ProtoReader.NoteObject(created, b);
             a = created;
         }
 

@@ -57,7 +57,7 @@ public sealed partial class ModelSerializer : TypeModel {
         // Only the exact type is accepted, because this writer knows only the declared fields. A
         // derived instance would silently lose its extra members, so it is rejected with an
         // exception instead.
-        if(((object)instance).GetType() != typeof(SELBETO.BtPwrRankInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.BtPwrRankInfo), ((object)instance).GetType());
+        if(instance.GetType() != typeof(SELBETO.BtPwrRankInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.BtPwrRankInfo), instance.GetType());
         if (instance.otherPlayer != null)
         {
             // WireType.String marks a length-prefixed block. StartSubItem reserves the length and
@@ -133,7 +133,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// </summary>
     private static void Write(SELBETO.GetNextBtPwrRankOk instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(SELBETO.GetNextBtPwrRankOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetNextBtPwrRankOk), ((object)instance).GetType());
+        if(instance.GetType() != typeof(SELBETO.GetNextBtPwrRankOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetNextBtPwrRankOk), instance.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.count, dest);
         if (instance.rankInfo != null)
@@ -209,7 +209,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// </summary>
     private static void Write(SELBETO.GetMyBtPwrRankOk instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(SELBETO.GetMyBtPwrRankOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetMyBtPwrRankOk), ((object)instance).GetType());
+        if(instance.GetType() != typeof(SELBETO.GetMyBtPwrRankOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetMyBtPwrRankOk), instance.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.count, dest);
         if (instance.rankInfo != null)
@@ -278,7 +278,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// </summary>
     private static void Write(SELBETO.SbScoreRankInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(SELBETO.SbScoreRankInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.SbScoreRankInfo), ((object)instance).GetType());
+        if(instance.GetType() != typeof(SELBETO.SbScoreRankInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.SbScoreRankInfo), instance.GetType());
         if (instance.otherPlayer != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -355,7 +355,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// </summary>
     private static void Write(SELBETO.GetNextSbScoreRankOk instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(SELBETO.GetNextSbScoreRankOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetNextSbScoreRankOk), ((object)instance).GetType());
+        if(instance.GetType() != typeof(SELBETO.GetNextSbScoreRankOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetNextSbScoreRankOk), instance.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.count, dest);
         if (instance.rankInfo != null)
@@ -425,7 +425,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// </summary>
     private static void Write(SELBETO.GetMySbScoreRankOk instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(SELBETO.GetMySbScoreRankOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetMySbScoreRankOk), ((object)instance).GetType());
+        if(instance.GetType() != typeof(SELBETO.GetMySbScoreRankOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetMySbScoreRankOk), instance.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.count, dest);
         if (instance.rankInfo != null)
@@ -494,7 +494,7 @@ public sealed partial class ModelSerializer : TypeModel {
     /// </summary>
     private static void Write(SELBETO.CheatOk instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(SELBETO.CheatOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.CheatOk), ((object)instance).GetType());
+        if(instance.GetType() != typeof(SELBETO.CheatOk)) TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.CheatOk), instance.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
         // The player id is 64-bit, written as a zigzag varint.
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.player_id, dest);

@@ -23,7 +23,7 @@ public sealed partial class ModelSerializer : TypeModel {
             ProtoWriter.WriteInt32(resultCode, dest);
         // A null resultText is left out entirely, while an empty string is written as a
         // zero-length field.
-        if(!object.ReferenceEquals((object) source.resultText, null)) {
+        if(!object.ReferenceEquals(source.resultText, null)) {
         global::System.String resultText = source.resultText;
             // The header byte is (2 << 3) | 2 = 0x12, which marks a length-prefixed field.
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -46,23 +46,23 @@ public sealed partial class ModelSerializer : TypeModel {
                 case 1: {
                     // The instance is created and registered with the reader when the first field
                     // arrives, so it is noted before any of its data is assigned.
-                    if ((object) source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
                     dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
                     global::System.Int32 resultCode = dest.ReadInt32();
                     // If field 1 appears more than once, the last value wins.
-                    source.resultCode = (global::System.Int32)resultCode;
+                    source.resultCode = resultCode;
                     break;
                 }
                 case 2: {
-                    if ((object) source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
                     global::System.String resultText = dest.ReadString();
                     // A null result keeps the value already on source. An absent field also leaves
                     // it untouched.
-                    if(resultText != null) source.resultText = (global::System.String)resultText;
+                    if(resultText != null) source.resultText = resultText;
                     break;
                 }
                 default: {
-                    if ((object)source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
                     // Unrecognised field numbers are stored on the object instead of being
                     // skipped, which is what lets Write re-emit them.
                     dest.AppendExtensionData(source);
@@ -71,7 +71,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
         }
         // An empty message still returns a new, registered instance, never null.
-        if ((object) source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
+        if (source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
         return source;
     }
 
@@ -82,7 +82,7 @@ public sealed partial class ModelSerializer : TypeModel {
     private static void Write(global::SELBETO.RecoveryPlaceOffOk source, ProtoWriter dest) {
         if (source.GetType() != typeof(global::SELBETO.RecoveryPlaceOffOk)) ThrowUnexpectedSubtype(typeof(global::SELBETO.RecoveryPlaceOffOk), source.GetType());
         SubItemToken token;
-        if(!object.ReferenceEquals((object) source.player, null)) {
+        if(!object.ReferenceEquals(source.player, null)) {
         global::SELBETO.Player player = source.player;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem must pair around the nested Write so the length prefix
@@ -92,7 +92,7 @@ public sealed partial class ModelSerializer : TypeModel {
             Write(player, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        if(!object.ReferenceEquals((object) source.build, null)) {
+        if(!object.ReferenceEquals(source.build, null)) {
         global::SELBETO.Build build = source.build;
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             token = ProtoWriter.StartSubItem(build, dest);
@@ -112,7 +112,7 @@ public sealed partial class ModelSerializer : TypeModel {
             SubItemToken token;
             switch (num) {
                 case 1: {
-                    if ((object) source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
                     // Passing in the existing player means a second field-1 occurrence merges into
                     // the first instead of replacing it.
                     global::SELBETO.Player player = source.player;
@@ -124,27 +124,27 @@ public sealed partial class ModelSerializer : TypeModel {
                     global::SELBETO.Player player3 = player2;
                     // Only a non-null result replaces the member, so an absent or failed child
                     // read leaves the current player in place.
-                    if(player3 != null) source.player = (global::SELBETO.Player)player3;
+                    if(player3 != null) source.player = player3;
                     break;
                 }
                 case 2: {
-                    if ((object) source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
                     global::SELBETO.Build build = source.build;
                     token = ProtoReader.StartSubItem(dest);
                     global::SELBETO.Build build2 = Read(build, dest);
                     ProtoReader.EndSubItem(token, dest);
                     global::SELBETO.Build build3 = build2;
-                    if(build3 != null) source.build = (global::SELBETO.Build)build3;
+                    if(build3 != null) source.build = build3;
                     break;
                 }
                 default: {
-                    if ((object)source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
                     dest.AppendExtensionData(source);
                     break;
                 }
             }
         }
-        if ((object) source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
+        if (source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
         return source;
     }
 
@@ -157,7 +157,7 @@ public sealed partial class ModelSerializer : TypeModel {
         global::System.Int32 resultCode = source.resultCode;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(resultCode, dest);
-        if(!object.ReferenceEquals((object) source.resultText, null)) {
+        if(!object.ReferenceEquals(source.resultText, null)) {
         global::System.String resultText = source.resultText;
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(resultText, dest);
@@ -174,26 +174,26 @@ public sealed partial class ModelSerializer : TypeModel {
         while((num = dest.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if ((object) source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
                     dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
                     global::System.Int32 resultCode = dest.ReadInt32();
-                    source.resultCode = (global::System.Int32)resultCode;
+                    source.resultCode = resultCode;
                     break;
                 }
                 case 2: {
-                    if ((object) source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
                     global::System.String resultText = dest.ReadString();
-                    if(resultText != null) source.resultText = (global::System.String)resultText;
+                    if(resultText != null) source.resultText = resultText;
                     break;
                 }
                 default: {
-                    if ((object)source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
                     dest.AppendExtensionData(source);
                     break;
                 }
             }
         }
-        if ((object) source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
+        if (source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
         return source;
     }
 
@@ -204,21 +204,21 @@ public sealed partial class ModelSerializer : TypeModel {
     private static void Write(global::SELBETO.CreateRecoveryPointWithDiaOk source, ProtoWriter dest) {
         if (source.GetType() != typeof(global::SELBETO.CreateRecoveryPointWithDiaOk)) ThrowUnexpectedSubtype(typeof(global::SELBETO.CreateRecoveryPointWithDiaOk), source.GetType());
         SubItemToken token;
-        if(!object.ReferenceEquals((object) source.inven, null)) {
+        if(!object.ReferenceEquals(source.inven, null)) {
         global::SELBETO.Inven inven = source.inven;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             token = ProtoWriter.StartSubItem(inven, dest);
             Write(inven, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        if(!object.ReferenceEquals((object) source.build, null)) {
+        if(!object.ReferenceEquals(source.build, null)) {
         global::SELBETO.Build build = source.build;
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             token = ProtoWriter.StartSubItem(build, dest);
             Write(build, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        if(!object.ReferenceEquals((object) source.buyCnt, null)) {
+        if(!object.ReferenceEquals(source.buyCnt, null)) {
         global::SELBETO.BuyCnt buyCnt = source.buyCnt;
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             token = ProtoWriter.StartSubItem(buyCnt, dest);
@@ -237,43 +237,43 @@ public sealed partial class ModelSerializer : TypeModel {
             SubItemToken token;
             switch (num) {
                 case 1: {
-                    if ((object) source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
                     global::SELBETO.Inven inven = source.inven;
                     token = ProtoReader.StartSubItem(dest);
                     global::SELBETO.Inven inven2 = Read(inven, dest);
                     ProtoReader.EndSubItem(token, dest);
                     global::SELBETO.Inven inven3 = inven2;
-                    if(inven3 != null) source.inven = (global::SELBETO.Inven)inven3;
+                    if(inven3 != null) source.inven = inven3;
                     break;
                 }
                 case 2: {
-                    if ((object) source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
                     global::SELBETO.Build build = source.build;
                     token = ProtoReader.StartSubItem(dest);
                     global::SELBETO.Build build2 = Read(build, dest);
                     ProtoReader.EndSubItem(token, dest);
                     global::SELBETO.Build build3 = build2;
-                    if(build3 != null) source.build = (global::SELBETO.Build)build3;
+                    if(build3 != null) source.build = build3;
                     break;
                 }
                 case 3: {
-                    if ((object) source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
                     global::SELBETO.BuyCnt buyCnt = source.buyCnt;
                     token = ProtoReader.StartSubItem(dest);
                     global::SELBETO.BuyCnt buyCnt2 = Read(buyCnt, dest);
                     ProtoReader.EndSubItem(token, dest);
                     global::SELBETO.BuyCnt buyCnt3 = buyCnt2;
-                    if(buyCnt3 != null) source.buyCnt = (global::SELBETO.BuyCnt)buyCnt3;
+                    if(buyCnt3 != null) source.buyCnt = buyCnt3;
                     break;
                 }
                 default: {
-                    if ((object)source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
                     dest.AppendExtensionData(source);
                     break;
                 }
             }
         }
-        if ((object) source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
+        if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
         return source;
     }
 
@@ -286,7 +286,7 @@ public sealed partial class ModelSerializer : TypeModel {
         global::System.Int32 resultCode = source.resultCode;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(resultCode, dest);
-        if(!object.ReferenceEquals((object) source.resultText, null)) {
+        if(!object.ReferenceEquals(source.resultText, null)) {
         global::System.String resultText = source.resultText;
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(resultText, dest);
@@ -302,26 +302,26 @@ public sealed partial class ModelSerializer : TypeModel {
         while((num = dest.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if ((object) source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
                     dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
                     global::System.Int32 resultCode = dest.ReadInt32();
-                    source.resultCode = (global::System.Int32)resultCode;
+                    source.resultCode = resultCode;
                     break;
                 }
                 case 2: {
-                    if ((object) source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
                     global::System.String resultText = dest.ReadString();
-                    if(resultText != null) source.resultText = (global::System.String)resultText;
+                    if(resultText != null) source.resultText = resultText;
                     break;
                 }
                 default: {
-                    if ((object)source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
                     dest.AppendExtensionData(source);
                     break;
                 }
             }
         }
-        if ((object) source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
+        if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
         return source;
     }
 
@@ -333,21 +333,21 @@ public sealed partial class ModelSerializer : TypeModel {
     private static void Write(global::SELBETO.UseRecoveryPointOk source, ProtoWriter dest) {
         if (source.GetType() != typeof(global::SELBETO.UseRecoveryPointOk)) ThrowUnexpectedSubtype(typeof(global::SELBETO.UseRecoveryPointOk), source.GetType());
         SubItemToken token;
-        if(!object.ReferenceEquals((object) source.player, null)) {
+        if(!object.ReferenceEquals(source.player, null)) {
         global::SELBETO.Player player = source.player;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             token = ProtoWriter.StartSubItem(player, dest);
             Write(player, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        if(!object.ReferenceEquals((object) source.build, null)) {
+        if(!object.ReferenceEquals(source.build, null)) {
         global::SELBETO.Build build = source.build;
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             token = ProtoWriter.StartSubItem(build, dest);
             Write(build, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        if(!object.ReferenceEquals((object) source.chars, null)) {
+        if(!object.ReferenceEquals(source.chars, null)) {
             global::System.Collections.Generic.List<global::SELBETO.Char> chars = source.chars;
             // Elements are written in list order.
             foreach(global::SELBETO.Char chars2 in chars) {
@@ -370,29 +370,29 @@ public sealed partial class ModelSerializer : TypeModel {
             SubItemToken token;
             switch (num) {
                 case 1: {
-                    if ((object) source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
                     global::SELBETO.Player player = source.player;
                     token = ProtoReader.StartSubItem(dest);
                     global::SELBETO.Player player2 = Read(player, dest);
                     ProtoReader.EndSubItem(token, dest);
                     global::SELBETO.Player player3 = player2;
-                    if(player3 != null) source.player = (global::SELBETO.Player)player3;
+                    if(player3 != null) source.player = player3;
                     break;
                 }
                 case 2: {
-                    if ((object) source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
                     global::SELBETO.Build build = source.build;
                     token = ProtoReader.StartSubItem(dest);
                     global::SELBETO.Build build2 = Read(build, dest);
                     ProtoReader.EndSubItem(token, dest);
                     global::SELBETO.Build build3 = build2;
-                    if(build3 != null) source.build = (global::SELBETO.Build)build3;
+                    if(build3 != null) source.build = build3;
                     break;
                 }
                 case 3: {
-                    if ((object) source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
                     global::System.Collections.Generic.List<global::SELBETO.Char> chars = source.chars;
-                    if ((object) chars == null) chars = new global::System.Collections.Generic.List<global::SELBETO.Char>();
+                    if (chars == null) chars = new global::System.Collections.Generic.List<global::SELBETO.Char>();
                     
                     {
                         // Consecutive field-3 entries are taken in this inner loop without going
@@ -414,13 +414,13 @@ public sealed partial class ModelSerializer : TypeModel {
                     break;
                 }
                 default: {
-                    if ((object)source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
                     dest.AppendExtensionData(source);
                     break;
                 }
             }
         }
-        if ((object) source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
+        if (source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
         return source;
     }
 
@@ -432,7 +432,7 @@ public sealed partial class ModelSerializer : TypeModel {
         global::System.Int32 resultCode = source.resultCode;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(resultCode, dest);
-        if(!object.ReferenceEquals((object) source.resultText, null)) {
+        if(!object.ReferenceEquals(source.resultText, null)) {
         global::System.String resultText = source.resultText;
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(resultText, dest);
@@ -448,26 +448,26 @@ public sealed partial class ModelSerializer : TypeModel {
         while((num = dest.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if ((object) source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
                     dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
                     global::System.Int32 resultCode = dest.ReadInt32();
-                    source.resultCode = (global::System.Int32)resultCode;
+                    source.resultCode = resultCode;
                     break;
                 }
                 case 2: {
-                    if ((object) source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
                     global::System.String resultText = dest.ReadString();
-                    if(resultText != null) source.resultText = (global::System.String)resultText;
+                    if(resultText != null) source.resultText = resultText;
                     break;
                 }
                 default: {
-                    if ((object)source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
                     dest.AppendExtensionData(source);
                     break;
                 }
             }
         }
-        if ((object) source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
+        if (source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
         return source;
     }
 
@@ -491,22 +491,22 @@ public sealed partial class ModelSerializer : TypeModel {
         while((num = dest.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if ((object) source == null) { source = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(source, dest); }
                     dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
                     // ReadInt64 takes the full 64-bit varint, so ids above int.MaxValue round-trip
                     // unchanged.
                     global::System.Int64 player_id = dest.ReadInt64();
-                    source.player_id = (global::System.Int64)player_id;
+                    source.player_id = player_id;
                     break;
                 }
                 default: {
-                    if ((object)source == null) { source = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(source, dest); }
                     dest.AppendExtensionData(source);
                     break;
                 }
             }
         }
-        if ((object) source == null) { source = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(source, dest); }
+        if (source == null) { source = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(source, dest); }
         return source;
     }
 
@@ -529,20 +529,20 @@ public sealed partial class ModelSerializer : TypeModel {
         while((num = dest.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if ((object) source == null) { source = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(source, dest); }
                     dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
                     global::System.Int64 player_id = dest.ReadInt64();
-                    source.player_id = (global::System.Int64)player_id;
+                    source.player_id = player_id;
                     break;
                 }
                 default: {
-                    if ((object)source == null) { source = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(source, dest); }
                     dest.AppendExtensionData(source);
                     break;
                 }
             }
         }
-        if ((object) source == null) { source = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(source, dest); }
+        if (source == null) { source = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(source, dest); }
         return source;
     }
 
@@ -555,7 +555,7 @@ public sealed partial class ModelSerializer : TypeModel {
         global::System.Int32 resultCode = source.resultCode;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(resultCode, dest);
-        if(!object.ReferenceEquals((object) source.resultText, null)) {
+        if(!object.ReferenceEquals(source.resultText, null)) {
         global::System.String resultText = source.resultText;
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(resultText, dest);
@@ -571,26 +571,26 @@ public sealed partial class ModelSerializer : TypeModel {
         while((num = dest.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if ((object) source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
                     dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
                     global::System.Int32 resultCode = dest.ReadInt32();
-                    source.resultCode = (global::System.Int32)resultCode;
+                    source.resultCode = resultCode;
                     break;
                 }
                 case 2: {
-                    if ((object) source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
                     global::System.String resultText = dest.ReadString();
-                    if(resultText != null) source.resultText = (global::System.String)resultText;
+                    if(resultText != null) source.resultText = resultText;
                     break;
                 }
                 default: {
-                    if ((object)source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
+                    if (source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
                     dest.AppendExtensionData(source);
                     break;
                 }
             }
         }
-        if ((object) source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
+        if (source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
         return source;
     }
 

@@ -84,7 +84,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would have fields this method cannot write,
         // so it throws instead of emitting a partial message.
-        if ((((object)obj).GetType() != typeof(DRAVAVEL.CheckEventMail))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.CheckEventMail), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(DRAVAVEL.CheckEventMail))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.CheckEventMail), obj.GetType());
         
         global::System.Int64 fixed_player_id;
         // Numeric fields are written even when they are zero, so the field is always present on
@@ -147,7 +147,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(DRAVAVEL.WriteReview obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(DRAVAVEL.WriteReview))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.WriteReview), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(DRAVAVEL.WriteReview))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.WriteReview), obj.GetType());
         
         global::System.Int64 fixed_player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
@@ -332,7 +332,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(DRAVAVEL.RemoveReview obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(DRAVAVEL.RemoveReview))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.RemoveReview), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(DRAVAVEL.RemoveReview))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.RemoveReview), obj.GetType());
         
         global::System.Int64 fixed_player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
@@ -421,7 +421,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(DRAVAVEL.LikeReview obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(DRAVAVEL.LikeReview))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.LikeReview), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(DRAVAVEL.LikeReview))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.LikeReview), obj.GetType());
         
         global::System.Int64 fixed_player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
@@ -508,7 +508,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(DRAVAVEL.NextReviewByLike obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(DRAVAVEL.NextReviewByLike))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.NextReviewByLike), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(DRAVAVEL.NextReviewByLike))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.NextReviewByLike), obj.GetType());
         
         global::System.Int64 fixed_player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
@@ -627,7 +627,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(DRAVAVEL.NextReviewByRecent obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(DRAVAVEL.NextReviewByRecent))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.NextReviewByRecent), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(DRAVAVEL.NextReviewByRecent))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.NextReviewByRecent), obj.GetType());
         
         global::System.Int64 fixed_player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
@@ -743,7 +743,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(DRAVAVEL.DeletePlayer obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(DRAVAVEL.DeletePlayer))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.DeletePlayer), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(DRAVAVEL.DeletePlayer))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.DeletePlayer), obj.GetType());
         
         global::System.Int64 fixed_player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
@@ -799,7 +799,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(DRAVAVEL.PlayerDataAll obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(DRAVAVEL.PlayerDataAll))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.PlayerDataAll), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(DRAVAVEL.PlayerDataAll))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.PlayerDataAll), obj.GetType());
         
         global::System.Int64 fixed_player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
@@ -871,7 +871,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(DRAVAVEL.LvupChar obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(DRAVAVEL.LvupChar))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.LvupChar), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(DRAVAVEL.LvupChar))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.LvupChar), obj.GetType());
         
         global::System.Int64 fixed_player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);

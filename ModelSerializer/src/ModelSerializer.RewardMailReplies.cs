@@ -11,7 +11,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass instance throws here rather than being
         // written with only the base fields, which would silently lose data.
-        if(((object)(a)).GetType() != (object)typeof(TakeRewardMailRewardOk)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TakeRewardMailRewardOk), ((object)a).GetType());
+        if(a.GetType() != typeof(TakeRewardMailRewardOk)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TakeRewardMailRewardOk), a.GetType());
         // Scalar fields are always written, even when zero. The wire output therefore always
         // carries fields 1 and 3, and a reader cannot tell an explicit zero from a default.
         int num = a.@resultCode;
@@ -81,7 +81,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if(player != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)player, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(player, b);
             Write(player, b);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -89,7 +89,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if(inven != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)inven, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(inven, b);
             Write(inven, b);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -220,7 +220,7 @@ case 2:
     /// </summary>
     private static void Write(TakeRewardMailRewardErr a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object)(a)).GetType() != (object)typeof(TakeRewardMailRewardErr)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TakeRewardMailRewardErr), ((object)a).GetType());
+        if(a.GetType() != typeof(TakeRewardMailRewardErr)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TakeRewardMailRewardErr), a.GetType());
         int num = a.@resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -274,7 +274,7 @@ case 2:
     /// </summary>
     private static void Write(TakeRewardMailRewardAllOk a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object)(a)).GetType() != (object)typeof(TakeRewardMailRewardAllOk)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TakeRewardMailRewardAllOk), ((object)a).GetType());
+        if(a.GetType() != typeof(TakeRewardMailRewardAllOk)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TakeRewardMailRewardAllOk), a.GetType());
         int num = a.@resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -329,7 +329,7 @@ case 2:
         if(player != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)player, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(player, b);
             Write(player, b);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -337,7 +337,7 @@ case 2:
         if(inven != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)inven, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(inven, b);
             Write(inven, b);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -444,7 +444,7 @@ case 3:
     /// </summary>
     private static void Write(TakeRewardMailRewardAllErr a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object)(a)).GetType() != (object)typeof(TakeRewardMailRewardAllErr)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TakeRewardMailRewardAllErr), ((object)a).GetType());
+        if(a.GetType() != typeof(TakeRewardMailRewardAllErr)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TakeRewardMailRewardAllErr), a.GetType());
         int num = a.@resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -497,7 +497,7 @@ case 2:
     /// </summary>
     private static void Write(DeleteRewardMailOk a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object)(a)).GetType() != (object)typeof(DeleteRewardMailOk)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DeleteRewardMailOk), ((object)a).GetType());
+        if(a.GetType() != typeof(DeleteRewardMailOk)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DeleteRewardMailOk), a.GetType());
         int num = a.@resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -564,7 +564,7 @@ case 3:
     /// </summary>
     private static void Write(SystemMail a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((object)(a)).GetType() != (object)typeof(SystemMail)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SystemMail), ((object)a).GetType());
+        if(a.GetType() != typeof(SystemMail)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SystemMail), a.GetType());
         // Both ids are 64-bit varints, so any long value fits. Negative values take ten bytes on
         // the wire.
         long num = a.@systemMail_id;

@@ -9,7 +9,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted; a subclass would have fields this writer does not know
         // about, so it is rejected instead of being silently truncated.
-        if ((object) message.GetType() != (object) typeof (SELBETO.AdvLvupRuneOk))
+        if (message.GetType() != typeof (SELBETO.AdvLvupRuneOk))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SELBETO.AdvLvupRuneOk), message.GetType());
         SELBETO.Inven inven = message.inven;
         global::ProtoBuf.SubItemToken token;
@@ -19,7 +19,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             // length prefix and EndSubItem fills it in, so the two calls must always be paired
             // around the nested Write.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object) inven, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(inven, writer);
             ModelSerializer.Write(inven, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -27,7 +27,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (rune != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object) rune, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(rune, writer);
             ModelSerializer.Write(rune, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -55,7 +55,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.AdvLvupRuneOk instance = new SELBETO.AdvLvupRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 SELBETO.Inven inven = message.inven;
@@ -74,7 +74,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.AdvLvupRuneOk instance = new SELBETO.AdvLvupRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 SELBETO.Rune rune = message.rune;
@@ -90,7 +90,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.AdvLvupRuneOk instance = new SELBETO.AdvLvupRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 // Unrecognised field numbers are stored as extension data rather than skipped, so
@@ -103,7 +103,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             SELBETO.AdvLvupRuneOk instance = new SELBETO.AdvLvupRuneOk();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -111,7 +111,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(SELBETO.AdvLvupRuneErr message, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object) message.GetType() != (object) typeof (SELBETO.AdvLvupRuneErr))
+        if (message.GetType() != typeof (SELBETO.AdvLvupRuneErr))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SELBETO.AdvLvupRuneErr), message.GetType());
         int resultCode = message.resultCode;
         // resultCode is always emitted, even when zero, and uses SignedVariant (zigzag), so -1
@@ -139,7 +139,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.AdvLvupRuneErr instance = new SELBETO.AdvLvupRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 // The hint must match the writer's SignedVariant; without it a zigzag value such
@@ -153,7 +153,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.AdvLvupRuneErr instance = new SELBETO.AdvLvupRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 string str = reader.ReadString();
@@ -167,7 +167,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.AdvLvupRuneErr instance = new SELBETO.AdvLvupRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
@@ -176,7 +176,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             SELBETO.AdvLvupRuneErr instance = new SELBETO.AdvLvupRuneErr();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -188,14 +188,14 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(SELBETO.EvupRuneOk message, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object) message.GetType() != (object) typeof (SELBETO.EvupRuneOk))
+        if (message.GetType() != typeof (SELBETO.EvupRuneOk))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SELBETO.EvupRuneOk), message.GetType());
         SELBETO.Inven inven = message.inven;
         global::ProtoBuf.SubItemToken token;
         if (inven != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object) inven, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(inven, writer);
             ModelSerializer.Write(inven, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -203,7 +203,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (build != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object) build, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(build, writer);
             ModelSerializer.Write(build, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -211,7 +211,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (rune != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object) rune, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(rune, writer);
             ModelSerializer.Write(rune, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -224,7 +224,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (SELBETO.Rune item in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 ModelSerializer.Write(item, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -233,7 +233,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (player != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object) player, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(player, writer);
             ModelSerializer.Write(player, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -254,7 +254,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EvupRuneOk instance = new SELBETO.EvupRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 SELBETO.Inven inven = message.inven;
@@ -270,7 +270,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EvupRuneOk instance = new SELBETO.EvupRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 SELBETO.Build build = message.build;
@@ -286,7 +286,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EvupRuneOk instance = new SELBETO.EvupRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 SELBETO.Rune rune = message.rune;
@@ -302,7 +302,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EvupRuneOk instance = new SELBETO.EvupRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 System.Collections.Generic.List<SELBETO.Rune> list = message.runes;
@@ -336,7 +336,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EvupRuneOk instance = new SELBETO.EvupRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 SELBETO.Player player = message.player;
@@ -352,7 +352,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EvupRuneOk instance = new SELBETO.EvupRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
@@ -361,7 +361,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             SELBETO.EvupRuneOk instance = new SELBETO.EvupRuneOk();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -369,7 +369,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(SELBETO.EvupRuneErr message, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object) message.GetType() != (object) typeof (SELBETO.EvupRuneErr))
+        if (message.GetType() != typeof (SELBETO.EvupRuneErr))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SELBETO.EvupRuneErr), message.GetType());
         int resultCode = message.resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -393,7 +393,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EvupRuneErr instance = new SELBETO.EvupRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 // Must match the SignedVariant used in Write for this type, otherwise negative
@@ -407,7 +407,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EvupRuneErr instance = new SELBETO.EvupRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 string str = reader.ReadString();
@@ -419,7 +419,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EvupRuneErr instance = new SELBETO.EvupRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
@@ -428,7 +428,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             SELBETO.EvupRuneErr instance = new SELBETO.EvupRuneErr();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -440,13 +440,13 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(SELBETO.EquipRuneOk message, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object) message.GetType() != (object) typeof (SELBETO.EquipRuneOk))
+        if (message.GetType() != typeof (SELBETO.EquipRuneOk))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SELBETO.EquipRuneOk), message.GetType());
         SELBETO.Rune rune = message.rune;
         if (rune != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) rune, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(rune, writer);
             ModelSerializer.Write(rune, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -463,7 +463,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EquipRuneOk instance = new SELBETO.EquipRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 SELBETO.Rune rune = message.rune;
@@ -479,7 +479,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EquipRuneOk instance = new SELBETO.EquipRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
@@ -488,7 +488,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             SELBETO.EquipRuneOk instance = new SELBETO.EquipRuneOk();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -496,7 +496,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(SELBETO.EquipRuneErr message, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object) message.GetType() != (object) typeof (SELBETO.EquipRuneErr))
+        if (message.GetType() != typeof (SELBETO.EquipRuneErr))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SELBETO.EquipRuneErr), message.GetType());
         int resultCode = message.resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -520,7 +520,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EquipRuneErr instance = new SELBETO.EquipRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 // Must match the SignedVariant used in Write for this type, otherwise negative
@@ -534,7 +534,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EquipRuneErr instance = new SELBETO.EquipRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 string str = reader.ReadString();
@@ -546,7 +546,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.EquipRuneErr instance = new SELBETO.EquipRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
@@ -555,7 +555,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             SELBETO.EquipRuneErr instance = new SELBETO.EquipRuneErr();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -567,14 +567,14 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(SELBETO.RemoveAndEquipRuneOk message, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object) message.GetType() != (object) typeof (SELBETO.RemoveAndEquipRuneOk))
+        if (message.GetType() != typeof (SELBETO.RemoveAndEquipRuneOk))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SELBETO.RemoveAndEquipRuneOk), message.GetType());
         SELBETO.Rune remove = message.remove;
         global::ProtoBuf.SubItemToken token;
         if (remove != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object) remove, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(remove, writer);
             ModelSerializer.Write(remove, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -582,7 +582,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (equip != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object) equip, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(equip, writer);
             ModelSerializer.Write(equip, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -599,7 +599,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.RemoveAndEquipRuneOk instance = new SELBETO.RemoveAndEquipRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 // Merging into the existing remove rune means a second field 1 updates the same
@@ -617,7 +617,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.RemoveAndEquipRuneOk instance = new SELBETO.RemoveAndEquipRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 SELBETO.Rune equip = message.equip;
@@ -633,7 +633,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.RemoveAndEquipRuneOk instance = new SELBETO.RemoveAndEquipRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
@@ -642,7 +642,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             SELBETO.RemoveAndEquipRuneOk instance = new SELBETO.RemoveAndEquipRuneOk();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -650,7 +650,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(SELBETO.RemoveAndEquipRuneErr message, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object) message.GetType() != (object) typeof (SELBETO.RemoveAndEquipRuneErr))
+        if (message.GetType() != typeof (SELBETO.RemoveAndEquipRuneErr))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SELBETO.RemoveAndEquipRuneErr), message.GetType());
         int resultCode = message.resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -674,7 +674,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.RemoveAndEquipRuneErr instance = new SELBETO.RemoveAndEquipRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 // Must match the SignedVariant used in Write for this type, otherwise negative
@@ -688,7 +688,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.RemoveAndEquipRuneErr instance = new SELBETO.RemoveAndEquipRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 string str = reader.ReadString();
@@ -700,7 +700,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.RemoveAndEquipRuneErr instance = new SELBETO.RemoveAndEquipRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
@@ -709,7 +709,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             SELBETO.RemoveAndEquipRuneErr instance = new SELBETO.RemoveAndEquipRuneErr();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -720,14 +720,14 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(SELBETO.UnequipRuneOk message, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object) message.GetType() != (object) typeof (SELBETO.UnequipRuneOk))
+        if (message.GetType() != typeof (SELBETO.UnequipRuneOk))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SELBETO.UnequipRuneOk), message.GetType());
         SELBETO.Inven inven = message.inven;
         global::ProtoBuf.SubItemToken token;
         if (inven != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object) inven, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(inven, writer);
             ModelSerializer.Write(inven, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -735,7 +735,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (rune != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            token = global::ProtoBuf.ProtoWriter.StartSubItem((object) rune, writer);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem(rune, writer);
             ModelSerializer.Write(rune, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -752,7 +752,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.UnequipRuneOk instance = new SELBETO.UnequipRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 SELBETO.Inven inven = message.inven;
@@ -768,7 +768,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.UnequipRuneOk instance = new SELBETO.UnequipRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 SELBETO.Rune rune = message.rune;
@@ -784,7 +784,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.UnequipRuneOk instance = new SELBETO.UnequipRuneOk();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
@@ -793,7 +793,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             SELBETO.UnequipRuneOk instance = new SELBETO.UnequipRuneOk();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -801,7 +801,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(SELBETO.UnequipRuneErr message, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object) message.GetType() != (object) typeof (SELBETO.UnequipRuneErr))
+        if (message.GetType() != typeof (SELBETO.UnequipRuneErr))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SELBETO.UnequipRuneErr), message.GetType());
         int resultCode = message.resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -825,7 +825,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.UnequipRuneErr instance = new SELBETO.UnequipRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 // Must match the SignedVariant used in Write for this type, otherwise negative
@@ -839,7 +839,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.UnequipRuneErr instance = new SELBETO.UnequipRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 string str = reader.ReadString();
@@ -851,7 +851,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     SELBETO.UnequipRuneErr instance = new SELBETO.UnequipRuneErr();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
@@ -860,7 +860,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             SELBETO.UnequipRuneErr instance = new SELBETO.UnequipRuneErr();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             message = instance;
         }
         return message;
@@ -872,7 +872,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(SELBETO.UnequipRuneAllOk message, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object) message.GetType() != (object) typeof (SELBETO.UnequipRuneAllOk))
+        if (message.GetType() != typeof (SELBETO.UnequipRuneAllOk))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SELBETO.UnequipRuneAllOk), message.GetType());
         // p_char_id is always written, even when zero, because there is no null or default check
         // before the header.
@@ -891,7 +891,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (SELBETO.Rune item in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 ModelSerializer.Write(item, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }

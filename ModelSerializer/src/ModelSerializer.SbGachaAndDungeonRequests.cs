@@ -9,7 +9,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(DRAVAVEL.GetSbResult instance, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would carry members this field layout does
         // not know, so it throws instead of silently writing a partial message.
-        if (((object)(instance.GetType()) != typeof(DRAVAVEL.GetSbResult))) {
+        if ((instance.GetType() != typeof(DRAVAVEL.GetSbResult))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetSbResult), instance.GetType());
         }
         // Null strings are skipped entirely, so they read back as whatever the new instance holds
@@ -148,7 +148,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// not 3. The two layouts cannot be read with each other's method.
     /// </summary>
     private static void Write(DRAVAVEL.GetSbHistory instance, ProtoBuf.ProtoWriter writer) {
-        if (((object)(instance.GetType()) != typeof(DRAVAVEL.GetSbHistory))) {
+        if ((instance.GetType() != typeof(DRAVAVEL.GetSbHistory))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetSbHistory), instance.GetType());
         }
         if ((instance.sb_result_id != null)) {
@@ -255,7 +255,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// up by one compared with GetSbResult.
     /// </summary>
     private static void Write(DRAVAVEL.GetSbHistoryStats instance, ProtoBuf.ProtoWriter writer) {
-        if (((object)(instance.GetType()) != typeof(DRAVAVEL.GetSbHistoryStats))) {
+        if ((instance.GetType() != typeof(DRAVAVEL.GetSbHistoryStats))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetSbHistoryStats), instance.GetType());
         }
         if ((instance.sb_result_id != null)) {
@@ -390,7 +390,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// extension data.
     /// </summary>
     private static void Write(DRAVAVEL.GetGachaSchedule instance, ProtoBuf.ProtoWriter writer) {
-        if (((object)(instance.GetType()) != typeof(DRAVAVEL.GetGachaSchedule))) {
+        if ((instance.GetType() != typeof(DRAVAVEL.GetGachaSchedule))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.GetGachaSchedule), instance.GetType());
         }
         long val = instance.player_id;
@@ -436,7 +436,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// stay in step with the Read below.
     /// </summary>
     private static void Write(DRAVAVEL.RunGacha instance, ProtoBuf.ProtoWriter writer) {
-        if (((object)(instance.GetType()) != typeof(DRAVAVEL.RunGacha))) {
+        if ((instance.GetType() != typeof(DRAVAVEL.RunGacha))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.RunGacha), instance.GetType());
         }
         long val = instance.player_id;
@@ -508,7 +508,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// Only the type check tells them apart when writing.
     /// </summary>
     private static void Write(DRAVAVEL.LvupHoroscope instance, ProtoBuf.ProtoWriter writer) {
-        if (((object)(instance.GetType()) != typeof(DRAVAVEL.LvupHoroscope))) {
+        if ((instance.GetType() != typeof(DRAVAVEL.LvupHoroscope))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.LvupHoroscope), instance.GetType());
         }
         long val = instance.player_id;
@@ -566,7 +566,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// both 64-bit.
     /// </summary>
     private static void Write(DRAVAVEL.ChangeHoroscope instance, ProtoBuf.ProtoWriter writer) {
-        if (((object)(instance.GetType()) != typeof(DRAVAVEL.ChangeHoroscope))) {
+        if ((instance.GetType() != typeof(DRAVAVEL.ChangeHoroscope))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.ChangeHoroscope), instance.GetType());
         }
         long val = instance.player_id;
@@ -624,7 +624,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// which value lands in which slot on the other side.
     /// </summary>
     private static void Write(DRAVAVEL.StartDailyDungeon instance, ProtoBuf.ProtoWriter writer) {
-        if (((object)(instance.GetType()) != typeof(DRAVAVEL.StartDailyDungeon))) {
+        if ((instance.GetType() != typeof(DRAVAVEL.StartDailyDungeon))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.StartDailyDungeon), instance.GetType());
         }
         long val = instance.player_id;
@@ -748,7 +748,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// 32-bit.
     /// </summary>
     private static void Write(DRAVAVEL.FinishDailyDungeon instance, ProtoBuf.ProtoWriter writer) {
-        if (((object)(instance.GetType()) != typeof(DRAVAVEL.FinishDailyDungeon))) {
+        if ((instance.GetType() != typeof(DRAVAVEL.FinishDailyDungeon))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DRAVAVEL.FinishDailyDungeon), instance.GetType());
         }
         long val = instance.player_id;

@@ -385,9 +385,9 @@ public sealed partial class ModelSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would carry members this writer does not
 		// know, so it is rejected instead of being written partly.
-		if (((object)obj).GetType() != typeof(GetNextServerListOk))
+		if (obj.GetType() != typeof(GetNextServerListOk))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetNextServerListOk), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetNextServerListOk), obj.GetType());
 		}
 
 		int num = obj.serverCnt;
@@ -414,7 +414,7 @@ public sealed partial class ModelSerializer : TypeModel
 					// StartSubItem reserves the length prefix, and EndSubItem fills it in once the
 					// entry is written. The two calls must always be paired around the nested
 					// Write.
-					SubItemToken token = ProtoWriter.StartSubItem((object)serverList, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(serverList, writer);
 					Write(serverList, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
@@ -525,9 +525,9 @@ public sealed partial class ModelSerializer : TypeModel
 	/// </summary>
 	private static void Write(PlayerLoginOk obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(PlayerLoginOk))
+		if (obj.GetType() != typeof(PlayerLoginOk))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PlayerLoginOk), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PlayerLoginOk), obj.GetType());
 		}
 
 		// player_id is written as a 64-bit varint. A negative value takes ten bytes on the wire.
@@ -793,9 +793,9 @@ public sealed partial class ModelSerializer : TypeModel
 	/// </summary>
 	private static void Write(PlayerLoginErr obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(PlayerLoginErr))
+		if (obj.GetType() != typeof(PlayerLoginErr))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PlayerLoginErr), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PlayerLoginErr), obj.GetType());
 		}
 
 		// resultCode is always written, so a zero code is still on the wire.
@@ -874,9 +874,9 @@ public sealed partial class ModelSerializer : TypeModel
 	/// </summary>
 	private static void Write(CheckNicknameOk obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(CheckNicknameOk))
+		if (obj.GetType() != typeof(CheckNicknameOk))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CheckNicknameOk), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CheckNicknameOk), obj.GetType());
 		}
 
 		long num = obj.player_id;
@@ -972,9 +972,9 @@ public sealed partial class ModelSerializer : TypeModel
 	/// </summary>
 	private static void Write(CheckNicknameErr obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(CheckNicknameErr))
+		if (obj.GetType() != typeof(CheckNicknameErr))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CheckNicknameErr), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CheckNicknameErr), obj.GetType());
 		}
 
 		int num = obj.resultCode;
@@ -1051,9 +1051,9 @@ public sealed partial class ModelSerializer : TypeModel
 	/// </summary>
 	private static void Write(SetNicknameOk obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(SetNicknameOk))
+		if (obj.GetType() != typeof(SetNicknameOk))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SetNicknameOk), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SetNicknameOk), obj.GetType());
 		}
 
 		long num = obj.player_id;
@@ -1075,7 +1075,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			// The token ties the length prefix to this sub-item. Ending it with any other token
 			// would corrupt the outer message.
-			SubItemToken token = ProtoWriter.StartSubItem((object)player, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(player, writer);
 			Write(player, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -1084,7 +1084,7 @@ public sealed partial class ModelSerializer : TypeModel
 		if (inven != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem((object)inven, writer);
+			SubItemToken token2 = ProtoWriter.StartSubItem(inven, writer);
 			Write(inven, writer);
 			ProtoWriter.EndSubItem(token2, writer);
 		}
@@ -1093,7 +1093,7 @@ public sealed partial class ModelSerializer : TypeModel
 		if (castle != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-			SubItemToken token3 = ProtoWriter.StartSubItem((object)castle, writer);
+			SubItemToken token3 = ProtoWriter.StartSubItem(castle, writer);
 			Write(castle, writer);
 			ProtoWriter.EndSubItem(token3, writer);
 		}

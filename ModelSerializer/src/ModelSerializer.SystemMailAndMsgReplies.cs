@@ -6,8 +6,8 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         // Only the exact type is accepted, because a derived instance could carry members that
         // this layout has no field numbers for. ThrowUnexpectedSubtype raises an exception rather
         // than writing a partial message.
-        if(((object)value).GetType() != typeof(global::SELBETO.GetNextSystemMailListOk)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetNextSystemMailListOk), ((object)value).GetType());
+        if(value.GetType() != typeof(global::SELBETO.GetNextSystemMailListOk)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetNextSystemMailListOk), value.GetType());
         }
         // Field 1 is written even when count is 0, so a reader always sees it. Field numbers 1, 2
         // and 3 must stay the same as the case labels in the matching Read.
@@ -56,7 +56,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
             case 1:
                 // The instance is created lazily on the first field and registered with
                 // NoteObject, so the reader's object tracking sees it before any nested read runs.
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextSystemMailListOk created = new global::SELBETO.GetNextSystemMailListOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -71,7 +71,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextSystemMailListOk created = new global::SELBETO.GetNextSystemMailListOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -96,7 +96,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 } while(reader.TryReadFieldHeader(fieldNumber));
                 continue;
             case 3:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextSystemMailListOk created = new global::SELBETO.GetNextSystemMailListOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -110,7 +110,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
             default:
                 // Unknown field numbers are stored as extension data instead of being skipped,
                 // which is what lets Write append them back later.
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextSystemMailListOk created = new global::SELBETO.GetNextSystemMailListOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -121,7 +121,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         // An empty message has no fields, so nothing in the loop creates an instance. This makes
         // sure the caller gets an object with default values instead of null.
-        if((object)value == null) {
+        if(value == null) {
             global::SELBETO.GetNextSystemMailListOk created = new global::SELBETO.GetNextSystemMailListOk();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
@@ -132,8 +132,8 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::SELBETO.ReadSystemMailOk value, global::ProtoBuf.ProtoWriter writer) {
         // Same exact-type rule as the other writers: derived instances are rejected before any
         // bytes are written.
-        if(((object)value).GetType() != typeof(global::SELBETO.ReadSystemMailOk)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ReadSystemMailOk), ((object)value).GetType());
+        if(value.GetType() != typeof(global::SELBETO.ReadSystemMailOk)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ReadSystemMailOk), value.GetType());
         }
         // resultCode is always written, even when it is 0. That keeps a zero code distinguishable
         // only by value, not by the field being absent.
@@ -162,7 +162,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
             case 1:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.ReadSystemMailOk created = new global::SELBETO.ReadSystemMailOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -174,7 +174,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.ReadSystemMailOk created = new global::SELBETO.ReadSystemMailOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -189,7 +189,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 3:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.ReadSystemMailOk created = new global::SELBETO.ReadSystemMailOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -201,7 +201,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.ReadSystemMailOk created = new global::SELBETO.ReadSystemMailOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -210,7 +210,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if((object)value == null) {
+        if(value == null) {
             global::SELBETO.ReadSystemMailOk created = new global::SELBETO.ReadSystemMailOk();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
@@ -222,8 +222,8 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     /// so several ids travel inside a single string.
     /// </summary>
     private static void Write(global::SELBETO.DeleteSystemMailOk value, global::ProtoBuf.ProtoWriter writer) {
-        if(((object)value).GetType() != typeof(global::SELBETO.DeleteSystemMailOk)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteSystemMailOk), ((object)value).GetType());
+        if(value.GetType() != typeof(global::SELBETO.DeleteSystemMailOk)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteSystemMailOk), value.GetType());
         }
         int resultCode = value.resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -253,7 +253,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
             case 1:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.DeleteSystemMailOk created = new global::SELBETO.DeleteSystemMailOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -265,7 +265,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.DeleteSystemMailOk created = new global::SELBETO.DeleteSystemMailOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -278,7 +278,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 3:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.DeleteSystemMailOk created = new global::SELBETO.DeleteSystemMailOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -292,7 +292,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.DeleteSystemMailOk created = new global::SELBETO.DeleteSystemMailOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -301,7 +301,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if((object)value == null) {
+        if(value == null) {
             global::SELBETO.DeleteSystemMailOk created = new global::SELBETO.DeleteSystemMailOk();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
@@ -313,8 +313,8 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     /// from value. Each item is written with the Msg writer.
     /// </summary>
     private static void Write(global::SELBETO.GetNextMsgListOk value, global::ProtoBuf.ProtoWriter writer) {
-        if(((object)value).GetType() != typeof(global::SELBETO.GetNextMsgListOk)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetNextMsgListOk), ((object)value).GetType());
+        if(value.GetType() != typeof(global::SELBETO.GetNextMsgListOk)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetNextMsgListOk), value.GetType());
         }
         // count is written separately from the items, and nothing here checks that it equals the
         // number of items in msg.
@@ -347,7 +347,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
             case 1:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextMsgListOk created = new global::SELBETO.GetNextMsgListOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -361,7 +361,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
             // The list branch is identical to the system mail one: adjacent field 2 entries are
             // consumed together by the do/while below.
             case 2:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextMsgListOk created = new global::SELBETO.GetNextMsgListOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -379,7 +379,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 } while(reader.TryReadFieldHeader(fieldNumber));
                 continue;
             case 3:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextMsgListOk created = new global::SELBETO.GetNextMsgListOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -391,7 +391,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextMsgListOk created = new global::SELBETO.GetNextMsgListOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -400,7 +400,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if((object)value == null) {
+        if(value == null) {
             global::SELBETO.GetNextMsgListOk created = new global::SELBETO.GetNextMsgListOk();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
@@ -413,8 +413,8 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     /// for the same values. Only the C# type tells them apart.
     /// </summary>
     private static void Write(global::SELBETO.GetNextMsgListForOtherOk value, global::ProtoBuf.ProtoWriter writer) {
-        if(((object)value).GetType() != typeof(global::SELBETO.GetNextMsgListForOtherOk)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetNextMsgListForOtherOk), ((object)value).GetType());
+        if(value.GetType() != typeof(global::SELBETO.GetNextMsgListForOtherOk)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.GetNextMsgListForOtherOk), value.GetType());
         }
         int count = value.count;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -443,7 +443,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
             case 1:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextMsgListForOtherOk created = new global::SELBETO.GetNextMsgListForOtherOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -455,7 +455,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextMsgListForOtherOk created = new global::SELBETO.GetNextMsgListForOtherOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -475,7 +475,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 } while(reader.TryReadFieldHeader(fieldNumber));
                 continue;
             case 3:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextMsgListForOtherOk created = new global::SELBETO.GetNextMsgListForOtherOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -487,7 +487,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.GetNextMsgListForOtherOk created = new global::SELBETO.GetNextMsgListForOtherOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -496,7 +496,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if((object)value == null) {
+        if(value == null) {
             global::SELBETO.GetNextMsgListForOtherOk created = new global::SELBETO.GetNextMsgListForOtherOk();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
@@ -509,8 +509,8 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     /// compatibility with the matching Read.
     /// </summary>
     private static void Write(global::SELBETO.DeleteMsgOk value, global::ProtoBuf.ProtoWriter writer) {
-        if(((object)value).GetType() != typeof(global::SELBETO.DeleteMsgOk)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteMsgOk), ((object)value).GetType());
+        if(value.GetType() != typeof(global::SELBETO.DeleteMsgOk)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.DeleteMsgOk), value.GetType());
         }
         int resultCode = value.resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -542,7 +542,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
             case 1:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.DeleteMsgOk created = new global::SELBETO.DeleteMsgOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -554,7 +554,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.DeleteMsgOk created = new global::SELBETO.DeleteMsgOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -567,7 +567,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 3:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.DeleteMsgOk created = new global::SELBETO.DeleteMsgOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -580,7 +580,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 continue;
             // Field 4 is a string, and a null read keeps the prior value.
             case 4:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.DeleteMsgOk created = new global::SELBETO.DeleteMsgOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -593,7 +593,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.DeleteMsgOk created = new global::SELBETO.DeleteMsgOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -602,7 +602,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if((object)value == null) {
+        if(value == null) {
             global::SELBETO.DeleteMsgOk created = new global::SELBETO.DeleteMsgOk();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
@@ -614,8 +614,8 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     /// This has the same layout as ReadSystemMailOk: code, text and a 64-bit mail_id.
     /// </summary>
     private static void Write(global::SELBETO.ReadMsgOk value, global::ProtoBuf.ProtoWriter writer) {
-        if(((object)value).GetType() != typeof(global::SELBETO.ReadMsgOk)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ReadMsgOk), ((object)value).GetType());
+        if(value.GetType() != typeof(global::SELBETO.ReadMsgOk)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.ReadMsgOk), value.GetType());
         }
         int resultCode = value.resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -639,7 +639,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
             case 1:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.ReadMsgOk created = new global::SELBETO.ReadMsgOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -651,7 +651,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.ReadMsgOk created = new global::SELBETO.ReadMsgOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -664,7 +664,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 3:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.ReadMsgOk created = new global::SELBETO.ReadMsgOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -676,7 +676,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.ReadMsgOk created = new global::SELBETO.ReadMsgOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -685,7 +685,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if((object)value == null) {
+        if(value == null) {
             global::SELBETO.ReadMsgOk created = new global::SELBETO.ReadMsgOk();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
@@ -698,8 +698,8 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     /// 3.
     /// </summary>
     private static void Write(global::SELBETO.SendMsgByPlayerIdOk value, global::ProtoBuf.ProtoWriter writer) {
-        if(((object)value).GetType() != typeof(global::SELBETO.SendMsgByPlayerIdOk)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SendMsgByPlayerIdOk), ((object)value).GetType());
+        if(value.GetType() != typeof(global::SELBETO.SendMsgByPlayerIdOk)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SendMsgByPlayerIdOk), value.GetType());
         }
         int count = value.count;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -731,7 +731,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
             case 1:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.SendMsgByPlayerIdOk created = new global::SELBETO.SendMsgByPlayerIdOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -743,7 +743,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.SendMsgByPlayerIdOk created = new global::SELBETO.SendMsgByPlayerIdOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -761,7 +761,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 } while(reader.TryReadFieldHeader(fieldNumber));
                 continue;
             case 3:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.SendMsgByPlayerIdOk created = new global::SELBETO.SendMsgByPlayerIdOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -773,7 +773,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.SendMsgByPlayerIdOk created = new global::SELBETO.SendMsgByPlayerIdOk();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -782,7 +782,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if((object)value == null) {
+        if(value == null) {
             global::SELBETO.SendMsgByPlayerIdOk created = new global::SELBETO.SendMsgByPlayerIdOk();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
@@ -795,8 +795,8 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     /// data and written back.
     /// </summary>
     private static void Write(global::SELBETO.SendMsgByPlayerIdErr value, global::ProtoBuf.ProtoWriter writer) {
-        if(((object)value).GetType() != typeof(global::SELBETO.SendMsgByPlayerIdErr)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SendMsgByPlayerIdErr), ((object)value).GetType());
+        if(value.GetType() != typeof(global::SELBETO.SendMsgByPlayerIdErr)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SendMsgByPlayerIdErr), value.GetType());
         }
         int resultCode = value.resultCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
@@ -818,7 +818,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
             case 1:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.SendMsgByPlayerIdErr created = new global::SELBETO.SendMsgByPlayerIdErr();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -830,7 +830,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             case 2:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.SendMsgByPlayerIdErr created = new global::SELBETO.SendMsgByPlayerIdErr();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -843,7 +843,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             default:
-                if((object)value == null) {
+                if(value == null) {
                     global::SELBETO.SendMsgByPlayerIdErr created = new global::SELBETO.SendMsgByPlayerIdErr();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
@@ -852,7 +852,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 continue;
             }
         }
-        if((object)value == null) {
+        if(value == null) {
             global::SELBETO.SendMsgByPlayerIdErr created = new global::SELBETO.SendMsgByPlayerIdErr();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;

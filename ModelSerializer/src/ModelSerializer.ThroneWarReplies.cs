@@ -53,44 +53,44 @@ public sealed partial class ModelSerializer : TypeModel
     SELBETO.GuildRankInfo throneOwner = value.throneOwner;
     // Nested messages are length-prefixed. Every StartSubItem must be closed by EndSubItem with
     // its own token, or the enclosing length is wrong.
-    if ((object) throneOwner != null)
+    if (throneOwner != null)
     {
       ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) throneOwner, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(throneOwner, writer);
       // Calls the GuildRankInfo overload of Write, not this method, because the call is chosen by
       // the argument type.
       Write(throneOwner, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
     SELBETO.GuildRankInfo magicTowerOwner0 = value.magicTowerOwner0;
-    if ((object) magicTowerOwner0 != null)
+    if (magicTowerOwner0 != null)
     {
       ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) magicTowerOwner0, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(magicTowerOwner0, writer);
       Write(magicTowerOwner0, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
     SELBETO.GuildRankInfo magicTowerOwner1 = value.magicTowerOwner1;
-    if ((object) magicTowerOwner1 != null)
+    if (magicTowerOwner1 != null)
     {
       ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) magicTowerOwner1, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(magicTowerOwner1, writer);
       Write(magicTowerOwner1, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
     SELBETO.GuildRankInfo magicTowerOwner2 = value.magicTowerOwner2;
-    if ((object) magicTowerOwner2 != null)
+    if (magicTowerOwner2 != null)
     {
       ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) magicTowerOwner2, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(magicTowerOwner2, writer);
       Write(magicTowerOwner2, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
     SELBETO.GuildRankInfo magicTowerOwner3 = value.magicTowerOwner3;
-    if ((object) magicTowerOwner3 != null)
+    if (magicTowerOwner3 != null)
     {
       ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) magicTowerOwner3, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(magicTowerOwner3, writer);
       Write(magicTowerOwner3, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -197,12 +197,12 @@ public sealed partial class ModelSerializer : TypeModel
         case 1:
           // The target is created only once a field is actually seen. This lets a caller pass an
           // existing object to merge into, or pass null to get a new one.
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
             // NoteObject registers the new instance with the reader before any nested content is
             // read, so reference tracking can resolve back-references to it.
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           // The hint has to match the SignedVariant used by Write. Without it the zigzag value is
@@ -212,10 +212,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.throneBatch_id = throneBatchId;
           continue;
         case 2:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           string startedDate = reader.ReadString();
@@ -224,10 +224,10 @@ public sealed partial class ModelSerializer : TypeModel
             value.startedDate = startedDate;
           continue;
         case 3:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           string finishDate = reader.ReadString();
@@ -235,10 +235,10 @@ public sealed partial class ModelSerializer : TypeModel
             value.finishDate = finishDate;
           continue;
         case 4:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           string calcDate = reader.ReadString();
@@ -246,10 +246,10 @@ public sealed partial class ModelSerializer : TypeModel
             value.calcDate = calcDate;
           continue;
         case 5:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           string nextDate = reader.ReadString();
@@ -257,10 +257,10 @@ public sealed partial class ModelSerializer : TypeModel
             value.nextDate = nextDate;
           continue;
         case 6:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           // The existing owner is passed in, so new fields merge into it rather than replacing it.
@@ -270,70 +270,70 @@ public sealed partial class ModelSerializer : TypeModel
           SELBETO.GuildRankInfo throneOwner = Read(currentThroneOwner, reader);
           ProtoReader.EndSubItem(throneOwnerToken, reader);
           // If nothing could be read, the previous owner object is kept.
-          if ((object) throneOwner != null)
+          if (throneOwner != null)
             value.throneOwner = throneOwner;
           continue;
         case 7:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           SELBETO.GuildRankInfo currentTowerOwner0 = value.magicTowerOwner0;
           SubItemToken towerOwner0Token = ProtoReader.StartSubItem(reader);
           SELBETO.GuildRankInfo towerOwner0 = Read(currentTowerOwner0, reader);
           ProtoReader.EndSubItem(towerOwner0Token, reader);
-          if ((object) towerOwner0 != null)
+          if (towerOwner0 != null)
             value.magicTowerOwner0 = towerOwner0;
           continue;
         case 8:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           SELBETO.GuildRankInfo currentTowerOwner1 = value.magicTowerOwner1;
           SubItemToken towerOwner1Token = ProtoReader.StartSubItem(reader);
           SELBETO.GuildRankInfo towerOwner1 = Read(currentTowerOwner1, reader);
           ProtoReader.EndSubItem(towerOwner1Token, reader);
-          if ((object) towerOwner1 != null)
+          if (towerOwner1 != null)
             value.magicTowerOwner1 = towerOwner1;
           continue;
         case 9:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           SELBETO.GuildRankInfo currentTowerOwner2 = value.magicTowerOwner2;
           SubItemToken towerOwner2Token = ProtoReader.StartSubItem(reader);
           SELBETO.GuildRankInfo towerOwner2 = Read(currentTowerOwner2, reader);
           ProtoReader.EndSubItem(towerOwner2Token, reader);
-          if ((object) towerOwner2 != null)
+          if (towerOwner2 != null)
             value.magicTowerOwner2 = towerOwner2;
           continue;
         case 10:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           SELBETO.GuildRankInfo currentTowerOwner3 = value.magicTowerOwner3;
           SubItemToken towerOwner3Token = ProtoReader.StartSubItem(reader);
           SELBETO.GuildRankInfo towerOwner3 = Read(currentTowerOwner3, reader);
           ProtoReader.EndSubItem(towerOwner3Token, reader);
-          if ((object) towerOwner3 != null)
+          if (towerOwner3 != null)
             value.magicTowerOwner3 = towerOwner3;
           continue;
         case 11:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -341,10 +341,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.throneDefCnt = throneDefCnt;
           continue;
         case 12:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -352,10 +352,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.magicTowerDefCnt0 = magicTowerDefCnt0;
           continue;
         case 13:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -363,10 +363,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.magicTowerDefCnt1 = magicTowerDefCnt1;
           continue;
         case 14:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -374,10 +374,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.magicTowerDefCnt2 = magicTowerDefCnt2;
           continue;
         case 15:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -385,10 +385,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.magicTowerDefCnt3 = magicTowerDefCnt3;
           continue;
         case 16:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -396,10 +396,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.callback_guildmine_id = callbackGuildmineId;
           continue;
         case 17:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -407,10 +407,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.throneOccupant_id = throneOccupantId;
           continue;
         case 18:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           string throneOccupantNick = reader.ReadString();
@@ -418,10 +418,10 @@ public sealed partial class ModelSerializer : TypeModel
             value.throneOccupantNick = throneOccupantNick;
           continue;
         case 19:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -429,10 +429,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.throneOccupantLv_id = throneOccupantLvId;
           continue;
         case 20:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -440,10 +440,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.magicTowerOccupant_id0 = magicTowerOccupantId0;
           continue;
         case 21:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           string magicTowerOccupantNick0 = reader.ReadString();
@@ -451,10 +451,10 @@ public sealed partial class ModelSerializer : TypeModel
             value.magicTowerOccupantNick0 = magicTowerOccupantNick0;
           continue;
         case 22:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -462,10 +462,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.magicTowerOccupantLv_id0 = magicTowerOccupantLvId0;
           continue;
         case 23:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -473,10 +473,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.magicTowerOccupant_id1 = magicTowerOccupantId1;
           continue;
         case 24:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           string magicTowerOccupantNick1 = reader.ReadString();
@@ -484,10 +484,10 @@ public sealed partial class ModelSerializer : TypeModel
             value.magicTowerOccupantNick1 = magicTowerOccupantNick1;
           continue;
         case 25:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -495,10 +495,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.magicTowerOccupantLv_id1 = magicTowerOccupantLvId1;
           continue;
         case 26:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -506,10 +506,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.magicTowerOccupant_id2 = magicTowerOccupantId2;
           continue;
         case 27:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           string magicTowerOccupantNick2 = reader.ReadString();
@@ -517,10 +517,10 @@ public sealed partial class ModelSerializer : TypeModel
             value.magicTowerOccupantNick2 = magicTowerOccupantNick2;
           continue;
         case 28:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -528,10 +528,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.magicTowerOccupantLv_id2 = magicTowerOccupantLvId2;
           continue;
         case 29:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -539,10 +539,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.magicTowerOccupant_id3 = magicTowerOccupantId3;
           continue;
         case 30:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           string magicTowerOccupantNick3 = reader.ReadString();
@@ -550,10 +550,10 @@ public sealed partial class ModelSerializer : TypeModel
             value.magicTowerOccupantNick3 = magicTowerOccupantNick3;
           continue;
         case 31:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -563,10 +563,10 @@ public sealed partial class ModelSerializer : TypeModel
         // Unrecognised field numbers are stored as extension data on the object rather than being
         // skipped. They are written out again by AppendExtensionData.
         default:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.AppendExtensionData((IExtensible) value);
@@ -574,10 +574,10 @@ public sealed partial class ModelSerializer : TypeModel
       }
     }
     // An empty message still yields a new, registered instance, so this method never returns null.
-    if ((object) value == null)
+    if (value == null)
     {
       SELBETO.GetThroneWarInfoOk created = new SELBETO.GetThroneWarInfoOk();
-      ProtoReader.NoteObject((object) created, reader);
+      ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
@@ -607,7 +607,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
           SELBETO.GuildRankInfo current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, writer);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, writer);
           // Each element is written through the GuildRankInfo overload. An element must not be
           // null, because writing it reads its type.
           Write(current, writer);
@@ -630,10 +630,10 @@ public sealed partial class ModelSerializer : TypeModel
       switch (fieldNumber)
       {
         case 1:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetNextThroneWarGuildRankOk created = new SELBETO.GetNextThroneWarGuildRankOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.Hint(WireType.SignedVariant);
@@ -641,10 +641,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.count = count;
           continue;
         case 2:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetNextThroneWarGuildRankOk created = new SELBETO.GetNextThroneWarGuildRankOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           // New elements are appended after any items already in the list. Reading into an
@@ -668,10 +668,10 @@ public sealed partial class ModelSerializer : TypeModel
           while (reader.TryReadFieldHeader(listFieldNumber));
           continue;
         case 3:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetNextThroneWarGuildRankOk created = new SELBETO.GetNextThroneWarGuildRankOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           // Both count and from are plain 32-bit zigzag fields. A repeated occurrence replaces the
@@ -681,10 +681,10 @@ public sealed partial class ModelSerializer : TypeModel
           value.from = from;
           continue;
         default:
-          if ((object) value == null)
+          if (value == null)
           {
             SELBETO.GetNextThroneWarGuildRankOk created = new SELBETO.GetNextThroneWarGuildRankOk();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
           }
           reader.AppendExtensionData((IExtensible) value);
@@ -692,10 +692,10 @@ public sealed partial class ModelSerializer : TypeModel
       }
     }
     // As above, an empty body still yields a new instance rather than null.
-    if ((object) value == null)
+    if (value == null)
     {
       SELBETO.GetNextThroneWarGuildRankOk created = new SELBETO.GetNextThroneWarGuildRankOk();
-      ProtoReader.NoteObject((object) created, reader);
+      ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;

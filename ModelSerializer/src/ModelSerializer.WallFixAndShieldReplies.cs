@@ -76,7 +76,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// declared fields would be written and any extra members would be silently lost.
     /// </summary>
     private static void Write(SELBETO.WallFixWithTimeErr obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof (SELBETO.WallFixWithTimeErr)) ThrowUnexpectedSubtype(typeof (SELBETO.WallFixWithTimeErr), obj.GetType());
+        if (obj.GetType() != typeof (SELBETO.WallFixWithTimeErr)) ThrowUnexpectedSubtype(typeof (SELBETO.WallFixWithTimeErr), obj.GetType());
         int val = obj.resultCode;
         // resultCode is always written, even when it is 0, so field 1 is present in every encoded
         // error. SignedVariant uses zigzag encoding: -3 becomes 5 and fits in one byte, while a
@@ -145,7 +145,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// reader keeps its previous values for them.
     /// </summary>
     private static void Write(SELBETO.WallFixWithDiaOk obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof (SELBETO.WallFixWithDiaOk)) ThrowUnexpectedSubtype(typeof (SELBETO.WallFixWithDiaOk), obj.GetType());
+        if (obj.GetType() != typeof (SELBETO.WallFixWithDiaOk)) ThrowUnexpectedSubtype(typeof (SELBETO.WallFixWithDiaOk), obj.GetType());
         SubItemToken token;
         SELBETO.Inven val = obj.inven;
         if (val != null) {
@@ -275,7 +275,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// and field 2 is resultText, written only when non-null.
     /// </summary>
     private static void Write(SELBETO.WallFixWithDiaErr obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof (SELBETO.WallFixWithDiaErr)) ThrowUnexpectedSubtype(typeof (SELBETO.WallFixWithDiaErr), obj.GetType());
+        if (obj.GetType() != typeof (SELBETO.WallFixWithDiaErr)) ThrowUnexpectedSubtype(typeof (SELBETO.WallFixWithDiaErr), obj.GetType());
         int val = obj.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
         ProtoWriter.WriteInt32(val, writer);
@@ -338,7 +338,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// not change the other.
     /// </summary>
     private static void Write(SELBETO.CreateShieldWithDiaOk obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof (SELBETO.CreateShieldWithDiaOk)) ThrowUnexpectedSubtype(typeof (SELBETO.CreateShieldWithDiaOk), obj.GetType());
+        if (obj.GetType() != typeof (SELBETO.CreateShieldWithDiaOk)) ThrowUnexpectedSubtype(typeof (SELBETO.CreateShieldWithDiaOk), obj.GetType());
         SubItemToken token;
         SELBETO.Inven val = obj.inven;
         if (val != null) {
@@ -410,7 +410,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// Same field layout as CreateShieldWithDiaOk: inven is 1 and castle is 2.
     /// </summary>
     private static void Write(SELBETO.CreateShieldWithItemOk obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof (SELBETO.CreateShieldWithItemOk)) ThrowUnexpectedSubtype(typeof (SELBETO.CreateShieldWithItemOk), obj.GetType());
+        if (obj.GetType() != typeof (SELBETO.CreateShieldWithItemOk)) ThrowUnexpectedSubtype(typeof (SELBETO.CreateShieldWithItemOk), obj.GetType());
         SubItemToken token;
         SELBETO.Inven val = obj.inven;
         if (val != null) {
@@ -482,7 +482,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// matches the other error types.
     /// </summary>
     private static void Write(SELBETO.CreateShieldWithDiaErr obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof (SELBETO.CreateShieldWithDiaErr)) ThrowUnexpectedSubtype(typeof (SELBETO.CreateShieldWithDiaErr), obj.GetType());
+        if (obj.GetType() != typeof (SELBETO.CreateShieldWithDiaErr)) ThrowUnexpectedSubtype(typeof (SELBETO.CreateShieldWithDiaErr), obj.GetType());
         int val = obj.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
         ProtoWriter.WriteInt32(val, writer);
@@ -543,7 +543,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// other errors.
     /// </summary>
     private static void Write(SELBETO.CreateShieldWithItemErr obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof (SELBETO.CreateShieldWithItemErr)) ThrowUnexpectedSubtype(typeof (SELBETO.CreateShieldWithItemErr), obj.GetType());
+        if (obj.GetType() != typeof (SELBETO.CreateShieldWithItemErr)) ThrowUnexpectedSubtype(typeof (SELBETO.CreateShieldWithItemErr), obj.GetType());
         int val = obj.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
         ProtoWriter.WriteInt32(val, writer);
@@ -603,7 +603,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// The only known field is castle, as field 1, and it is omitted when null.
     /// </summary>
     private static void Write(SELBETO.DeleteShieldOk obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof (SELBETO.DeleteShieldOk)) ThrowUnexpectedSubtype(typeof (SELBETO.DeleteShieldOk), obj.GetType());
+        if (obj.GetType() != typeof (SELBETO.DeleteShieldOk)) ThrowUnexpectedSubtype(typeof (SELBETO.DeleteShieldOk), obj.GetType());
         SELBETO.Castle val = obj.castle;
         if (val != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -655,7 +655,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// non-null.
     /// </summary>
     private static void Write(SELBETO.DeleteShieldErr obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof (SELBETO.DeleteShieldErr)) ThrowUnexpectedSubtype(typeof (SELBETO.DeleteShieldErr), obj.GetType());
+        if (obj.GetType() != typeof (SELBETO.DeleteShieldErr)) ThrowUnexpectedSubtype(typeof (SELBETO.DeleteShieldErr), obj.GetType());
         int val = obj.resultCode;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
         ProtoWriter.WriteInt32(val, writer);
@@ -716,7 +716,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// which may be nothing at all.
     /// </summary>
     private static void Write(SELBETO.RecoveryPlaceOnOk obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof (SELBETO.RecoveryPlaceOnOk)) ThrowUnexpectedSubtype(typeof (SELBETO.RecoveryPlaceOnOk), obj.GetType());
+        if (obj.GetType() != typeof (SELBETO.RecoveryPlaceOnOk)) ThrowUnexpectedSubtype(typeof (SELBETO.RecoveryPlaceOnOk), obj.GetType());
         SELBETO.Build val = obj.build;
         if (val != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);

@@ -175,7 +175,7 @@ using global::ProtoBuf.Meta;
     {
       // Only the exact type is accepted. A derived instance throws here instead of being written
       // as its base type.
-      if ((object)instance.GetType() != (object)typeof(SELBETO.GdGetMemberPopUpOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GdGetMemberPopUpOk), instance.GetType());
+      if (instance.GetType() != typeof(SELBETO.GdGetMemberPopUpOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GdGetMemberPopUpOk), instance.GetType());
       List<SELBETO.GuildPopUpMember> list = instance.guildPopUpMember;
       if (list != null)
       {
@@ -252,7 +252,7 @@ using global::ProtoBuf.Meta;
   
     private static void Write(SELBETO.GdBuyOk instance, ProtoBuf.ProtoWriter dest)
     {
-      if ((object)instance.GetType() != (object)typeof(SELBETO.GdBuyOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GdBuyOk), instance.GetType());
+      if (instance.GetType() != typeof(SELBETO.GdBuyOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GdBuyOk), instance.GetType());
       // Always written, even when zero. For example, player_id 300 gives header 0x08 ((1 << 3) |
       // 0), then varint bytes 0xAC 0x02.
       long val = instance.player_id;
@@ -296,7 +296,7 @@ using global::ProtoBuf.Meta;
     
   private static void Write(SELBETO.GetWatchhouseInfosOk instance, ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != (object)typeof(SELBETO.GetWatchhouseInfosOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetWatchhouseInfosOk), instance.GetType());
+if (instance.GetType() != typeof(SELBETO.GetWatchhouseInfosOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.GetWatchhouseInfosOk), instance.GetType());
 // Same layout as the guild pop-up list: one field 1 entry per Watchhouse, in list order.
 global::System.Collections.Generic.List<SELBETO.Watchhouse> list = instance.whInfos;
 if (list != null) { global::System.Collections.Generic.List<SELBETO.Watchhouse>.Enumerator en = list.GetEnumerator(); while(en.MoveNext()) { SELBETO.Watchhouse item = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); } }
@@ -322,7 +322,7 @@ return instance;
 
 private static void Write(SELBETO.NewWatchhouseInfo instance, ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != (object)typeof(SELBETO.NewWatchhouseInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.NewWatchhouseInfo), instance.GetType());
+if (instance.GetType() != typeof(SELBETO.NewWatchhouseInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.NewWatchhouseInfo), instance.GetType());
 SELBETO.Watchhouse val = instance.whInfo;
 // whInfo is written as a length-prefixed field 1 only when set. An unset whInfo leaves the output
 // with extension data alone.
@@ -364,7 +364,7 @@ return instance;
 
 private static void Write(SELBETO.TimeSyncOk instance, ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != (object)typeof(SELBETO.TimeSyncOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.TimeSyncOk), instance.GetType());
+if (instance.GetType() != typeof(SELBETO.TimeSyncOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.TimeSyncOk), instance.GetType());
 string val = instance.clientTime;
 // clientTime and serverTime are each optional. A null string writes no field, and an absent field
 // leaves the property as it was on read.
@@ -394,7 +394,7 @@ return instance;
 
 private static void Write(SELBETO.BuyNormalShopItemOk instance, ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != (object)typeof(SELBETO.BuyNormalShopItemOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.BuyNormalShopItemOk), instance.GetType());
+if (instance.GetType() != typeof(SELBETO.BuyNormalShopItemOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.BuyNormalShopItemOk), instance.GetType());
 // player and inven are written only when non-null. A reader therefore keeps whatever the target
 // instance already held for a missing field.
 SELBETO.Player val = instance.player;
@@ -483,7 +483,7 @@ return instance;
 
 private static void Write(SELBETO.BuyNormalShopItemErr instance, ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != (object)typeof(SELBETO.BuyNormalShopItemErr)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.BuyNormalShopItemErr), instance.GetType());
+if (instance.GetType() != typeof(SELBETO.BuyNormalShopItemErr)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.BuyNormalShopItemErr), instance.GetType());
 // resultCode is always present in the output, including 0. resultText is added only when non-null.
 int val = instance.resultCode;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -518,7 +518,7 @@ return instance;
 /// </summary>
 private static void Write(SELBETO.BuyNormalShopItemWithCashOk instance, ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != (object)typeof(SELBETO.BuyNormalShopItemWithCashOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.BuyNormalShopItemWithCashOk), instance.GetType());
+if (instance.GetType() != typeof(SELBETO.BuyNormalShopItemWithCashOk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.BuyNormalShopItemWithCashOk), instance.GetType());
 SELBETO.Player val = instance.player;
 if (val != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
 			SELBETO.Inven val0 = instance.inven;
@@ -598,7 +598,7 @@ return instance;
 
 private static void Write(SELBETO.BuyNormalShopItemWithCashErr instance, ProtoBuf.ProtoWriter dest)
 {
-if ((object)instance.GetType() != (object)typeof(SELBETO.BuyNormalShopItemWithCashErr)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.BuyNormalShopItemWithCashErr), instance.GetType());
+if (instance.GetType() != typeof(SELBETO.BuyNormalShopItemWithCashErr)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SELBETO.BuyNormalShopItemWithCashErr), instance.GetType());
 // As with the normal purchase error, resultCode is always written and resultText only when
 // non-null.
 int val = instance.resultCode;
