@@ -35,44 +35,44 @@ public sealed partial class ModelSerializer : TypeModel {
     }
 
     /// <summary>
-    /// Decodes into source when one is given, merging over its current values, or into a new
+    /// Decodes into obj when one is given, merging over its current values, or into a new
     /// instance otherwise. The loop stops when ReadFieldHeader returns 0, at the end of the message
     /// or sub-item.
     /// </summary>
-    private static global::SELBETO.RecoveryPlaceOnErr Read(global::SELBETO.RecoveryPlaceOnErr source, ProtoReader dest) {
+    private static global::SELBETO.RecoveryPlaceOnErr Read(global::SELBETO.RecoveryPlaceOnErr obj, ProtoReader source) {
         int num;
-        while((num = dest.ReadFieldHeader()) > 0) {
+        while((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
                     // The instance is created and registered with the reader when the first field
                     // arrives, so it is noted before any of its data is assigned.
-                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
-                    dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
-                    global::System.Int32 resultCode = dest.ReadInt32();
+                    if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(obj, source); }
+                    source.Hint(wireType: global::ProtoBuf.WireType.Variant);
+                    global::System.Int32 resultCode = source.ReadInt32();
                     // If field 1 appears more than once, the last value wins.
-                    source.resultCode = resultCode;
+                    obj.resultCode = resultCode;
                     break;
                 }
                 case 2: {
-                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
-                    global::System.String resultText = dest.ReadString();
-                    // A null result keeps the value already on source. An absent field also leaves
+                    if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(obj, source); }
+                    global::System.String resultText = source.ReadString();
+                    // A null result keeps the value already on obj. An absent field also leaves
                     // it untouched.
-                    if(resultText != null) source.resultText = resultText;
+                    if(resultText != null) obj.resultText = resultText;
                     break;
                 }
                 default: {
-                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
+                    if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(obj, source); }
                     // Unrecognised field numbers are stored on the object instead of being
                     // skipped, which is what lets Write re-emit them.
-                    dest.AppendExtensionData(source);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
         // An empty message still returns a new, registered instance, never null.
-        if (source == null) { source = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(source, dest); }
-        return source;
+        if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOnErr(); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
     /// <summary>
@@ -103,49 +103,49 @@ public sealed partial class ModelSerializer : TypeModel {
     }
 
     /// <summary>
-    /// Nested messages are read with merge semantics. The child already on source is passed in, so
+    /// Nested messages are read with merge semantics. The child already on obj is passed in, so
     /// its fields are updated rather than replaced.
     /// </summary>
-    private static global::SELBETO.RecoveryPlaceOffOk Read(global::SELBETO.RecoveryPlaceOffOk source, ProtoReader dest) {
+    private static global::SELBETO.RecoveryPlaceOffOk Read(global::SELBETO.RecoveryPlaceOffOk obj, ProtoReader source) {
         int num;
-        while((num = dest.ReadFieldHeader()) > 0) {
+        while((num = source.ReadFieldHeader()) > 0) {
             SubItemToken token;
             switch (num) {
                 case 1: {
-                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
+                    if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(obj, source); }
                     // Passing in the existing player means a second field-1 occurrence merges into
                     // the first instead of replacing it.
-                    global::SELBETO.Player player = source.player;
+                    global::SELBETO.Player player = obj.player;
                     // The token limits the child read to its length prefix. EndSubItem must follow
                     // so the outer loop resumes after the child's bytes.
-                    token = ProtoReader.StartSubItem(dest);
-                    global::SELBETO.Player player2 = Read(player, dest);
-                    ProtoReader.EndSubItem(token, dest);
+                    token = ProtoReader.StartSubItem(source);
+                    global::SELBETO.Player player2 = Read(player, source);
+                    ProtoReader.EndSubItem(token, source);
                     global::SELBETO.Player player3 = player2;
                     // Only a non-null result replaces the member, so an absent or failed child
                     // read leaves the current player in place.
-                    if(player3 != null) source.player = player3;
+                    if(player3 != null) obj.player = player3;
                     break;
                 }
                 case 2: {
-                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
-                    global::SELBETO.Build build = source.build;
-                    token = ProtoReader.StartSubItem(dest);
-                    global::SELBETO.Build build2 = Read(build, dest);
-                    ProtoReader.EndSubItem(token, dest);
+                    if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(obj, source); }
+                    global::SELBETO.Build build = obj.build;
+                    token = ProtoReader.StartSubItem(source);
+                    global::SELBETO.Build build2 = Read(build, source);
+                    ProtoReader.EndSubItem(token, source);
                     global::SELBETO.Build build3 = build2;
-                    if(build3 != null) source.build = build3;
+                    if(build3 != null) obj.build = build3;
                     break;
                 }
                 default: {
-                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
-                    dest.AppendExtensionData(source);
+                    if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (source == null) { source = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(source, dest); }
-        return source;
+        if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOffOk(); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
     /// <summary>
@@ -169,32 +169,32 @@ public sealed partial class ModelSerializer : TypeModel {
     /// Same decoding rules as RecoveryPlaceOnErr: the last resultCode wins, and a null string keeps
     /// the earlier text.
     /// </summary>
-    private static global::SELBETO.RecoveryPlaceOffErr Read(global::SELBETO.RecoveryPlaceOffErr source, ProtoReader dest) {
+    private static global::SELBETO.RecoveryPlaceOffErr Read(global::SELBETO.RecoveryPlaceOffErr obj, ProtoReader source) {
         int num;
-        while((num = dest.ReadFieldHeader()) > 0) {
+        while((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
-                    dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
-                    global::System.Int32 resultCode = dest.ReadInt32();
-                    source.resultCode = resultCode;
+                    if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(obj, source); }
+                    source.Hint(wireType: global::ProtoBuf.WireType.Variant);
+                    global::System.Int32 resultCode = source.ReadInt32();
+                    obj.resultCode = resultCode;
                     break;
                 }
                 case 2: {
-                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
-                    global::System.String resultText = dest.ReadString();
-                    if(resultText != null) source.resultText = resultText;
+                    if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(obj, source); }
+                    global::System.String resultText = source.ReadString();
+                    if(resultText != null) obj.resultText = resultText;
                     break;
                 }
                 default: {
-                    if (source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
-                    dest.AppendExtensionData(source);
+                    if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (source == null) { source = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(source, dest); }
-        return source;
+        if (obj == null) { obj = new global::SELBETO.RecoveryPlaceOffErr(); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
     /// <summary>
@@ -229,52 +229,52 @@ public sealed partial class ModelSerializer : TypeModel {
     }
 
     /// <summary>
-    /// Each nested field merges into the member already on source, as in RecoveryPlaceOffOk.
+    /// Each nested field merges into the member already on obj, as in RecoveryPlaceOffOk.
     /// </summary>
-    private static global::SELBETO.CreateRecoveryPointWithDiaOk Read(global::SELBETO.CreateRecoveryPointWithDiaOk source, ProtoReader dest) {
+    private static global::SELBETO.CreateRecoveryPointWithDiaOk Read(global::SELBETO.CreateRecoveryPointWithDiaOk obj, ProtoReader source) {
         int num;
-        while((num = dest.ReadFieldHeader()) > 0) {
+        while((num = source.ReadFieldHeader()) > 0) {
             SubItemToken token;
             switch (num) {
                 case 1: {
-                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
-                    global::SELBETO.Inven inven = source.inven;
-                    token = ProtoReader.StartSubItem(dest);
-                    global::SELBETO.Inven inven2 = Read(inven, dest);
-                    ProtoReader.EndSubItem(token, dest);
+                    if (obj == null) { obj = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(obj, source); }
+                    global::SELBETO.Inven inven = obj.inven;
+                    token = ProtoReader.StartSubItem(source);
+                    global::SELBETO.Inven inven2 = Read(inven, source);
+                    ProtoReader.EndSubItem(token, source);
                     global::SELBETO.Inven inven3 = inven2;
-                    if(inven3 != null) source.inven = inven3;
+                    if(inven3 != null) obj.inven = inven3;
                     break;
                 }
                 case 2: {
-                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
-                    global::SELBETO.Build build = source.build;
-                    token = ProtoReader.StartSubItem(dest);
-                    global::SELBETO.Build build2 = Read(build, dest);
-                    ProtoReader.EndSubItem(token, dest);
+                    if (obj == null) { obj = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(obj, source); }
+                    global::SELBETO.Build build = obj.build;
+                    token = ProtoReader.StartSubItem(source);
+                    global::SELBETO.Build build2 = Read(build, source);
+                    ProtoReader.EndSubItem(token, source);
                     global::SELBETO.Build build3 = build2;
-                    if(build3 != null) source.build = build3;
+                    if(build3 != null) obj.build = build3;
                     break;
                 }
                 case 3: {
-                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
-                    global::SELBETO.BuyCnt buyCnt = source.buyCnt;
-                    token = ProtoReader.StartSubItem(dest);
-                    global::SELBETO.BuyCnt buyCnt2 = Read(buyCnt, dest);
-                    ProtoReader.EndSubItem(token, dest);
+                    if (obj == null) { obj = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(obj, source); }
+                    global::SELBETO.BuyCnt buyCnt = obj.buyCnt;
+                    token = ProtoReader.StartSubItem(source);
+                    global::SELBETO.BuyCnt buyCnt2 = Read(buyCnt, source);
+                    ProtoReader.EndSubItem(token, source);
                     global::SELBETO.BuyCnt buyCnt3 = buyCnt2;
-                    if(buyCnt3 != null) source.buyCnt = buyCnt3;
+                    if(buyCnt3 != null) obj.buyCnt = buyCnt3;
                     break;
                 }
                 default: {
-                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
-                    dest.AppendExtensionData(source);
+                    if (obj == null) { obj = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(source, dest); }
-        return source;
+        if (obj == null) { obj = new global::SELBETO.CreateRecoveryPointWithDiaOk(); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
     /// <summary>
@@ -297,32 +297,32 @@ public sealed partial class ModelSerializer : TypeModel {
     /// <summary>
     /// Decoded like the other error replies. An empty message gives resultCode 0 on a new instance.
     /// </summary>
-    private static global::SELBETO.CreateRecoveryPointWithDiaErr Read(global::SELBETO.CreateRecoveryPointWithDiaErr source, ProtoReader dest) {
+    private static global::SELBETO.CreateRecoveryPointWithDiaErr Read(global::SELBETO.CreateRecoveryPointWithDiaErr obj, ProtoReader source) {
         int num;
-        while((num = dest.ReadFieldHeader()) > 0) {
+        while((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
-                    dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
-                    global::System.Int32 resultCode = dest.ReadInt32();
-                    source.resultCode = resultCode;
+                    if (obj == null) { obj = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(obj, source); }
+                    source.Hint(wireType: global::ProtoBuf.WireType.Variant);
+                    global::System.Int32 resultCode = source.ReadInt32();
+                    obj.resultCode = resultCode;
                     break;
                 }
                 case 2: {
-                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
-                    global::System.String resultText = dest.ReadString();
-                    if(resultText != null) source.resultText = resultText;
+                    if (obj == null) { obj = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(obj, source); }
+                    global::System.String resultText = source.ReadString();
+                    if(resultText != null) obj.resultText = resultText;
                     break;
                 }
                 default: {
-                    if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
-                    dest.AppendExtensionData(source);
+                    if (obj == null) { obj = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (source == null) { source = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(source, dest); }
-        return source;
+        if (obj == null) { obj = new global::SELBETO.CreateRecoveryPointWithDiaErr(); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
     /// <summary>
@@ -364,64 +364,64 @@ public sealed partial class ModelSerializer : TypeModel {
     /// player and build merge into the existing members. Field 3 adds characters rather than
     /// replacing them.
     /// </summary>
-    private static global::SELBETO.UseRecoveryPointOk Read(global::SELBETO.UseRecoveryPointOk source, ProtoReader dest) {
+    private static global::SELBETO.UseRecoveryPointOk Read(global::SELBETO.UseRecoveryPointOk obj, ProtoReader source) {
         int num;
-        while((num = dest.ReadFieldHeader()) > 0) {
+        while((num = source.ReadFieldHeader()) > 0) {
             SubItemToken token;
             switch (num) {
                 case 1: {
-                    if (source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
-                    global::SELBETO.Player player = source.player;
-                    token = ProtoReader.StartSubItem(dest);
-                    global::SELBETO.Player player2 = Read(player, dest);
-                    ProtoReader.EndSubItem(token, dest);
+                    if (obj == null) { obj = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(obj, source); }
+                    global::SELBETO.Player player = obj.player;
+                    token = ProtoReader.StartSubItem(source);
+                    global::SELBETO.Player player2 = Read(player, source);
+                    ProtoReader.EndSubItem(token, source);
                     global::SELBETO.Player player3 = player2;
-                    if(player3 != null) source.player = player3;
+                    if(player3 != null) obj.player = player3;
                     break;
                 }
                 case 2: {
-                    if (source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
-                    global::SELBETO.Build build = source.build;
-                    token = ProtoReader.StartSubItem(dest);
-                    global::SELBETO.Build build2 = Read(build, dest);
-                    ProtoReader.EndSubItem(token, dest);
+                    if (obj == null) { obj = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(obj, source); }
+                    global::SELBETO.Build build = obj.build;
+                    token = ProtoReader.StartSubItem(source);
+                    global::SELBETO.Build build2 = Read(build, source);
+                    ProtoReader.EndSubItem(token, source);
                     global::SELBETO.Build build3 = build2;
-                    if(build3 != null) source.build = build3;
+                    if(build3 != null) obj.build = build3;
                     break;
                 }
                 case 3: {
-                    if (source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
-                    global::System.Collections.Generic.List<global::SELBETO.Char> chars = source.chars;
+                    if (obj == null) { obj = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(obj, source); }
+                    global::System.Collections.Generic.List<global::SELBETO.Char> chars = obj.chars;
                     if (chars == null) chars = new global::System.Collections.Generic.List<global::SELBETO.Char>();
                     
                     {
                         // Consecutive field-3 entries are taken in this inner loop without going
                         // back through the switch. TryReadFieldHeader only moves on when the next
                         // header has the same field number.
-                        global::System.Int32 expected = dest.FieldNumber;
+                        global::System.Int32 expected = source.FieldNumber;
                         do {
-                            token = ProtoReader.StartSubItem(dest);
+                            token = ProtoReader.StartSubItem(source);
                             // Each element is read into a new Char and never merged with an
                             // existing one, so every occurrence adds exactly one entry.
-                            global::SELBETO.Char char2 = Read((global::SELBETO.Char)null, dest);
-                            ProtoReader.EndSubItem(token, dest);
+                            global::SELBETO.Char char2 = Read((global::SELBETO.Char)null, source);
+                            ProtoReader.EndSubItem(token, source);
                             // Elements are appended in wire order, which matches the list order
                             // Write used.
                             chars.Add(char2);
                             
-                        } while (dest.TryReadFieldHeader(expected));
+                        } while (source.TryReadFieldHeader(expected));
                     }
                     break;
                 }
                 default: {
-                    if (source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
-                    dest.AppendExtensionData(source);
+                    if (obj == null) { obj = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (source == null) { source = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(source, dest); }
-        return source;
+        if (obj == null) { obj = new global::SELBETO.UseRecoveryPointOk(); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
     /// <summary>
@@ -443,32 +443,32 @@ public sealed partial class ModelSerializer : TypeModel {
     /// <summary>
     /// Same decoding rules as the other error replies.
     /// </summary>
-    private static global::SELBETO.UseRecoveryPointErr Read(global::SELBETO.UseRecoveryPointErr source, ProtoReader dest) {
+    private static global::SELBETO.UseRecoveryPointErr Read(global::SELBETO.UseRecoveryPointErr obj, ProtoReader source) {
         int num;
-        while((num = dest.ReadFieldHeader()) > 0) {
+        while((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if (source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
-                    dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
-                    global::System.Int32 resultCode = dest.ReadInt32();
-                    source.resultCode = resultCode;
+                    if (obj == null) { obj = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(obj, source); }
+                    source.Hint(wireType: global::ProtoBuf.WireType.Variant);
+                    global::System.Int32 resultCode = source.ReadInt32();
+                    obj.resultCode = resultCode;
                     break;
                 }
                 case 2: {
-                    if (source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
-                    global::System.String resultText = dest.ReadString();
-                    if(resultText != null) source.resultText = resultText;
+                    if (obj == null) { obj = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(obj, source); }
+                    global::System.String resultText = source.ReadString();
+                    if(resultText != null) obj.resultText = resultText;
                     break;
                 }
                 default: {
-                    if (source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
-                    dest.AppendExtensionData(source);
+                    if (obj == null) { obj = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (source == null) { source = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(source, dest); }
-        return source;
+        if (obj == null) { obj = new global::SELBETO.UseRecoveryPointErr(); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
     /// <summary>
@@ -486,28 +486,28 @@ public sealed partial class ModelSerializer : TypeModel {
     /// <summary>
     /// Reads player_id. An empty message yields an instance whose player_id is left at its default.
     /// </summary>
-    private static global::SELBETO.CommLogOnBro Read(global::SELBETO.CommLogOnBro source, ProtoReader dest) {
+    private static global::SELBETO.CommLogOnBro Read(global::SELBETO.CommLogOnBro obj, ProtoReader source) {
         int num;
-        while((num = dest.ReadFieldHeader()) > 0) {
+        while((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if (source == null) { source = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(source, dest); }
-                    dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
+                    if (obj == null) { obj = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(obj, source); }
+                    source.Hint(wireType: global::ProtoBuf.WireType.Variant);
                     // ReadInt64 takes the full 64-bit varint, so ids above int.MaxValue round-trip
                     // unchanged.
-                    global::System.Int64 player_id = dest.ReadInt64();
-                    source.player_id = player_id;
+                    global::System.Int64 player_id = source.ReadInt64();
+                    obj.player_id = player_id;
                     break;
                 }
                 default: {
-                    if (source == null) { source = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(source, dest); }
-                    dest.AppendExtensionData(source);
+                    if (obj == null) { obj = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (source == null) { source = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(source, dest); }
-        return source;
+        if (obj == null) { obj = new global::SELBETO.CommLogOnBro(); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
     /// <summary>
@@ -524,26 +524,26 @@ public sealed partial class ModelSerializer : TypeModel {
     /// <summary>
     /// Same decoding rules as CommLogOnBro.
     /// </summary>
-    private static global::SELBETO.CommLogOffBro Read(global::SELBETO.CommLogOffBro source, ProtoReader dest) {
+    private static global::SELBETO.CommLogOffBro Read(global::SELBETO.CommLogOffBro obj, ProtoReader source) {
         int num;
-        while((num = dest.ReadFieldHeader()) > 0) {
+        while((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if (source == null) { source = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(source, dest); }
-                    dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
-                    global::System.Int64 player_id = dest.ReadInt64();
-                    source.player_id = player_id;
+                    if (obj == null) { obj = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(obj, source); }
+                    source.Hint(wireType: global::ProtoBuf.WireType.Variant);
+                    global::System.Int64 player_id = source.ReadInt64();
+                    obj.player_id = player_id;
                     break;
                 }
                 default: {
-                    if (source == null) { source = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(source, dest); }
-                    dest.AppendExtensionData(source);
+                    if (obj == null) { obj = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (source == null) { source = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(source, dest); }
-        return source;
+        if (obj == null) { obj = new global::SELBETO.CommLogOffBro(); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
     /// <summary>
@@ -566,32 +566,32 @@ public sealed partial class ModelSerializer : TypeModel {
     /// <summary>
     /// Same decoding rules as the other error replies.
     /// </summary>
-    private static global::SELBETO.CommonErr Read(global::SELBETO.CommonErr source, ProtoReader dest) {
+    private static global::SELBETO.CommonErr Read(global::SELBETO.CommonErr obj, ProtoReader source) {
         int num;
-        while((num = dest.ReadFieldHeader()) > 0) {
+        while((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if (source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
-                    dest.Hint(wireType: global::ProtoBuf.WireType.Variant);
-                    global::System.Int32 resultCode = dest.ReadInt32();
-                    source.resultCode = resultCode;
+                    if (obj == null) { obj = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(obj, source); }
+                    source.Hint(wireType: global::ProtoBuf.WireType.Variant);
+                    global::System.Int32 resultCode = source.ReadInt32();
+                    obj.resultCode = resultCode;
                     break;
                 }
                 case 2: {
-                    if (source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
-                    global::System.String resultText = dest.ReadString();
-                    if(resultText != null) source.resultText = resultText;
+                    if (obj == null) { obj = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(obj, source); }
+                    global::System.String resultText = source.ReadString();
+                    if(resultText != null) obj.resultText = resultText;
                     break;
                 }
                 default: {
-                    if (source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
-                    dest.AppendExtensionData(source);
+                    if (obj == null) { obj = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (source == null) { source = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(source, dest); }
-        return source;
+        if (obj == null) { obj = new global::SELBETO.CommonErr(); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
 }

@@ -6,49 +6,49 @@ using System.Collections.Generic;
 using SELBETO;
 public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 {
-    private static void Write(SELBETO.SbHistoryDefExtSbPwr a, ProtoBuf.ProtoWriter b)
+    private static void Write(SELBETO.SbHistoryDefExtSbPwr obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is written; a subclass would lose its extra members on the wire, so
         // it is rejected here instead of being written as its base.
-        if(a.GetType() != typeof(global::SELBETO.SbHistoryDefExtSbPwr)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbHistoryDefExtSbPwr), a.GetType());
-        int val0 = a.formationLv_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val0, b);
-        int val1 = a.formationSlotLvSum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val1, b);
-        int val2 = a.formationSlotEleSum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val2, b);
-        int val3 = a.wallLv_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val3, b);
-        int val4 = a.defencePenalty;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val4, b);
-        int val5 = a.gdAbilityLv_id0;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val5, b);
-        int val6 = a.gdAbilityLv_id1;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val6, b);
-        int val7 = a.gdAbilityLv_id2;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val7, b);
+        if(obj.GetType() != typeof(global::SELBETO.SbHistoryDefExtSbPwr)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbHistoryDefExtSbPwr), obj.GetType());
+        int val0 = obj.formationLv_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+        int val1 = obj.formationSlotLvSum;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+        int val2 = obj.formationSlotEleSum;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+        int val3 = obj.wallLv_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+        int val4 = obj.defencePenalty;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
+        int val5 = obj.gdAbilityLv_id0;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
+        int val6 = obj.gdAbilityLv_id1;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val6, writer);
+        int val7 = obj.gdAbilityLv_id2;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val7, writer);
         // Unknown fields captured by Read are written back after the known ones, so a round trip
         // keeps data this model does not understand.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads into the given instance when one is passed, otherwise creates one lazily. An empty
     /// message (no field headers) still yields a new, default-valued instance, never null.
     /// </summary>
-    private static SELBETO.SbHistoryDefExtSbPwr Read(SELBETO.SbHistoryDefExtSbPwr a, ProtoBuf.ProtoReader b)
+    private static SELBETO.SbHistoryDefExtSbPwr Read(SELBETO.SbHistoryDefExtSbPwr obj, ProtoBuf.ProtoReader reader)
     {
         int num;
         // ReadFieldHeader returns zero at the end of the current message or sub-item, which ends
         // the loop; field numbers are always positive.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             int val2;
             switch (num)
@@ -56,144 +56,144 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     // The instance is created on the first field seen, not up front, so that a
                     // caller-supplied instance is filled in place rather than replaced.
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val0 = new global::SELBETO.SbHistoryDefExtSbPwr();
                         // NoteObject registers the new instance with the reader before any field
                         // is stored into it, as every creation point in these methods does.
-                        ProtoBuf.ProtoReader.NoteObject(val0, b);
-                        a = (global::SELBETO.SbHistoryDefExtSbPwr)val0;
+                        ProtoBuf.ProtoReader.NoteObject(val0, reader);
+                        obj = (global::SELBETO.SbHistoryDefExtSbPwr)val0;
                     }
                     // Hint tells the reader the expected wire type, so a field sent with a
                     // different integer encoding can still be read as an int.
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val2 = b.ReadInt32();
-                    a.formationLv_id = val2;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val2 = reader.ReadInt32();
+                    obj.formationLv_id = val2;
                     continue;
                 case 2:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val1 = new global::SELBETO.SbHistoryDefExtSbPwr();
-                        ProtoBuf.ProtoReader.NoteObject(val1, b);
-                        a = (global::SELBETO.SbHistoryDefExtSbPwr)val1;
+                        ProtoBuf.ProtoReader.NoteObject(val1, reader);
+                        obj = (global::SELBETO.SbHistoryDefExtSbPwr)val1;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val2 = b.ReadInt32();
-                    a.formationSlotLvSum = val2;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val2 = reader.ReadInt32();
+                    obj.formationSlotLvSum = val2;
                     continue;
                 case 3:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val10 = new global::SELBETO.SbHistoryDefExtSbPwr();
-                        ProtoBuf.ProtoReader.NoteObject(val10, b);
-                        a = (global::SELBETO.SbHistoryDefExtSbPwr)val10;
+                        ProtoBuf.ProtoReader.NoteObject(val10, reader);
+                        obj = (global::SELBETO.SbHistoryDefExtSbPwr)val10;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val2 = b.ReadInt32();
-                    a.formationSlotEleSum = val2;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val2 = reader.ReadInt32();
+                    obj.formationSlotEleSum = val2;
                     continue;
                 case 4:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val3 = new global::SELBETO.SbHistoryDefExtSbPwr();
-                        ProtoBuf.ProtoReader.NoteObject(val3, b);
-                        a = (global::SELBETO.SbHistoryDefExtSbPwr)val3;
+                        ProtoBuf.ProtoReader.NoteObject(val3, reader);
+                        obj = (global::SELBETO.SbHistoryDefExtSbPwr)val3;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val2 = b.ReadInt32();
-                    a.wallLv_id = val2;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val2 = reader.ReadInt32();
+                    obj.wallLv_id = val2;
                     continue;
                 case 5:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val4 = new global::SELBETO.SbHistoryDefExtSbPwr();
-                        ProtoBuf.ProtoReader.NoteObject(val4, b);
-                        a = (global::SELBETO.SbHistoryDefExtSbPwr)val4;
+                        ProtoBuf.ProtoReader.NoteObject(val4, reader);
+                        obj = (global::SELBETO.SbHistoryDefExtSbPwr)val4;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val2 = b.ReadInt32();
-                    a.defencePenalty = val2;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val2 = reader.ReadInt32();
+                    obj.defencePenalty = val2;
                     continue;
                 case 6:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val5 = new global::SELBETO.SbHistoryDefExtSbPwr();
-                        ProtoBuf.ProtoReader.NoteObject(val5, b);
-                        a = (global::SELBETO.SbHistoryDefExtSbPwr)val5;
+                        ProtoBuf.ProtoReader.NoteObject(val5, reader);
+                        obj = (global::SELBETO.SbHistoryDefExtSbPwr)val5;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val2 = b.ReadInt32();
-                    a.gdAbilityLv_id0 = val2;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val2 = reader.ReadInt32();
+                    obj.gdAbilityLv_id0 = val2;
                     continue;
                 case 7:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val6 = new global::SELBETO.SbHistoryDefExtSbPwr();
-                        ProtoBuf.ProtoReader.NoteObject(val6, b);
-                        a = (global::SELBETO.SbHistoryDefExtSbPwr)val6;
+                        ProtoBuf.ProtoReader.NoteObject(val6, reader);
+                        obj = (global::SELBETO.SbHistoryDefExtSbPwr)val6;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val2 = b.ReadInt32();
-                    a.gdAbilityLv_id1 = val2;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val2 = reader.ReadInt32();
+                    obj.gdAbilityLv_id1 = val2;
                     continue;
                 case 8:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val7 = new global::SELBETO.SbHistoryDefExtSbPwr();
-                        ProtoBuf.ProtoReader.NoteObject(val7, b);
-                        a = (global::SELBETO.SbHistoryDefExtSbPwr)val7;
+                        ProtoBuf.ProtoReader.NoteObject(val7, reader);
+                        obj = (global::SELBETO.SbHistoryDefExtSbPwr)val7;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val2 = b.ReadInt32();
-                    a.gdAbilityLv_id2 = val2;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val2 = reader.ReadInt32();
+                    obj.gdAbilityLv_id2 = val2;
                     continue;
             }
             // Any field number not matched above, including numbers added by newer versions, lands
             // here and is kept as extension data on the instance.
-            if(a == null)
+            if(obj == null)
             {
                 object val8 = new global::SELBETO.SbHistoryDefExtSbPwr();
-                ProtoBuf.ProtoReader.NoteObject(val8, b);
-                a = (global::SELBETO.SbHistoryDefExtSbPwr)val8;
+                ProtoBuf.ProtoReader.NoteObject(val8, reader);
+                obj = (global::SELBETO.SbHistoryDefExtSbPwr)val8;
             }
             // Stores the raw bytes of the unknown field so that the matching AppendExtensionData
             // call in Write can emit them again unchanged.
-            b.AppendExtensionData(a);
+            reader.AppendExtensionData(obj);
         }
         // Reached when the message had no fields at all; an empty record still produces an object.
-        if(a == null)
+        if(obj == null)
         {
             object val9 = new global::SELBETO.SbHistoryDefExtSbPwr();
-            ProtoBuf.ProtoReader.NoteObject(val9, b);
-            a = (global::SELBETO.SbHistoryDefExtSbPwr)val9;
+            ProtoBuf.ProtoReader.NoteObject(val9, reader);
+            obj = (global::SELBETO.SbHistoryDefExtSbPwr)val9;
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Field 1 is a 64-bit integer while fields 2 to 4 are 32-bit; changing either width breaks
     /// reading of stored data.
     /// </summary>
-    private static void Write(SELBETO.SbPlunder a, ProtoBuf.ProtoWriter b)
+    private static void Write(SELBETO.SbPlunder obj, ProtoBuf.ProtoWriter writer)
     {
-        if(a.GetType() != typeof(global::SELBETO.SbPlunder)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbPlunder), a.GetType());
-        long val0 = a.player_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt64(val0, b);
-        int val1 = a.orhc;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val1, b);
-        int val2 = a.admt;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val2, b);
-        int val3 = a.obsd;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val3, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        if(obj.GetType() != typeof(global::SELBETO.SbPlunder)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbPlunder), obj.GetType());
+        long val0 = obj.player_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(val0, writer);
+        int val1 = obj.orhc;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+        int val2 = obj.admt;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+        int val3 = obj.obsd;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static SELBETO.SbPlunder Read(SELBETO.SbPlunder a, ProtoBuf.ProtoReader b)
+    private static SELBETO.SbPlunder Read(SELBETO.SbPlunder obj, ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             // Locals shared by all cases; each case assigns before use, so no value leaks between
             // fields.
@@ -202,114 +202,114 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val0 = new global::SELBETO.SbPlunder();
-                        ProtoBuf.ProtoReader.NoteObject(val0, b);
-                        a = (global::SELBETO.SbPlunder)val0;
+                        ProtoBuf.ProtoReader.NoteObject(val0, reader);
+                        obj = (global::SELBETO.SbPlunder)val0;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val6 = b.ReadInt64();
-                    a.player_id = val6;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val6 = reader.ReadInt64();
+                    obj.player_id = val6;
                     continue;
                 case 2:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val1 = new global::SELBETO.SbPlunder();
-                        ProtoBuf.ProtoReader.NoteObject(val1, b);
-                        a = (global::SELBETO.SbPlunder)val1;
+                        ProtoBuf.ProtoReader.NoteObject(val1, reader);
+                        obj = (global::SELBETO.SbPlunder)val1;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val7 = b.ReadInt32();
-                    a.orhc = val7;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val7 = reader.ReadInt32();
+                    obj.orhc = val7;
                     continue;
                 case 3:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val2 = new global::SELBETO.SbPlunder();
-                        ProtoBuf.ProtoReader.NoteObject(val2, b);
-                        a = (global::SELBETO.SbPlunder)val2;
+                        ProtoBuf.ProtoReader.NoteObject(val2, reader);
+                        obj = (global::SELBETO.SbPlunder)val2;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val7 = b.ReadInt32();
-                    a.admt = val7;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val7 = reader.ReadInt32();
+                    obj.admt = val7;
                     continue;
                 case 4:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val3 = new global::SELBETO.SbPlunder();
-                        ProtoBuf.ProtoReader.NoteObject(val3, b);
-                        a = (global::SELBETO.SbPlunder)val3;
+                        ProtoBuf.ProtoReader.NoteObject(val3, reader);
+                        obj = (global::SELBETO.SbPlunder)val3;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val7 = b.ReadInt32();
-                    a.obsd = val7;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val7 = reader.ReadInt32();
+                    obj.obsd = val7;
                     continue;
             }
-            if(a == null)
+            if(obj == null)
             {
                 object val4 = new global::SELBETO.SbPlunder();
-                ProtoBuf.ProtoReader.NoteObject(val4, b);
-                a = (global::SELBETO.SbPlunder)val4;
+                ProtoBuf.ProtoReader.NoteObject(val4, reader);
+                obj = (global::SELBETO.SbPlunder)val4;
             }
-            b.AppendExtensionData(a);
+            reader.AppendExtensionData(obj);
         }
-        if(a == null)
+        if(obj == null)
         {
             object val5 = new global::SELBETO.SbPlunder();
-            ProtoBuf.ProtoReader.NoteObject(val5, b);
-            a = (global::SELBETO.SbPlunder)val5;
+            ProtoBuf.ProtoReader.NoteObject(val5, reader);
+            obj = (global::SELBETO.SbPlunder)val5;
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Strings and sub-messages are written only when non-null, so null and absent are the same on
     /// the wire. Integer fields are always written, even when zero. Field numbers 7 and 8 are not
     /// used by this type.
     /// </summary>
-    private static void Write(SELBETO.SbHistory a, ProtoBuf.ProtoWriter b)
+    private static void Write(SELBETO.SbHistory obj, ProtoBuf.ProtoWriter writer)
     {
-        if(a.GetType() != typeof(global::SELBETO.SbHistory)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbHistory), a.GetType());
-        string val0 = a.sb_result_id;
+        if(obj.GetType() != typeof(global::SELBETO.SbHistory)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbHistory), obj.GetType());
+        string val0 = obj.sb_result_id;
         // A null string is skipped entirely; Read leaves the member untouched when the field is
         // absent, so null survives a round trip but is never sent.
         if(val0 != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(val0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(val0, writer);
         }
-        string val1 = a.battleType;
+        string val1 = obj.battleType;
         if(val1 != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(val1, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(val1, writer);
         }
-        long val2 = a.castle_atk_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt64(val2, b);
-        long val3 = a.castle_def_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt64(val3, b);
-        SELBETO.OtherPlayer val4 = a.castle_def_playerInfo;
+        long val2 = obj.castle_atk_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(val2, writer);
+        long val3 = obj.castle_def_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(val3, writer);
+        SELBETO.OtherPlayer val4 = obj.castle_def_playerInfo;
         if(val4 != null)
         {
             // StartSubItem and EndSubItem must bracket the nested Write so the nested message is
             // framed as a length-delimited field.
             ProtoBuf.SubItemToken val5;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-            val5 = ProtoBuf.ProtoWriter.StartSubItem(val4, b);
-            ModelSerializer.Write(val4, b);
-            ProtoBuf.ProtoWriter.EndSubItem(val5, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            val5 = ProtoBuf.ProtoWriter.StartSubItem(val4, writer);
+            ModelSerializer.Write(val4, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(val5, writer);
         }
-        int val6 = a.atk_btPwr;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val6, b);
+        int val6 = obj.atk_btPwr;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val6, writer);
         // A null list writes nothing, and so does an empty list; both read back as null, because
         // Read only creates the list when at least one element appears.
-        if(a.atk_playerInfos != null)
+        if(obj.atk_playerInfos != null)
         {
             System.Collections.Generic.List<SELBETO.OtherPlayer>.Enumerator enumerator0;
-            System.Collections.Generic.List<global::SELBETO.OtherPlayer> val7 = a.atk_playerInfos;
+            System.Collections.Generic.List<global::SELBETO.OtherPlayer> val7 = obj.atk_playerInfos;
             enumerator0 = val7.GetEnumerator();
             try
             {
@@ -319,10 +319,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     SELBETO.OtherPlayer val9 = val8;
                     // Each element gets its own header with the same field number, so the list is
                     // written as repeated non-packed entries in list order.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken val10 = ProtoBuf.ProtoWriter.StartSubItem(val9, b);
-                    ModelSerializer.Write(val9, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(val10, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken val10 = ProtoBuf.ProtoWriter.StartSubItem(val9, writer);
+                    ModelSerializer.Write(val9, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val10, writer);
                 }
             }
             finally
@@ -330,10 +330,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ((System.IDisposable)enumerator0).Dispose();
             }
         }
-        if(a.atk_charInfos != null)
+        if(obj.atk_charInfos != null)
         {
             System.Collections.Generic.List<SELBETO.Char>.Enumerator enumerator1;
-            System.Collections.Generic.List<global::SELBETO.Char> val11 = a.atk_charInfos;
+            System.Collections.Generic.List<global::SELBETO.Char> val11 = obj.atk_charInfos;
             enumerator1 = val11.GetEnumerator();
             try
             {
@@ -341,10 +341,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 {
                     SELBETO.Char val12 = enumerator1.Current;
                     SELBETO.Char val13 = val12;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken val14 = ProtoBuf.ProtoWriter.StartSubItem(val13, b);
-                    ModelSerializer.Write(val13, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(val14, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken val14 = ProtoBuf.ProtoWriter.StartSubItem(val13, writer);
+                    ModelSerializer.Write(val13, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val14, writer);
                 }
             }
             finally
@@ -352,24 +352,24 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ((System.IDisposable)enumerator1).Dispose();
             }
         }
-        SELBETO.SbHistoryAtkExtSbPwr val15 = a.atk_extSbPwr;
+        SELBETO.SbHistoryAtkExtSbPwr val15 = obj.atk_extSbPwr;
         if(val15 != null)
         {
             ProtoBuf.SubItemToken val16;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, b);
-            val16 = ProtoBuf.ProtoWriter.StartSubItem(val15, b);
-            ModelSerializer.Write(val15, b);
-            ProtoBuf.ProtoWriter.EndSubItem(val16, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+            val16 = ProtoBuf.ProtoWriter.StartSubItem(val15, writer);
+            ModelSerializer.Write(val15, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(val16, writer);
         }
-        int val17 = a.castle_atk_formationType_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val17, b);
+        int val17 = obj.castle_atk_formationType_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val17, writer);
         // The list is iterated through its own enumerator, so changing it from another thread
         // during Write throws.
-        if(a.atk_plunder != null)
+        if(obj.atk_plunder != null)
         {
             System.Collections.Generic.List<SELBETO.SbPlunder>.Enumerator enumerator2;
-            System.Collections.Generic.List<global::SELBETO.SbPlunder> val18 = a.atk_plunder;
+            System.Collections.Generic.List<global::SELBETO.SbPlunder> val18 = obj.atk_plunder;
             enumerator2 = val18.GetEnumerator();
             try
             {
@@ -377,10 +377,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 {
                     SELBETO.SbPlunder val19 = enumerator2.Current;
                     SELBETO.SbPlunder val20 = val19;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken val21 = ProtoBuf.ProtoWriter.StartSubItem(val20, b);
-                    ModelSerializer.Write(val20, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(val21, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken val21 = ProtoBuf.ProtoWriter.StartSubItem(val20, writer);
+                    ModelSerializer.Write(val20, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val21, writer);
                 }
             }
             finally
@@ -388,249 +388,249 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ((System.IDisposable)enumerator2).Dispose();
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static SELBETO.SbHistory Read(SELBETO.SbHistory a, ProtoBuf.ProtoReader b)
+    private static SELBETO.SbHistory Read(SELBETO.SbHistory obj, ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val0 = new global::SELBETO.SbHistory();
-                        ProtoBuf.ProtoReader.NoteObject(val0, b);
-                        a = (global::SELBETO.SbHistory)val0;
+                        ProtoBuf.ProtoReader.NoteObject(val0, reader);
+                        obj = (global::SELBETO.SbHistory)val0;
                     }
                     // A string field that is present but empty reads back as an empty string, not
                     // null, and is stored.
-                    string val1 = b.ReadString();
+                    string val1 = reader.ReadString();
                     if(val1 != null)
                     {
-                        a.sb_result_id = val1;
+                        obj.sb_result_id = val1;
                     }
                     continue;
                 case 2:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val2 = new global::SELBETO.SbHistory();
-                        ProtoBuf.ProtoReader.NoteObject(val2, b);
-                        a = (global::SELBETO.SbHistory)val2;
+                        ProtoBuf.ProtoReader.NoteObject(val2, reader);
+                        obj = (global::SELBETO.SbHistory)val2;
                     }
-                    string val3 = b.ReadString();
+                    string val3 = reader.ReadString();
                     if(val3 != null)
                     {
-                        a.battleType = val3;
+                        obj.battleType = val3;
                     }
                     continue;
                 case 3:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val4 = new global::SELBETO.SbHistory();
-                        ProtoBuf.ProtoReader.NoteObject(val4, b);
-                        a = (global::SELBETO.SbHistory)val4;
+                        ProtoBuf.ProtoReader.NoteObject(val4, reader);
+                        obj = (global::SELBETO.SbHistory)val4;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    long val6 = b.ReadInt64();
-                    a.castle_atk_id = val6;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    long val6 = reader.ReadInt64();
+                    obj.castle_atk_id = val6;
                     continue;
                 case 4:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val5 = new global::SELBETO.SbHistory();
-                        ProtoBuf.ProtoReader.NoteObject(val5, b);
-                        a = (global::SELBETO.SbHistory)val5;
+                        ProtoBuf.ProtoReader.NoteObject(val5, reader);
+                        obj = (global::SELBETO.SbHistory)val5;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    val6 = b.ReadInt64();
-                    a.castle_def_id = val6;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    val6 = reader.ReadInt64();
+                    obj.castle_def_id = val6;
                     continue;
                 case 5:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val7 = new global::SELBETO.SbHistory();
-                        ProtoBuf.ProtoReader.NoteObject(val7, b);
-                        a = (global::SELBETO.SbHistory)val7;
+                        ProtoBuf.ProtoReader.NoteObject(val7, reader);
+                        obj = (global::SELBETO.SbHistory)val7;
                     }
                     // The existing nested object, if any, is passed in so a repeated field 5
                     // merges into it instead of replacing it.
-                    SELBETO.OtherPlayer val8 = a.castle_def_playerInfo;
-                    ProtoBuf.SubItemToken val9 = ProtoBuf.ProtoReader.StartSubItem(b);
-                    SELBETO.OtherPlayer val10 = ModelSerializer.Read(val8, b);
-                    ProtoBuf.ProtoReader.EndSubItem(val9, b);
+                    SELBETO.OtherPlayer val8 = obj.castle_def_playerInfo;
+                    ProtoBuf.SubItemToken val9 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    SELBETO.OtherPlayer val10 = ModelSerializer.Read(val8, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(val9, reader);
                     SELBETO.OtherPlayer val11 = val10;
                     // Read never returns null, so this check only guards the assignment; an
                     // existing value is kept when merging.
                     if(val11 != null)
                     {
-                        a.castle_def_playerInfo = val11;
+                        obj.castle_def_playerInfo = val11;
                     }
                     continue;
                 case 6:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val12 = new global::SELBETO.SbHistory();
-                        ProtoBuf.ProtoReader.NoteObject(val12, b);
-                        a = (global::SELBETO.SbHistory)val12;
+                        ProtoBuf.ProtoReader.NoteObject(val12, reader);
+                        obj = (global::SELBETO.SbHistory)val12;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    int val13 = b.ReadInt32();
-                    a.atk_btPwr = val13;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    int val13 = reader.ReadInt32();
+                    obj.atk_btPwr = val13;
                     continue;
                 case 9:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val14 = new global::SELBETO.SbHistory();
-                        ProtoBuf.ProtoReader.NoteObject(val14, b);
-                        a = (global::SELBETO.SbHistory)val14;
+                        ProtoBuf.ProtoReader.NoteObject(val14, reader);
+                        obj = (global::SELBETO.SbHistory)val14;
                     }
                     {
                         // Elements are appended to any list already on the instance, so reading
                         // into a pre-filled object extends the list rather than replacing it.
-                        System.Collections.Generic.List<global::SELBETO.OtherPlayer> val15 = a.atk_playerInfos;
+                        System.Collections.Generic.List<global::SELBETO.OtherPlayer> val15 = obj.atk_playerInfos;
                         if(val15 == null)
                         {
                             val15 = new System.Collections.Generic.List<global::SELBETO.OtherPlayer>();
                         }
                         // The current field number is kept so that consecutive entries of the same
                         // repeated field are read in one pass.
-                        int num2 = b.FieldNumber;
+                        int num2 = reader.FieldNumber;
                         do
                         {
-                            ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
+                            ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each element is read into a fresh object, so elements never merge
                             // with one another.
-                            SELBETO.OtherPlayer item0 = ModelSerializer.Read((SELBETO.OtherPlayer)null, b);
-                            ProtoBuf.ProtoReader.EndSubItem(token0, b);
+                            SELBETO.OtherPlayer item0 = ModelSerializer.Read((SELBETO.OtherPlayer)null, reader);
+                            ProtoBuf.ProtoReader.EndSubItem(token0, reader);
                             val15.Add(item0);
                         }
-                        while (b.TryReadFieldHeader(num2));
+                        while (reader.TryReadFieldHeader(num2));
                         continue;
                     }
                 case 10:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val16 = new global::SELBETO.SbHistory();
-                        ProtoBuf.ProtoReader.NoteObject(val16, b);
-                        a = (global::SELBETO.SbHistory)val16;
+                        ProtoBuf.ProtoReader.NoteObject(val16, reader);
+                        obj = (global::SELBETO.SbHistory)val16;
                     }
                     {
-                        System.Collections.Generic.List<global::SELBETO.Char> val17 = a.atk_charInfos;
+                        System.Collections.Generic.List<global::SELBETO.Char> val17 = obj.atk_charInfos;
                         if(val17 == null)
                         {
                             val17 = new System.Collections.Generic.List<global::SELBETO.Char>();
                         }
-                        int num2 = b.FieldNumber;
+                        int num2 = reader.FieldNumber;
                         do
                         {
-                            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
-                            SELBETO.Char item1 = ModelSerializer.Read((SELBETO.Char)null, b);
-                            ProtoBuf.ProtoReader.EndSubItem(token1, b);
+                            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            SELBETO.Char item1 = ModelSerializer.Read((SELBETO.Char)null, reader);
+                            ProtoBuf.ProtoReader.EndSubItem(token1, reader);
                             val17.Add(item1);
                         }
-                        while (b.TryReadFieldHeader(num2));
+                        while (reader.TryReadFieldHeader(num2));
                         continue;
                     }
                 case 11:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val18 = new global::SELBETO.SbHistory();
-                        ProtoBuf.ProtoReader.NoteObject(val18, b);
-                        a = (global::SELBETO.SbHistory)val18;
+                        ProtoBuf.ProtoReader.NoteObject(val18, reader);
+                        obj = (global::SELBETO.SbHistory)val18;
                     }
                     // As with field 5, an existing value is merged with the incoming bytes.
-                    SELBETO.SbHistoryAtkExtSbPwr val19 = a.atk_extSbPwr;
-                    ProtoBuf.SubItemToken val20 = ProtoBuf.ProtoReader.StartSubItem(b);
-                    SELBETO.SbHistoryAtkExtSbPwr val21 = ModelSerializer.Read(val19, b);
-                    ProtoBuf.ProtoReader.EndSubItem(val20, b);
+                    SELBETO.SbHistoryAtkExtSbPwr val19 = obj.atk_extSbPwr;
+                    ProtoBuf.SubItemToken val20 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    SELBETO.SbHistoryAtkExtSbPwr val21 = ModelSerializer.Read(val19, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(val20, reader);
                     SELBETO.SbHistoryAtkExtSbPwr val22 = val21;
                     if(val22 != null)
                     {
-                        a.atk_extSbPwr = val22;
+                        obj.atk_extSbPwr = val22;
                     }
                     continue;
                 case 12:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val23 = new global::SELBETO.SbHistory();
-                        ProtoBuf.ProtoReader.NoteObject(val23, b);
-                        a = (global::SELBETO.SbHistory)val23;
+                        ProtoBuf.ProtoReader.NoteObject(val23, reader);
+                        obj = (global::SELBETO.SbHistory)val23;
                     }
-                    b.Hint(ProtoBuf.WireType.Variant);
-                    int val24 = b.ReadInt32();
-                    a.castle_atk_formationType_id = val24;
+                    reader.Hint(ProtoBuf.WireType.Variant);
+                    int val24 = reader.ReadInt32();
+                    obj.castle_atk_formationType_id = val24;
                     continue;
                 case 13:
-                    if(a == null)
+                    if(obj == null)
                     {
                         object val25 = new global::SELBETO.SbHistory();
-                        ProtoBuf.ProtoReader.NoteObject(val25, b);
-                        a = (global::SELBETO.SbHistory)val25;
+                        ProtoBuf.ProtoReader.NoteObject(val25, reader);
+                        obj = (global::SELBETO.SbHistory)val25;
                     }
                     {
-                        System.Collections.Generic.List<global::SELBETO.SbPlunder> val26 = a.atk_plunder;
+                        System.Collections.Generic.List<global::SELBETO.SbPlunder> val26 = obj.atk_plunder;
                         if(val26 == null)
                         {
                             val26 = new System.Collections.Generic.List<global::SELBETO.SbPlunder>();
                         }
-                        int num2 = b.FieldNumber;
+                        int num2 = reader.FieldNumber;
                         do
                         {
-                            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-                            SELBETO.SbPlunder item2 = ModelSerializer.Read((SELBETO.SbPlunder)null, b);
-                            ProtoBuf.ProtoReader.EndSubItem(token2, b);
+                            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            SELBETO.SbPlunder item2 = ModelSerializer.Read((SELBETO.SbPlunder)null, reader);
+                            ProtoBuf.ProtoReader.EndSubItem(token2, reader);
                             val26.Add(item2);
                         }
-                        while (b.TryReadFieldHeader(num2));
+                        while (reader.TryReadFieldHeader(num2));
                         continue;
                     }
             }
-            if(a == null)
+            if(obj == null)
             {
                 object val27 = new global::SELBETO.SbHistory();
-                ProtoBuf.ProtoReader.NoteObject(val27, b);
-                a = (global::SELBETO.SbHistory)val27;
+                ProtoBuf.ProtoReader.NoteObject(val27, reader);
+                obj = (global::SELBETO.SbHistory)val27;
             }
-            b.AppendExtensionData(a);
+            reader.AppendExtensionData(obj);
         }
-        if(a == null)
+        if(obj == null)
         {
             object val28 = new global::SELBETO.SbHistory();
-            ProtoBuf.ProtoReader.NoteObject(val28, b);
-            a = (global::SELBETO.SbHistory)val28;
+            ProtoBuf.ProtoReader.NoteObject(val28, reader);
+            obj = (global::SELBETO.SbHistory)val28;
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Same rules as the other writers: nullable members are skipped when null, integers are always
     /// written, and lists become repeated non-packed fields. Field 1 is written before any other
     /// field.
     /// </summary>
-    private static void Write(SELBETO.SbHistorySubList a, ProtoBuf.ProtoWriter b)
+    private static void Write(SELBETO.SbHistorySubList obj, ProtoBuf.ProtoWriter writer)
     {
-        if(a.GetType() != typeof(global::SELBETO.SbHistorySubList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbHistorySubList), a.GetType());
-        string val0 = a.sb_result_id;
+        if(obj.GetType() != typeof(global::SELBETO.SbHistorySubList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SELBETO.SbHistorySubList), obj.GetType());
+        string val0 = obj.sb_result_id;
         if(val0 != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(val0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(val0, writer);
         }
-        int val1 = a.battleIdx;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val1, b);
-        long val2 = a.battle_def_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt64(val2, b);
-        int val3 = a.def_btPwr;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val3, b);
+        int val1 = obj.battleIdx;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+        long val2 = obj.battle_def_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(val2, writer);
+        int val3 = obj.def_btPwr;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
         // Each team entry is its own length-delimited sub-message under field 5, in list order.
-        if(a.atk_team_btPwr != null)
+        if(obj.atk_team_btPwr != null)
         {
             System.Collections.Generic.List<SELBETO.SbTeamBtPwr>.Enumerator enumerator3;
-            System.Collections.Generic.List<global::SELBETO.SbTeamBtPwr> val4 = a.atk_team_btPwr;
+            System.Collections.Generic.List<global::SELBETO.SbTeamBtPwr> val4 = obj.atk_team_btPwr;
             enumerator3 = val4.GetEnumerator();
             try
             {
@@ -638,10 +638,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 {
                     SELBETO.SbTeamBtPwr val5 = enumerator3.Current;
                     SELBETO.SbTeamBtPwr val6 = val5;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken val7 = ProtoBuf.ProtoWriter.StartSubItem(val6, b);
-                    ModelSerializer.Write(val6, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(val7, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken val7 = ProtoBuf.ProtoWriter.StartSubItem(val6, writer);
+                    ModelSerializer.Write(val6, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val7, writer);
                 }
             }
             finally
@@ -649,10 +649,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ((System.IDisposable)enumerator3).Dispose();
             }
         }
-        if(a.atk_char_stamina != null)
+        if(obj.atk_char_stamina != null)
         {
             System.Collections.Generic.List<SELBETO.SbCharStamina>.Enumerator enumerator4;
-            System.Collections.Generic.List<global::SELBETO.SbCharStamina> val8 = a.atk_char_stamina;
+            System.Collections.Generic.List<global::SELBETO.SbCharStamina> val8 = obj.atk_char_stamina;
             enumerator4 = val8.GetEnumerator();
             try
             {
@@ -660,10 +660,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 {
                     SELBETO.SbCharStamina val9 = enumerator4.Current;
                     SELBETO.SbCharStamina val10 = val9;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken val11 = ProtoBuf.ProtoWriter.StartSubItem(val10, b);
-                    ModelSerializer.Write(val10, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(val11, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken val11 = ProtoBuf.ProtoWriter.StartSubItem(val10, writer);
+                    ModelSerializer.Write(val10, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val11, writer);
                 }
             }
             finally
@@ -671,21 +671,21 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ((System.IDisposable)enumerator4).Dispose();
             }
         }
-        SELBETO.SbTeamBtPwr val12 = a.def_team_btPwr;
+        SELBETO.SbTeamBtPwr val12 = obj.def_team_btPwr;
         if(val12 != null)
         {
             ProtoBuf.SubItemToken val13;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, b);
-            val13 = ProtoBuf.ProtoWriter.StartSubItem(val12, b);
-            ModelSerializer.Write(val12, b);
-            ProtoBuf.ProtoWriter.EndSubItem(val13, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+            val13 = ProtoBuf.ProtoWriter.StartSubItem(val12, writer);
+            ModelSerializer.Write(val12, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(val13, writer);
         }
         // Attacker and defender stamina lists share one element type but use distinct field
         // numbers 6 and 8; swapping them would mix up sides when reading.
-        if(a.def_char_stamina != null)
+        if(obj.def_char_stamina != null)
         {
             System.Collections.Generic.List<SELBETO.SbCharStamina>.Enumerator enumerator5;
-            System.Collections.Generic.List<global::SELBETO.SbCharStamina> val14 = a.def_char_stamina;
+            System.Collections.Generic.List<global::SELBETO.SbCharStamina> val14 = obj.def_char_stamina;
             enumerator5 = val14.GetEnumerator();
             try
             {
@@ -693,10 +693,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 {
                     SELBETO.SbCharStamina val15 = enumerator5.Current;
                     SELBETO.SbCharStamina val16 = val15;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken val17 = ProtoBuf.ProtoWriter.StartSubItem(val16, b);
-                    ModelSerializer.Write(val16, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(val17, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken val17 = ProtoBuf.ProtoWriter.StartSubItem(val16, writer);
+                    ModelSerializer.Write(val16, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val17, writer);
                 }
             }
             finally
@@ -704,19 +704,19 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ((System.IDisposable)enumerator5).Dispose();
             }
         }
-        SELBETO.OtherPlayer val18 = a.battle_def_playerInfo;
+        SELBETO.OtherPlayer val18 = obj.battle_def_playerInfo;
         if(val18 != null)
         {
             ProtoBuf.SubItemToken val19;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, b);
-            val19 = ProtoBuf.ProtoWriter.StartSubItem(val18, b);
-            ModelSerializer.Write(val18, b);
-            ProtoBuf.ProtoWriter.EndSubItem(val19, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+            val19 = ProtoBuf.ProtoWriter.StartSubItem(val18, writer);
+            ModelSerializer.Write(val18, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(val19, writer);
         }
-        if(a.battle_def_charInfos != null)
+        if(obj.battle_def_charInfos != null)
         {
             System.Collections.Generic.List<SELBETO.Char>.Enumerator enumerator6;
-            System.Collections.Generic.List<global::SELBETO.Char> val20 = a.battle_def_charInfos;
+            System.Collections.Generic.List<global::SELBETO.Char> val20 = obj.battle_def_charInfos;
             enumerator6 = val20.GetEnumerator();
             try
             {
@@ -724,10 +724,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 {
                     SELBETO.Char val21 = enumerator6.Current;
                     SELBETO.Char val22 = val21;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken val23 = ProtoBuf.ProtoWriter.StartSubItem(val22, b);
-                    ModelSerializer.Write(val22, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(val23, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken val23 = ProtoBuf.ProtoWriter.StartSubItem(val22, writer);
+                    ModelSerializer.Write(val22, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val23, writer);
                 }
             }
             finally
@@ -735,18 +735,18 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ((System.IDisposable)enumerator6).Dispose();
             }
         }
-        int val24 = a.atk_btPwrDown;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val24, b);
-        int val25 = a.def_btPwrDown;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val25, b);
+        int val24 = obj.atk_btPwrDown;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val24, writer);
+        int val25 = obj.def_btPwrDown;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val25, writer);
         // Field 13 entries are written after the two integer fields 11 and 12; this order is only
         // the writer's choice, since Read matches by field number.
-        if(a.atk_team_btPwrDown != null)
+        if(obj.atk_team_btPwrDown != null)
         {
             System.Collections.Generic.List<SELBETO.SbTeamBtPwrDown>.Enumerator enumerator7;
-            System.Collections.Generic.List<global::SELBETO.SbTeamBtPwrDown> val26 = a.atk_team_btPwrDown;
+            System.Collections.Generic.List<global::SELBETO.SbTeamBtPwrDown> val26 = obj.atk_team_btPwrDown;
             enumerator7 = val26.GetEnumerator();
             try
             {
@@ -754,10 +754,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 {
                     SELBETO.SbTeamBtPwrDown val27 = enumerator7.Current;
                     SELBETO.SbTeamBtPwrDown val28 = val27;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken val29 = ProtoBuf.ProtoWriter.StartSubItem(val28, b);
-                    ModelSerializer.Write(val28, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(val29, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken val29 = ProtoBuf.ProtoWriter.StartSubItem(val28, writer);
+                    ModelSerializer.Write(val28, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val29, writer);
                 }
             }
             finally
@@ -766,20 +766,20 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         // A null defender extension writes no field 14 at all.
-        SELBETO.SbHistoryDefExtSbPwr val30 = a.def_extSbPwr;
+        SELBETO.SbHistoryDefExtSbPwr val30 = obj.def_extSbPwr;
         if(val30 != null)
         {
             ProtoBuf.SubItemToken val31;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, b);
-            val31 = ProtoBuf.ProtoWriter.StartSubItem(val30, b);
-            ModelSerializer.Write(val30, b);
-            ProtoBuf.ProtoWriter.EndSubItem(val31, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
+            val31 = ProtoBuf.ProtoWriter.StartSubItem(val30, writer);
+            ModelSerializer.Write(val30, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(val31, writer);
         }
-        int val32 = a.battle_def_formationType_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(val32, b);
+        int val32 = obj.battle_def_formationType_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(val32, writer);
         // Unknown fields go last, after field 15, so a newer reader finds every known field plus
         // the preserved extras.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

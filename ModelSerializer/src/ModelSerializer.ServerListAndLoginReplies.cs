@@ -13,7 +13,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// when it passes null, a new one is made only once some field header is seen, or at the end if
     /// the message is empty.
     /// </summary>
-    private static ServerList Read(ServerList _, ProtoReader reader)
+    private static ServerList Read(ServerList obj, ProtoReader reader)
     {
         int num;
         // ReadFieldHeader returns zero at the end of the message or sub-item, which ends the loop.
@@ -25,19 +25,19 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (num == 2)
                 {
-                    if (_ == null)
+                    if (obj == null)
                     {
-                        _ = new ServerList();
+                        obj = new ServerList();
                         // NoteObject registers the new instance with the reader before any field
                         // is stored, so reference tracking sees the same object that is returned.
-                        ProtoReader.NoteObject(_, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     string text = reader.ReadString();
                     if (text != null)
                     {
                         // A null string leaves the existing value in place, so merging into a
                         // passed instance keeps its old name.
-                        _.name = text;
+                        obj.name = text;
                     }
                     continue;
                 }
@@ -53,15 +53,15 @@ public sealed partial class ModelSerializer : TypeModel
                                 {
                                     if (num == 8)
                                     {
-                                        if (_ == null)
+                                        if (obj == null)
                                         {
-                                            _ = new ServerList();
-                                            ProtoReader.NoteObject(_, reader);
+                                            obj = new ServerList();
+                                            ProtoReader.NoteObject(obj, reader);
                                         }
                                         string text = reader.ReadString();
                                         if (text != null)
                                         {
-                                            _.guildName = text;
+                                            obj.guildName = text;
                                         }
                                         continue;
                                     }
@@ -97,284 +97,284 @@ public sealed partial class ModelSerializer : TypeModel
                                                                                             // is kept as extension data on the object instead of
                                                                                             // being dropped, so a later write can send it back
                                                                                             // unchanged.
-                                                                                            if (_ == null)
+                                                                                            if (obj == null)
                                                                                             {
-                                                                                                _ = new ServerList();
-                                                                                                ProtoReader.NoteObject(_, reader);
+                                                                                                obj = new ServerList();
+                                                                                                ProtoReader.NoteObject(obj, reader);
                                                                                             }
                                                                                             // AppendExtensionData consumes the field's payload.
                                                                                             // Without it the reader would stay on the unread
                                                                                             // bytes and the next header read would fail.
-                                                                                            reader.AppendExtensionData(_);
+                                                                                            reader.AppendExtensionData(obj);
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            if (_ == null)
+                                                                                            if (obj == null)
                                                                                             {
-                                                                                                _ = new ServerList();
-                                                                                                ProtoReader.NoteObject(_, reader);
+                                                                                                obj = new ServerList();
+                                                                                                ProtoReader.NoteObject(obj, reader);
                                                                                             }
                                                                                             string text = reader.ReadString();
                                                                                             if (text != null)
                                                                                             {
-                                                                                                _.vid = text;
+                                                                                                obj.vid = text;
                                                                                             }
                                                                                         }
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        if (_ == null)
+                                                                                        if (obj == null)
                                                                                         {
-                                                                                            _ = new ServerList();
-                                                                                            ProtoReader.NoteObject(_, reader);
+                                                                                            obj = new ServerList();
+                                                                                            ProtoReader.NoteObject(obj, reader);
                                                                                         }
                                                                                         // The hint tells the reader the expected wire type
                                                                                         // is a zigzag varint, so it reads the value as a signed
                                                                                         // variable-length integer.
                                                                                         reader.Hint(WireType.SignedVariant);
                                                                                         num2 = reader.ReadInt32();
-                                                                                        _.playerLv_id = num2;
+                                                                                        obj.playerLv_id = num2;
                                                                                     }
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if (_ == null)
+                                                                                    if (obj == null)
                                                                                     {
-                                                                                        _ = new ServerList();
-                                                                                        ProtoReader.NoteObject(_, reader);
+                                                                                        obj = new ServerList();
+                                                                                        ProtoReader.NoteObject(obj, reader);
                                                                                     }
                                                                                     string text = reader.ReadString();
                                                                                     if (text != null)
                                                                                     {
-                                                                                        _.nickName = text;
+                                                                                        obj.nickName = text;
                                                                                     }
                                                                                 }
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (_ == null)
+                                                                                if (obj == null)
                                                                                 {
-                                                                                    _ = new ServerList();
-                                                                                    ProtoReader.NoteObject(_, reader);
+                                                                                    obj = new ServerList();
+                                                                                    ProtoReader.NoteObject(obj, reader);
                                                                                 }
                                                                                 reader.Hint(WireType.SignedVariant);
                                                                                 // player_id is read as a 64-bit value. It is the
                                                                                 // only integer field in this message that is not
                                                                                 // 32-bit.
                                                                                 long num3 = reader.ReadInt64();
-                                                                                _.player_id = num3;
+                                                                                obj.player_id = num3;
                                                                             }
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (_ == null)
+                                                                            if (obj == null)
                                                                             {
-                                                                                _ = new ServerList();
-                                                                                ProtoReader.NoteObject(_, reader);
+                                                                                obj = new ServerList();
+                                                                                ProtoReader.NoteObject(obj, reader);
                                                                             }
                                                                             string text = reader.ReadString();
                                                                             if (text != null)
                                                                             {
-                                                                                _.openDate = text;
+                                                                                obj.openDate = text;
                                                                             }
                                                                         }
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (_ == null)
+                                                                        if (obj == null)
                                                                         {
-                                                                            _ = new ServerList();
-                                                                            ProtoReader.NoteObject(_, reader);
+                                                                            obj = new ServerList();
+                                                                            ProtoReader.NoteObject(obj, reader);
                                                                         }
                                                                         string text = reader.ReadString();
                                                                         if (text != null)
                                                                         {
-                                                                            _.closeDate = text;
+                                                                            obj.closeDate = text;
                                                                         }
                                                                     }
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (_ == null)
+                                                                    if (obj == null)
                                                                     {
-                                                                        _ = new ServerList();
-                                                                        ProtoReader.NoteObject(_, reader);
+                                                                        obj = new ServerList();
+                                                                        ProtoReader.NoteObject(obj, reader);
                                                                     }
                                                                     string text = reader.ReadString();
                                                                     if (text != null)
                                                                     {
-                                                                        _.leaderNick = text;
+                                                                        obj.leaderNick = text;
                                                                     }
                                                                 }
                                                             }
                                                             else
                                                             {
-                                                                if (_ == null)
+                                                                if (obj == null)
                                                                 {
-                                                                    _ = new ServerList();
-                                                                    ProtoReader.NoteObject(_, reader);
+                                                                    obj = new ServerList();
+                                                                    ProtoReader.NoteObject(obj, reader);
                                                                 }
                                                                 string text = reader.ReadString();
                                                                 if (text != null)
                                                                 {
-                                                                    _.country_id = text;
+                                                                    obj.country_id = text;
                                                                 }
                                                             }
                                                         }
                                                         else
                                                         {
-                                                            if (_ == null)
+                                                            if (obj == null)
                                                             {
-                                                                _ = new ServerList();
-                                                                ProtoReader.NoteObject(_, reader);
+                                                                obj = new ServerList();
+                                                                ProtoReader.NoteObject(obj, reader);
                                                             }
                                                             reader.Hint(WireType.SignedVariant);
                                                             num2 = reader.ReadInt32();
-                                                            _.flag1_2 = num2;
+                                                            obj.flag1_2 = num2;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        if (_ == null)
+                                                        if (obj == null)
                                                         {
-                                                            _ = new ServerList();
-                                                            ProtoReader.NoteObject(_, reader);
+                                                            obj = new ServerList();
+                                                            ProtoReader.NoteObject(obj, reader);
                                                         }
                                                         reader.Hint(WireType.SignedVariant);
                                                         num2 = reader.ReadInt32();
-                                                        _.flag1_1 = num2;
+                                                        obj.flag1_1 = num2;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    if (_ == null)
+                                                    if (obj == null)
                                                     {
-                                                        _ = new ServerList();
-                                                        ProtoReader.NoteObject(_, reader);
+                                                        obj = new ServerList();
+                                                        ProtoReader.NoteObject(obj, reader);
                                                     }
                                                     reader.Hint(WireType.SignedVariant);
                                                     num2 = reader.ReadInt32();
-                                                    _.flag1_0 = num2;
+                                                    obj.flag1_0 = num2;
                                                 }
                                             }
                                             else
                                             {
-                                                if (_ == null)
+                                                if (obj == null)
                                                 {
-                                                    _ = new ServerList();
-                                                    ProtoReader.NoteObject(_, reader);
+                                                    obj = new ServerList();
+                                                    ProtoReader.NoteObject(obj, reader);
                                                 }
                                                 reader.Hint(WireType.SignedVariant);
                                                 num2 = reader.ReadInt32();
-                                                _.flag0 = num2;
+                                                obj.flag0 = num2;
                                             }
                                         }
                                         else
                                         {
-                                            if (_ == null)
+                                            if (obj == null)
                                             {
-                                                _ = new ServerList();
-                                                ProtoReader.NoteObject(_, reader);
+                                                obj = new ServerList();
+                                                ProtoReader.NoteObject(obj, reader);
                                             }
                                             reader.Hint(WireType.SignedVariant);
                                             num2 = reader.ReadInt32();
-                                            _.guildLv_id = num2;
+                                            obj.guildLv_id = num2;
                                         }
                                     }
                                     else
                                     {
-                                        if (_ == null)
+                                        if (obj == null)
                                         {
-                                            _ = new ServerList();
-                                            ProtoReader.NoteObject(_, reader);
+                                            obj = new ServerList();
+                                            ProtoReader.NoteObject(obj, reader);
                                         }
                                         string text = reader.ReadString();
                                         if (text != null)
                                         {
-                                            _.tag = text;
+                                            obj.tag = text;
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    if (_ == null)
+                                    if (obj == null)
                                     {
-                                        _ = new ServerList();
-                                        ProtoReader.NoteObject(_, reader);
+                                        obj = new ServerList();
+                                        ProtoReader.NoteObject(obj, reader);
                                     }
                                     reader.Hint(WireType.SignedVariant);
                                     num2 = reader.ReadInt32();
-                                    _.playerCnt = num2;
+                                    obj.playerCnt = num2;
                                 }
                             }
                             else
                             {
-                                if (_ == null)
+                                if (obj == null)
                                 {
-                                    _ = new ServerList();
-                                    ProtoReader.NoteObject(_, reader);
+                                    obj = new ServerList();
+                                    ProtoReader.NoteObject(obj, reader);
                                 }
                                 reader.Hint(WireType.SignedVariant);
                                 num2 = reader.ReadInt32();
-                                _.moveToServerKey = num2;
+                                obj.moveToServerKey = num2;
                             }
                         }
                         else
                         {
-                            if (_ == null)
+                            if (obj == null)
                             {
-                                _ = new ServerList();
-                                ProtoReader.NoteObject(_, reader);
+                                obj = new ServerList();
+                                ProtoReader.NoteObject(obj, reader);
                             }
                             reader.Hint(WireType.SignedVariant);
                             num2 = reader.ReadInt32();
-                            _.playerCntWarning2 = num2;
+                            obj.playerCntWarning2 = num2;
                         }
                     }
                     else
                     {
-                        if (_ == null)
+                        if (obj == null)
                         {
-                            _ = new ServerList();
-                            ProtoReader.NoteObject(_, reader);
+                            obj = new ServerList();
+                            ProtoReader.NoteObject(obj, reader);
                         }
                         reader.Hint(WireType.SignedVariant);
                         num2 = reader.ReadInt32();
-                        _.playerCntWarning1 = num2;
+                        obj.playerCntWarning1 = num2;
                     }
                 }
                 else
                 {
-                    if (_ == null)
+                    if (obj == null)
                     {
-                        _ = new ServerList();
-                        ProtoReader.NoteObject(_, reader);
+                        obj = new ServerList();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.Hint(WireType.SignedVariant);
                     num2 = reader.ReadInt32();
-                    _.playerCntWarning0 = num2;
+                    obj.playerCntWarning0 = num2;
                 }
             }
             else
             {
-                if (_ == null)
+                if (obj == null)
                 {
-                    _ = new ServerList();
-                    ProtoReader.NoteObject(_, reader);
+                    obj = new ServerList();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.Hint(WireType.SignedVariant);
                 num2 = reader.ReadInt32();
-                _.serverKey = num2;
+                obj.serverKey = num2;
             }
         }
         // An empty message, or one that held only the end marker, still yields a new ServerList
         // with default fields, so the method never returns null.
-        if (_ == null)
+        if (obj == null)
         {
-            _ = new ServerList();
-            ProtoReader.NoteObject(_, reader);
+            obj = new ServerList();
+            ProtoReader.NoteObject(obj, reader);
         }
-        return _;
+        return obj;
     }
 
 	/// <summary>
@@ -433,7 +433,7 @@ public sealed partial class ModelSerializer : TypeModel
 	/// Reads a server-list page. Known fields 1 to 3 are set on the object, and every other field
 	/// is kept as extension data.
 	/// </summary>
-	private static GetNextServerListOk Read(GetNextServerListOk _, ProtoReader reader)
+	private static GetNextServerListOk Read(GetNextServerListOk obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -445,38 +445,38 @@ public sealed partial class ModelSerializer : TypeModel
 				{
 					if (num != 3)
 					{
-						if (_ == null)
+						if (obj == null)
 						{
-							_ = new GetNextServerListOk();
-							ProtoReader.NoteObject(_, reader);
+							obj = new GetNextServerListOk();
+							ProtoReader.NoteObject(obj, reader);
 						}
-						reader.AppendExtensionData(_);
+						reader.AppendExtensionData(obj);
 					}
 					else
 					{
-						if (_ == null)
+						if (obj == null)
 						{
-							_ = new GetNextServerListOk();
-							ProtoReader.NoteObject(_, reader);
+							obj = new GetNextServerListOk();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						reader.Hint(WireType.Variant);
 						num2 = reader.ReadInt32();
-						_.page = num2;
+						obj.page = num2;
 					}
 				}
 				else
 				{
-					if (_ == null)
+					if (obj == null)
 					{
-						_ = new GetNextServerListOk();
-						ProtoReader.NoteObject(_, reader);
+						obj = new GetNextServerListOk();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					// An existing list on a passed-in instance is appended to, not replaced.
 					// Entries from several field-2 runs therefore add up in the list.
-					List<ServerList> list = _.serverList;
+					List<ServerList> list = obj.serverList;
 					if (list == null)
 					{
-						// This new list is never assigned back to _.serverList in the code shown
+						// This new list is never assigned back to obj.serverList in the code shown
 						// here, so the items added to it stay only in the local.
 						list = new List<ServerList>();
 					}
@@ -500,23 +500,23 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 			else
 			{
-				if (_ == null)
+				if (obj == null)
 				{
-					_ = new GetNextServerListOk();
-					ProtoReader.NoteObject(_, reader);
+					obj = new GetNextServerListOk();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(WireType.Variant);
 				int num3 = reader.ReadInt32();
-				_.serverCnt = num3;
+				obj.serverCnt = num3;
 			}
 		}
 		// A message with no fields still gives a non-null object with default values.
-		if (_ == null)
+		if (obj == null)
 		{
-			_ = new GetNextServerListOk();
-			ProtoReader.NoteObject(_, reader);
+			obj = new GetNextServerListOk();
+			ProtoReader.NoteObject(obj, reader);
 		}
-		return _;
+		return obj;
 	}
 
 	/// <summary>
@@ -598,7 +598,7 @@ public sealed partial class ModelSerializer : TypeModel
 	/// Reads a login reply. Only fields that are present overwrite values, and fields numbered
 	/// above 11 are kept as extension data.
 	/// </summary>
-	private static PlayerLoginOk Read(PlayerLoginOk _, ProtoReader reader)
+	private static PlayerLoginOk Read(PlayerLoginOk obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -629,163 +629,163 @@ public sealed partial class ModelSerializer : TypeModel
 														// Unrecognised fields are stored on the object so
 														// that a round trip through Read and Write keeps
 														// them.
-														if (_ == null)
+														if (obj == null)
 														{
-															_ = new PlayerLoginOk();
-															ProtoReader.NoteObject(_, reader);
+															obj = new PlayerLoginOk();
+															ProtoReader.NoteObject(obj, reader);
 														}
-														reader.AppendExtensionData(_);
+														reader.AppendExtensionData(obj);
 													}
 													else
 													{
-														if (_ == null)
+														if (obj == null)
 														{
-															_ = new PlayerLoginOk();
-															ProtoReader.NoteObject(_, reader);
+															obj = new PlayerLoginOk();
+															ProtoReader.NoteObject(obj, reader);
 														}
 														string text2 = reader.ReadString();
 														if (text2 != null)
 														{
-															_.client_ip = text2;
+															obj.client_ip = text2;
 														}
 													}
 												}
 												else
 												{
-													if (_ == null)
+													if (obj == null)
 													{
-														_ = new PlayerLoginOk();
-														ProtoReader.NoteObject(_, reader);
+														obj = new PlayerLoginOk();
+														ProtoReader.NoteObject(obj, reader);
 													}
 													reader.Hint(WireType.Variant);
 													int num3 = reader.ReadInt32();
-													_.edge_port = num3;
+													obj.edge_port = num3;
 												}
 											}
 											else
 											{
-												if (_ == null)
+												if (obj == null)
 												{
-													_ = new PlayerLoginOk();
-													ProtoReader.NoteObject(_, reader);
+													obj = new PlayerLoginOk();
+													ProtoReader.NoteObject(obj, reader);
 												}
 												string text2 = reader.ReadString();
 												if (text2 != null)
 												{
-													_.edge_ip = text2;
+													obj.edge_ip = text2;
 												}
 											}
 										}
 										else
 										{
-											if (_ == null)
+											if (obj == null)
 											{
-												_ = new PlayerLoginOk();
-												ProtoReader.NoteObject(_, reader);
+												obj = new PlayerLoginOk();
+												ProtoReader.NoteObject(obj, reader);
 											}
 											string text2 = reader.ReadString();
 											if (text2 != null)
 											{
-												_.serverTime = text2;
+												obj.serverTime = text2;
 											}
 										}
 									}
 									else
 									{
-										if (_ == null)
+										if (obj == null)
 										{
-											_ = new PlayerLoginOk();
-											ProtoReader.NoteObject(_, reader);
+											obj = new PlayerLoginOk();
+											ProtoReader.NoteObject(obj, reader);
 										}
 										reader.Hint(WireType.Variant);
 										int num3 = reader.ReadInt32();
-										_.visitCnt2 = num3;
+										obj.visitCnt2 = num3;
 									}
 								}
 								else
 								{
-									if (_ == null)
+									if (obj == null)
 									{
-										_ = new PlayerLoginOk();
-										ProtoReader.NoteObject(_, reader);
+										obj = new PlayerLoginOk();
+										ProtoReader.NoteObject(obj, reader);
 									}
 									reader.Hint(WireType.Variant);
 									int num3 = reader.ReadInt32();
-									_.visitCnt1 = num3;
+									obj.visitCnt1 = num3;
 								}
 							}
 							else
 							{
-								if (_ == null)
+								if (obj == null)
 								{
-									_ = new PlayerLoginOk();
-									ProtoReader.NoteObject(_, reader);
+									obj = new PlayerLoginOk();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.Hint(WireType.Variant);
 								int num3 = reader.ReadInt32();
-								_.visitCnt0 = num3;
+								obj.visitCnt0 = num3;
 							}
 						}
 						else
 						{
-							if (_ == null)
+							if (obj == null)
 							{
-								_ = new PlayerLoginOk();
-								ProtoReader.NoteObject(_, reader);
+								obj = new PlayerLoginOk();
+								ProtoReader.NoteObject(obj, reader);
 							}
 							reader.Hint(WireType.Variant);
 							int num3 = reader.ReadInt32();
-							_.playerLv_id = num3;
+							obj.playerLv_id = num3;
 						}
 					}
 					else
 					{
-						if (_ == null)
+						if (obj == null)
 						{
-							_ = new PlayerLoginOk();
-							ProtoReader.NoteObject(_, reader);
+							obj = new PlayerLoginOk();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						reader.Hint(WireType.Variant);
 						int num3 = reader.ReadInt32();
-						_.serverKey = num3;
+						obj.serverKey = num3;
 					}
 				}
 				else
 				{
-					if (_ == null)
+					if (obj == null)
 					{
-						_ = new PlayerLoginOk();
-						ProtoReader.NoteObject(_, reader);
+						obj = new PlayerLoginOk();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					string text2 = reader.ReadString();
 					if (text2 != null)
 					{
-						_.nickname = text2;
+						obj.nickname = text2;
 					}
 				}
 			}
 			else
 			{
-				if (_ == null)
+				if (obj == null)
 				{
-					_ = new PlayerLoginOk();
-					ProtoReader.NoteObject(_, reader);
+					obj = new PlayerLoginOk();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(WireType.Variant);
 				// Field 1 is read as Int64 to match the 64-bit write. A 32-bit read would give a
 				// wrong player_id for values above int.MaxValue.
 				num2 = reader.ReadInt64();
-				_.player_id = num2;
+				obj.player_id = num2;
 			}
 		}
 		// When the input is empty, a new PlayerLoginOk with default values is returned instead of
 		// null.
-		if (_ == null)
+		if (obj == null)
 		{
-			_ = new PlayerLoginOk();
-			ProtoReader.NoteObject(_, reader);
+			obj = new PlayerLoginOk();
+			ProtoReader.NoteObject(obj, reader);
 		}
-		return _;
+		return obj;
 	}
 
 	/// <summary>
@@ -817,7 +817,7 @@ public sealed partial class ModelSerializer : TypeModel
 	/// Reads a login error. The pattern is the same as the other readers: the object is created
 	/// lazily, and unknown fields go to extension data.
 	/// </summary>
-	private static PlayerLoginErr Read(PlayerLoginErr _, ProtoReader reader)
+	private static PlayerLoginErr Read(PlayerLoginErr obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -826,46 +826,46 @@ public sealed partial class ModelSerializer : TypeModel
 			{
 				if (num != 2)
 				{
-					if (_ == null)
+					if (obj == null)
 					{
-						_ = new PlayerLoginErr();
-						ProtoReader.NoteObject(_, reader);
+						obj = new PlayerLoginErr();
+						ProtoReader.NoteObject(obj, reader);
 					}
-					reader.AppendExtensionData(_);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
-					if (_ == null)
+					if (obj == null)
 					{
-						_ = new PlayerLoginErr();
-						ProtoReader.NoteObject(_, reader);
+						obj = new PlayerLoginErr();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						_.resultText = text;
+						obj.resultText = text;
 					}
 				}
 			}
 			else
 			{
-				if (_ == null)
+				if (obj == null)
 				{
-					_ = new PlayerLoginErr();
-					ProtoReader.NoteObject(_, reader);
+					obj = new PlayerLoginErr();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(WireType.Variant);
 				int num2 = reader.ReadInt32();
-				_.resultCode = num2;
+				obj.resultCode = num2;
 			}
 		}
 		// The result is never null, even for a message with no fields.
-		if (_ == null)
+		if (obj == null)
 		{
-			_ = new PlayerLoginErr();
-			ProtoReader.NoteObject(_, reader);
+			obj = new PlayerLoginErr();
+			ProtoReader.NoteObject(obj, reader);
 		}
-		return _;
+		return obj;
 	}
 
 	/// <summary>
@@ -902,7 +902,7 @@ public sealed partial class ModelSerializer : TypeModel
 	/// <summary>
 	/// Reads a nickname-check result. Field 1 must be read as Int64 to match the writer.
 	/// </summary>
-	private static CheckNicknameOk Read(CheckNicknameOk _, ProtoReader reader)
+	private static CheckNicknameOk Read(CheckNicknameOk obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -913,57 +913,57 @@ public sealed partial class ModelSerializer : TypeModel
 				{
 					if (num != 3)
 					{
-						if (_ == null)
+						if (obj == null)
 						{
-							_ = new CheckNicknameOk();
-							ProtoReader.NoteObject(_, reader);
+							obj = new CheckNicknameOk();
+							ProtoReader.NoteObject(obj, reader);
 						}
-						reader.AppendExtensionData(_);
+						reader.AppendExtensionData(obj);
 					}
 					else
 					{
-						if (_ == null)
+						if (obj == null)
 						{
-							_ = new CheckNicknameOk();
-							ProtoReader.NoteObject(_, reader);
+							obj = new CheckNicknameOk();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						reader.Hint(WireType.Variant);
 						int num2 = reader.ReadInt32();
-						_.exist = num2;
+						obj.exist = num2;
 					}
 				}
 				else
 				{
-					if (_ == null)
+					if (obj == null)
 					{
-						_ = new CheckNicknameOk();
-						ProtoReader.NoteObject(_, reader);
+						obj = new CheckNicknameOk();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						_.nickname = text;
+						obj.nickname = text;
 					}
 				}
 			}
 			else
 			{
-				if (_ == null)
+				if (obj == null)
 				{
-					_ = new CheckNicknameOk();
-					ProtoReader.NoteObject(_, reader);
+					obj = new CheckNicknameOk();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(WireType.Variant);
 				long num3 = reader.ReadInt64();
-				_.player_id = num3;
+				obj.player_id = num3;
 			}
 		}
-		if (_ == null)
+		if (obj == null)
 		{
-			_ = new CheckNicknameOk();
-			ProtoReader.NoteObject(_, reader);
+			obj = new CheckNicknameOk();
+			ProtoReader.NoteObject(obj, reader);
 		}
-		return _;
+		return obj;
 	}
 
 	/// <summary>
@@ -995,7 +995,7 @@ public sealed partial class ModelSerializer : TypeModel
 	/// Reads a nickname-check error. Missing fields keep their default values, or the values of a
 	/// passed-in instance.
 	/// </summary>
-	private static CheckNicknameErr Read(CheckNicknameErr _, ProtoReader reader)
+	private static CheckNicknameErr Read(CheckNicknameErr obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -1004,45 +1004,45 @@ public sealed partial class ModelSerializer : TypeModel
 			{
 				if (num != 2)
 				{
-					if (_ == null)
+					if (obj == null)
 					{
-						_ = new CheckNicknameErr();
-						ProtoReader.NoteObject(_, reader);
+						obj = new CheckNicknameErr();
+						ProtoReader.NoteObject(obj, reader);
 					}
-					reader.AppendExtensionData(_);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
-					if (_ == null)
+					if (obj == null)
 					{
-						_ = new CheckNicknameErr();
-						ProtoReader.NoteObject(_, reader);
+						obj = new CheckNicknameErr();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						_.resultText = text;
+						obj.resultText = text;
 					}
 				}
 			}
 			else
 			{
-				if (_ == null)
+				if (obj == null)
 				{
-					_ = new CheckNicknameErr();
-					ProtoReader.NoteObject(_, reader);
+					obj = new CheckNicknameErr();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.Hint(WireType.Variant);
 				int num2 = reader.ReadInt32();
-				_.resultCode = num2;
+				obj.resultCode = num2;
 			}
 		}
-		if (_ == null)
+		if (obj == null)
 		{
-			_ = new CheckNicknameErr();
-			ProtoReader.NoteObject(_, reader);
+			obj = new CheckNicknameErr();
+			ProtoReader.NoteObject(obj, reader);
 		}
-		return _;
+		return obj;
 	}
 
 	/// <summary>
