@@ -110,7 +110,7 @@ public sealed partial class ModelSerializer : TypeModel
         ProtoWriter.WriteInt32(buttonEnable, dest);
         // Extension data captured by Read goes after the known fields, so unknown fields survive a
         // read-then-write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
 
@@ -152,7 +152,7 @@ public sealed partial class ModelSerializer : TypeModel
         int allianceId = instance.alliance_id;
         ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
         ProtoWriter.WriteInt32(allianceId, dest);
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
 
@@ -186,7 +186,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteString(resultText, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
 
@@ -229,7 +229,7 @@ public sealed partial class ModelSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
 
@@ -284,7 +284,7 @@ public sealed partial class ModelSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
 
@@ -330,7 +330,7 @@ public sealed partial class ModelSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
 
@@ -376,7 +376,7 @@ public sealed partial class ModelSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
 
@@ -419,6 +419,6 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteString(resultText, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

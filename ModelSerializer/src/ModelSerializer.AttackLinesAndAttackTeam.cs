@@ -69,7 +69,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(17, WireType.SignedVariant, writer);ProtoWriter.WriteInt32(win, writer);
         // Re-emits the fields kept by the reader's default case, after the known ones. A message
         // that is passed on still carries fields this model does not know.
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Reads into value when one is given, otherwise into a new instance. Fields absent from the
@@ -284,7 +284,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // Field numbers not listed above are stored in the object's extension data
                     // rather than dropped, and Write appends them again.
-                    reader.AppendExtensionData((IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         // An empty message runs no case at all. An empty instance is still created here, so this
@@ -315,7 +315,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Each field-1 entry becomes its own AttackLineInfo, appended in stream order.
@@ -356,7 +356,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         global::SELBETO.AttackLines instance = new global::SELBETO.AttackLines();
                         ProtoReader.NoteObject(instance, reader);value = instance;
                     }
-                    reader.AppendExtensionData((IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         if (value == null)
@@ -388,7 +388,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, writer);ProtoWriter.WriteInt32(x, writer);
         int y = value.y;
         ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, writer);ProtoWriter.WriteInt32(y, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Same reading rules as the other messages: lazy creation, signed hints on every numeric
@@ -465,7 +465,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         global::SELBETO.ResultGetMyCastleCoordinate instance = new global::SELBETO.ResultGetMyCastleCoordinate();
                         ProtoReader.NoteObject(instance, reader);value = instance;
                     }
-                    reader.AppendExtensionData((IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         if (value == null)
@@ -499,7 +499,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     private static global::SELBETO.ResultSetAttackTeam Read(global::SELBETO.ResultSetAttackTeam value, ProtoReader reader)
     {
@@ -552,7 +552,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         global::SELBETO.ResultSetAttackTeam instance = new global::SELBETO.ResultSetAttackTeam();
                         ProtoReader.NoteObject(instance, reader);value = instance;
                     }
-                    reader.AppendExtensionData((IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         if (value == null)
@@ -620,6 +620,6 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(16, WireType.SignedVariant, writer);ProtoWriter.WriteInt32(speed, writer);
         int win = value.bWin;
         ProtoWriter.WriteFieldHeader(17, WireType.SignedVariant, writer);ProtoWriter.WriteInt32(win, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 }

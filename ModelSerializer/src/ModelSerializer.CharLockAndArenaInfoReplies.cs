@@ -132,7 +132,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Unknown fields captured on read are written after the known ones. The order does not
         // matter to a protobuf reader.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Merges into an existing LockCharOk when one is given. Each sub-message is read into the
@@ -223,7 +223,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             Write(char2, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Mirror of the UnlockCharOk writer. Missing fields leave the existing members of a untouched.
@@ -318,7 +318,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             Write(repChar, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Reads player, unrepChar and repChar into the instances already held in a, so values sent
@@ -415,7 +415,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
             ProtoBuf.ProtoWriter.WriteString(resultText, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Error reply with a code (field 1) and optional text (field 2). Unknown fields are kept as
@@ -485,7 +485,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             Write(inven, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Merges the inven sub-message into the instance already held in a.inven, if any.
@@ -546,7 +546,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
             ProtoBuf.ProtoWriter.WriteString(resultText, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static SELBETO.CreateDaggerWithDiaErr Read(SELBETO.CreateDaggerWithDiaErr a, ProtoBuf.ProtoReader b)
     {
@@ -613,7 +613,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         int arenaRank = a.arenaRank;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)8, b);
         ProtoBuf.ProtoWriter.WriteInt32(arenaRank, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Fields may arrive in any order. A missing field keeps the current value of a, or the type
@@ -715,7 +715,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)2, b);
             ProtoBuf.ProtoWriter.WriteString(nextDate, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// The date fields are stored as received, with no format checks. Fields 3 to 6 map to
@@ -834,7 +834,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
             ProtoBuf.ProtoWriter.WriteString(resultText, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Mirror of the writer above. Both fields are optional on the wire.

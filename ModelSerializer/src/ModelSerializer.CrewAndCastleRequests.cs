@@ -27,7 +27,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt64(value.player_id, writer);
         // Unknown fields captured by Read are written back after the known ones, so a message
         // passed through this code keeps fields it does not understand.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Merges into the given instance when one is passed: fields absent from the stream keep their
@@ -83,7 +83,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 // Field numbers not listed here are kept as extension data instead of skipped,
                 // which is what lets Write emit them again.
                 default:
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -119,7 +119,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(value.player_id, writer);
         // Extension data goes last, after the seven known fields, matching the GatherCrew layout.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Same lazy-create, merge and unknown-field rules as the GatherCrew reader.
@@ -161,7 +161,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                     value.player_id = reader.ReadInt64();
                     break;
                 default:
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -183,7 +183,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         // value.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(value.player_id, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// With a single known field, every other field number lands in extension data.
@@ -201,7 +201,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                     value.player_id = reader.ReadInt64();
                     break;
                 default:
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -223,7 +223,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt64(value.player_id, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(value.gotowar_id, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Either id missing from the stream leaves the instance's existing value untouched.
@@ -245,7 +245,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                     value.gotowar_id = reader.ReadInt64();
                     break;
                 default:
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -270,7 +270,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(value.defenceTeamIndex, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(value.formationType_id, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Same rules as the other readers: lazy creation, last value wins, unknown fields kept.
@@ -296,7 +296,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                     value.formationType_id = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -320,7 +320,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(value.defenceTeamIndex, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(value.formationType_id, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Mirrors the SetDefenceTeam reader field for field.
@@ -346,7 +346,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                     value.formationType_id = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -372,7 +372,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(value.d_cellid, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(value.d_pixelid, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Any of the four positions absent from the stream keeps its current value, which is zero on a
@@ -403,7 +403,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                     value.d_pixelid = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -422,7 +422,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(value.player_id, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Same single-field reader shape as GetAllGathering.
@@ -440,7 +440,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                     value.player_id = reader.ReadInt64();
                     break;
                 default:
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -478,7 +478,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(value.moveItemType, writer);
         // Unknown fields follow the eight known ones.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Field numbers 2 to 8 here must stay aligned with Write. Swapping old and new cell numbers
@@ -527,7 +527,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                     value.moveItemType = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }

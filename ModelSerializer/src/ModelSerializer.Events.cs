@@ -63,7 +63,7 @@ private static void Write(SELBETO.EventMain obj, ProtoBuf.ProtoWriter writer)
         // Extension data is appended last, so field numbers this writer does not know, kept from
         // an earlier read, go back out after the known fields. Dropping this call would silently
         // strip them on a round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
 /// <summary>
@@ -139,7 +139,7 @@ private static SELBETO.EventMain Read(SELBETO.EventMain obj, ProtoBuf.ProtoReade
             // this reader.
             default: {
                 if(obj == null) ProtoReader.NoteObject(obj = new SELBETO.EventMain(), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             break; }
         }
     }
@@ -191,7 +191,7 @@ private static void Write(SELBETO.EventReward obj, ProtoBuf.ProtoWriter writer)
             ProtoWriter.WriteString(val, writer);
         }
     }{
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
 /// <summary>
@@ -246,7 +246,7 @@ private static SELBETO.EventReward Read(SELBETO.EventReward obj, ProtoBuf.ProtoR
             }
             default: {
                 if(obj == null) ProtoReader.NoteObject(obj = new SELBETO.EventReward(), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             break; }
         }
     }
@@ -456,7 +456,7 @@ private static void Write(SELBETO.EventCheck obj, ProtoBuf.ProtoWriter writer)
         ProtoWriter.WriteFieldHeader(37, WireType.SignedVariant, writer);
         ProtoWriter.WriteInt32(val, writer);
     }{
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
 /// <summary>
@@ -730,7 +730,7 @@ private static SELBETO.EventCheck Read(SELBETO.EventCheck obj, ProtoBuf.ProtoRea
             }
             default: {
                 if(obj == null) ProtoReader.NoteObject(obj = new SELBETO.EventCheck(), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             break; }
         }
     }

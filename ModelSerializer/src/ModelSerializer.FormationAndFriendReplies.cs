@@ -69,7 +69,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoReader.NoteObject(obj5, source);
             obj = obj5;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
         break;
       }
@@ -115,7 +115,7 @@ public sealed partial class ModelSerializer : TypeModel
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     // Unknown fields captured on read are appended last, after all known fields.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static global::SELBETO.CreateFormationOk Read(SELBETO.CreateFormationOk obj, ProtoBuf.ProtoReader source)
@@ -169,7 +169,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoReader.NoteObject(obj6, source);
             obj = obj6;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
         break;
       }
@@ -201,7 +201,7 @@ public sealed partial class ModelSerializer : TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       ProtoBuf.ProtoWriter.WriteString(str, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -243,7 +243,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoReader.NoteObject(obj4, source);
             obj = obj4;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
         break;
       }
@@ -306,7 +306,7 @@ public sealed partial class ModelSerializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -402,7 +402,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoReader.NoteObject(obj10, source);
             obj = obj10;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
         break;
       }
@@ -431,7 +431,7 @@ public sealed partial class ModelSerializer : TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       ProtoBuf.ProtoWriter.WriteString(str, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -473,7 +473,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoReader.NoteObject(obj4, source);
             obj = obj4;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
         break;
       }
@@ -508,7 +508,7 @@ public sealed partial class ModelSerializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -552,7 +552,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoReader.NoteObject(obj3, source);
             obj = obj3;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
         break;
       }
@@ -588,7 +588,7 @@ public sealed partial class ModelSerializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -629,7 +629,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoReader.NoteObject(obj3, source);
             obj = obj3;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
         break;
       }
@@ -667,7 +667,7 @@ public sealed partial class ModelSerializer : TypeModel
       Write(obj2, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -719,7 +719,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoReader.NoteObject(obj6, source);
             obj = obj6;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
         break;
       }
@@ -748,7 +748,7 @@ public sealed partial class ModelSerializer : TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       ProtoBuf.ProtoWriter.WriteString(str, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -790,7 +790,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoReader.NoteObject(obj4, source);
             obj = obj4;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
         break;
       }
@@ -825,7 +825,7 @@ public sealed partial class ModelSerializer : TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
       ProtoBuf.ProtoWriter.WriteString(str, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -881,7 +881,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoBuf.ProtoReader.NoteObject(obj5, source);
             obj = obj5;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
         break;
       }
@@ -917,6 +917,6 @@ public sealed partial class ModelSerializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 }

@@ -58,7 +58,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         // Unknown fields kept on the object from an earlier read are appended after the known
         // ones. A message that passes through this model therefore keeps fields that have no case
         // here.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -250,7 +250,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                     }
                     break;
             }
@@ -289,7 +289,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt64(id, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -372,7 +372,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                     }
                     break;
             }
@@ -398,7 +398,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         long playerId = obj.player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -433,7 +433,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                     }
                     break;
             }
@@ -462,7 +462,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int ticketType = obj.ticketType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(ticketType, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -510,7 +510,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                     }
                     break;
             }
@@ -535,7 +535,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         long playerId = obj.player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -570,7 +570,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                     }
                     break;
             }
@@ -621,7 +621,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         long p4 = obj.p4;
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(p4, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -747,7 +747,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                     }
                     break;
             }
@@ -777,7 +777,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int worldIdx = obj.worldIdx;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(worldIdx, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DRAVAVEL.PatrolCancel Read(DRAVAVEL.PatrolCancel obj, ProtoBuf.ProtoReader reader)
@@ -821,7 +821,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                     }
                     break;
             }
@@ -850,7 +850,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int worldIdx = obj.worldIdx;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(worldIdx, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DRAVAVEL.PatrolFinishWithTime Read(DRAVAVEL.PatrolFinishWithTime obj, ProtoBuf.ProtoReader reader)
@@ -894,7 +894,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                     }
                     break;
             }
@@ -922,7 +922,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int worldIdx = obj.worldIdx;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(worldIdx, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DRAVAVEL.PatrolFinishWithDia Read(DRAVAVEL.PatrolFinishWithDia obj, ProtoBuf.ProtoReader reader)
@@ -966,7 +966,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                     }
                     break;
             }
@@ -999,6 +999,6 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int charEvId = obj.charEv_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(charEvId, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

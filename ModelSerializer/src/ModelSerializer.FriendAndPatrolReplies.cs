@@ -42,7 +42,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 // Unknown field numbers are stored on the instance rather than dropped. Write
                 // appends them again after the known fields, so data from a newer schema survives
                 // a read-write round trip.
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 continue;
             }}
         }
@@ -68,7 +68,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
                 ProtoWriter.WriteInt64(writeTest, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static SELBETO.FriendCame Read(SELBETO.FriendCame instance, ProtoReader source) {
         int fieldNumber;
@@ -86,7 +86,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             default: {
                 if(instance == null) ProtoReader.NoteObject(instance = new SELBETO.FriendCame(), source);
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 continue;
             }}
         }
@@ -105,7 +105,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
                 ProtoWriter.WriteInt64(writeTest, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Mirrors the FriendGone writer. Field numbers and wire types here must stay in step with it.
@@ -123,7 +123,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             default: {
                 if(instance == null) ProtoReader.NoteObject(instance = new SELBETO.FriendGone(), source);
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 continue;
             }}
         }
@@ -151,7 +151,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     ProtoWriter.WriteString(writeTest, dest);
                 }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Decodes a SessionErr. If a field is repeated in the input, the last value read wins.
@@ -180,7 +180,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             default: {
                 if(instance == null) ProtoReader.NoteObject(instance = new SELBETO.SessionErr(), source);
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 continue;
             }}
         }
@@ -228,7 +228,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     } } finally { oenum0.Dispose(); }}
                 }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Decodes a PatrolStartOk. The list fields go through the same run-reading loop as the friends
@@ -280,7 +280,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             default: {
                 if(instance == null) ProtoReader.NoteObject(instance = new SELBETO.PatrolStartOk(), source);
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 continue;
             }}
         }
@@ -307,7 +307,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     ProtoWriter.WriteString(writeTest, dest);
                 }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Decodes a PatrolStartErr. It mirrors the SessionErr reader field for field.
@@ -335,7 +335,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             default: {
                 if(instance == null) ProtoReader.NoteObject(instance = new SELBETO.PatrolStartErr(), source);
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 continue;
             }}
         }
@@ -370,7 +370,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     } } finally { oenum1.Dispose(); }}
                 }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Decodes a PatrolCancelOk. Field numbers must match its writer, not PatrolStartOk's.
@@ -406,7 +406,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             default: {
                 if(instance == null) ProtoReader.NoteObject(instance = new SELBETO.PatrolCancelOk(), source);
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 continue;
             }}
         }
@@ -432,7 +432,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     ProtoWriter.WriteString(writeTest, dest);
                 }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Decodes a PatrolCancelErr. A null text read leaves the existing resultText untouched.
@@ -460,7 +460,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             default: {
                 if(instance == null) ProtoReader.NoteObject(instance = new SELBETO.PatrolCancelErr(), source);
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 continue;
             }}
         }
@@ -531,7 +531,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     } } finally { oenum4.Dispose(); }}
                 }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Decodes a PatrolFinishWithTimeOk. Fields 3, 4 and 5 each read runs of repeated entries.
@@ -609,7 +609,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             default: {
                 if(instance == null) ProtoReader.NoteObject(instance = new SELBETO.PatrolFinishWithTimeOk(), source);
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 continue;
             }}
         }
@@ -635,7 +635,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     ProtoWriter.WriteString(writeTest, dest);
                 }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Decodes a PatrolFinishWithTimeErr. Unknown fields are kept as extension data, just as in
@@ -664,7 +664,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             default: {
                 if(instance == null) ProtoReader.NoteObject(instance = new SELBETO.PatrolFinishWithTimeErr(), source);
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 continue;
             }}
         }

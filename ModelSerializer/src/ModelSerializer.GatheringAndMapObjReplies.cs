@@ -219,7 +219,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			// Unrecognised field numbers are kept as extension data rather than dropped. Write
 			// re-emits them after the known fields, so they survive a read and write round trip.
 			if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.GatherCrewInfos(); ProtoReader.NoteObject(obj, reader); }
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		// An empty message has no fields, but the result is still a default instance, so Read
 		// never returns null.
@@ -238,7 +238,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt64(tmp0, writer);
 		// Extension data captured on read goes after the known fields.
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::SELBETO.DeleteGatheringinfo Read(global::SELBETO.DeleteGatheringinfo obj, ProtoReader reader)
@@ -255,7 +255,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				continue;
 			}
 			if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.DeleteGatheringinfo(); ProtoReader.NoteObject(obj, reader); }
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.DeleteGatheringinfo(); ProtoReader.NoteObject(obj, reader); }
 		return obj;
@@ -292,7 +292,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				((IDisposable)enumerator).Dispose();
 			}
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::SELBETO.ResultGetAllGathering Read(global::SELBETO.ResultGetAllGathering obj, ProtoReader reader)
@@ -321,7 +321,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				continue;
 			}
 			if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.ResultGetAllGathering(); ProtoReader.NoteObject(obj, reader); }
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.ResultGetAllGathering(); ProtoReader.NoteObject(obj, reader); }
 		return obj;
@@ -339,7 +339,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			Write(tmp0, writer);
 			ProtoWriter.EndSubItem(tmp1, writer);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::SELBETO.AddGatheringInfo Read(global::SELBETO.AddGatheringInfo obj, ProtoReader reader)
@@ -363,7 +363,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				continue;
 			}
 			if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.AddGatheringInfo(); ProtoReader.NoteObject(obj, reader); }
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.AddGatheringInfo(); ProtoReader.NoteObject(obj, reader); }
 		return obj;
@@ -380,7 +380,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			Write(tmp0, writer);
 			ProtoWriter.EndSubItem(tmp1, writer);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::SELBETO.ModifyGatheringInfo Read(global::SELBETO.ModifyGatheringInfo obj, ProtoReader reader)
@@ -402,7 +402,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				continue;
 			}
 			if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.ModifyGatheringInfo(); ProtoReader.NoteObject(obj, reader); }
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.ModifyGatheringInfo(); ProtoReader.NoteObject(obj, reader); }
 		return obj;
@@ -433,7 +433,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				((IDisposable)enumerator).Dispose();
 			}
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::SELBETO.CharInfos Read(global::SELBETO.CharInfos obj, ProtoReader reader)
@@ -461,7 +461,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				continue;
 			}
 			if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.CharInfos(); ProtoReader.NoteObject(obj, reader); }
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.CharInfos(); ProtoReader.NoteObject(obj, reader); }
 		return obj;
@@ -481,7 +481,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		int tmp2 = obj.obsd;
 		ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp2, writer);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -517,7 +517,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				continue;
 			}
 			if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.CastleBattleFinance(); ProtoReader.NoteObject(obj, reader); }
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.CastleBattleFinance(); ProtoReader.NoteObject(obj, reader); }
 		return obj;
@@ -546,7 +546,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		int tmp5 = obj.bExile;
 		ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp5, writer);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -606,7 +606,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				continue;
 			}
 			if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.DeleteMapObj(); ProtoReader.NoteObject(obj, reader); }
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.DeleteMapObj(); ProtoReader.NoteObject(obj, reader); }
 		return obj;
@@ -620,7 +620,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		long tmp0 = obj.gotowar_id;
 		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt64(tmp0, writer);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -640,7 +640,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				continue;
 			}
 			if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.DeleteAttackLine(); ProtoReader.NoteObject(obj, reader); }
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (object.ReferenceEquals(obj, null)) { obj = new global::SELBETO.DeleteAttackLine(); ProtoReader.NoteObject(obj, reader); }
 		return obj;
@@ -656,6 +656,6 @@ public sealed partial class ModelSerializer : TypeModel {
 		long tmp0 = obj.gotowar_id;
 		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt64(tmp0, writer);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

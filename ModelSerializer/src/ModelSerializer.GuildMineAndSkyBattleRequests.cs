@@ -21,7 +21,7 @@ public sealed partial class ModelSerializer : TypeModel{
 
 			// Unknown fields kept from an earlier read go out after the known ones. A message
 			// passing through this build therefore keeps the fields it does not recognize.
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	/// <summary>
 	/// obj may be null or an existing instance. Fields present in the stream overwrite its members,
@@ -57,7 +57,7 @@ public sealed partial class ModelSerializer : TypeModel{
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -84,7 +84,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	/// <summary>
 	/// The read pattern matches GetAllGuildMine: lazy creation, field 1 as a zigzag int64, and
@@ -112,7 +112,7 @@ public sealed partial class ModelSerializer : TypeModel{
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -137,7 +137,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	/// <summary>
 	/// The reader keeps the same hint as the writer so player_id keeps its sign.
@@ -164,7 +164,7 @@ public sealed partial class ModelSerializer : TypeModel{
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -190,7 +190,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	/// <summary>
 	/// The reader mirrors SkyBattle_Login's reader field for field.
@@ -217,7 +217,7 @@ public sealed partial class ModelSerializer : TypeModel{
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -248,7 +248,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	/// <summary>
 	/// The three field numbers must match the writer's. Any field the stream leaves out keeps its
@@ -300,7 +300,7 @@ public sealed partial class ModelSerializer : TypeModel{
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -332,7 +332,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	/// <summary>
 	/// The reader mirrors AccelerateGotowar's reader, and the same field numbers map to the same
@@ -382,7 +382,7 @@ public sealed partial class ModelSerializer : TypeModel{
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -407,7 +407,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	/// <summary>
 	/// This reader follows the single-field pattern. Any other number ends up in extension data.
@@ -434,7 +434,7 @@ public sealed partial class ModelSerializer : TypeModel{
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -474,7 +474,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	/// <summary>
 	/// Fields 1, 2 and 4 are zigzag numbers and field 3 is a string. These types must match the
@@ -540,7 +540,7 @@ public sealed partial class ModelSerializer : TypeModel{
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -570,7 +570,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
 
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	/// <summary>
 	/// Each id goes to the member matching its field number, whatever order the fields arrive in.
@@ -619,7 +619,7 @@ public sealed partial class ModelSerializer : TypeModel{
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -644,7 +644,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	/// <summary>
 	/// This reader follows the single-field pattern, and unknown numbers are kept as extension
@@ -672,7 +672,7 @@ public sealed partial class ModelSerializer : TypeModel{
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -711,7 +711,7 @@ public sealed partial class ModelSerializer : TypeModel{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
 
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	/// <summary>
 	/// Each of the six cases hints SignedVariant to match the zigzag int32 values the writer
@@ -794,7 +794,7 @@ public sealed partial class ModelSerializer : TypeModel{
 							 ProtoBuf.ProtoReader.NoteObject(createdObj, reader);
 							obj = createdObj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -845,6 +845,6 @@ public sealed partial class ModelSerializer : TypeModel{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
 
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}

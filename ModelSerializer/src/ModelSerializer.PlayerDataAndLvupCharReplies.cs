@@ -543,7 +543,7 @@ public sealed partial class ModelSerializer : TypeModel
                         // Unknown field numbers are stored on the instance and not thrown away, so
                         // newer server fields survive a read and write cycle. The cast requires
                         // the type to implement IExtensible.
-                        source.AppendExtensionData((IExtensible)instance);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
@@ -637,7 +637,7 @@ public sealed partial class ModelSerializer : TypeModel
                             ProtoReader.NoteObject(instance, source);
                         }
                         // Extra fields from a newer server are kept on the instance, not skipped.
-                        source.AppendExtensionData((IExtensible)instance);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
@@ -705,7 +705,7 @@ public sealed partial class ModelSerializer : TypeModel
                             instance = new global::SELBETO.SessionSeqErr();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData((IExtensible)instance);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
@@ -897,7 +897,7 @@ public sealed partial class ModelSerializer : TypeModel
                         }
                         // The cast requires LvupCharOk to implement IExtensible. Unknown fields
                         // are stored for rewriting.
-                        source.AppendExtensionData((IExtensible)instance);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }

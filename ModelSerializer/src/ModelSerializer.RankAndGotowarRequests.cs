@@ -28,7 +28,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         // Must come after all known fields: it replays the raw bytes of fields this model did not
         // recognise, keeping their original field numbers.
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -77,7 +77,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         // An empty message (no fields at all) still yields a fresh instance, so callers never get
@@ -108,7 +108,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         ProtoWriter.WriteInt64(c, b);
 
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -146,7 +146,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         if (a == null)
@@ -176,7 +176,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         ProtoWriter.WriteInt64(c, b);
 
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -212,7 +212,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         if (a == null)
@@ -241,7 +241,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         ProtoWriter.WriteInt64(c, b);
 
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -277,7 +277,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         if (a == null)
@@ -350,7 +350,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteString(h, b);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -484,7 +484,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         if (a == null)
@@ -522,7 +522,7 @@ public sealed partial class ModelSerializer : TypeModel
         // on the wire.
         ProtoWriter.WriteInt32(d, b);
 
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -577,7 +577,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         if (a == null)
@@ -619,7 +619,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         ProtoWriter.WriteInt64(e, b);
 
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -692,7 +692,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         if (a == null)
@@ -727,7 +727,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         ProtoWriter.WriteInt32(d, b);
 
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -781,7 +781,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         if (a == null)
@@ -810,7 +810,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         ProtoWriter.WriteInt64(c, b);
 
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -847,7 +847,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         if (a == null)
@@ -921,7 +921,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         ProtoWriter.WriteInt32(j, b);
 
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -1084,7 +1084,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         if (a == null)
@@ -1113,7 +1113,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         ProtoWriter.WriteInt64(c, b);
 
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -1149,7 +1149,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         if (a == null)
@@ -1191,7 +1191,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         ProtoWriter.WriteInt32(e, b);
 
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -1266,7 +1266,7 @@ public sealed partial class ModelSerializer : TypeModel
                 a = created;
             }
 
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
 
         if (a == null)

@@ -95,7 +95,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields captured by Read are written back last. This is what lets fields from a
         // newer schema survive a read and write done by this code.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Reads a TakeRewardMailRewardOk, merging into a if it is given, or creating one otherwise.
@@ -204,7 +204,7 @@ case 2:
                         // Any field number not listed above, including fields 4 and 5 in the
                         // smaller messages, is stored as extension data so that Write can emit it
                         // again.
-                        b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                        b.AppendExtensionData(a);
                         continue;
                     }
             }
@@ -230,7 +230,7 @@ case 2:
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
             global::ProtoBuf.ProtoWriter.WriteString(text, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Only fields 1 and 2 are known here. Reward fields sent to this type are kept as extension
@@ -260,7 +260,7 @@ case 2:
                 default:
                     {
                         if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::SELBETO.TakeRewardMailRewardErr(), b);
-                        b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                        b.AppendExtensionData(a);
                         continue;
                     }
             }
@@ -341,7 +341,7 @@ case 2:
             Write(inven, b);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Reads a TakeRewardMailRewardAllOk. It follows the same merge rules as the
@@ -431,7 +431,7 @@ case 3:
                 default:
                     {
                         if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::SELBETO.TakeRewardMailRewardAllOk(), b);
-                        b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                        b.AppendExtensionData(a);
                         continue;
                     }
             }
@@ -454,7 +454,7 @@ case 3:
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
             global::ProtoBuf.ProtoWriter.WriteString(text, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Reads a TakeRewardMailRewardAllErr. Anything beyond fields 1 and 2 goes to extension data.
@@ -483,7 +483,7 @@ case 2:
                 default:
                     {
                         if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::SELBETO.TakeRewardMailRewardAllErr(), b);
-                        b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                        b.AppendExtensionData(a);
                         continue;
                     }
             }
@@ -513,7 +513,7 @@ case 2:
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
             global::ProtoBuf.ProtoWriter.WriteString(text2, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Reads a DeleteRewardMailOk. Field 3 is read as a string, so a Variant-typed field 3 from the
@@ -550,7 +550,7 @@ case 3:
                 default:
                     {
                         if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::SELBETO.DeleteRewardMailOk(), b);
-                        b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                        b.AppendExtensionData(a);
                         continue;
                     }
             }
@@ -605,7 +605,7 @@ case 3:
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, b);
             global::ProtoBuf.ProtoWriter.WriteString(text4, b);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Reads a SystemMail. Missing fields keep the values already held by a, or the type's defaults
@@ -682,7 +682,7 @@ case 8:
                 default:
                     {
                         if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::SELBETO.SystemMail(), b);
-                        b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+                        b.AppendExtensionData(a);
                         continue;
                     }
             }

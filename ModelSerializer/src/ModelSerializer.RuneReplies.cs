@@ -33,7 +33,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Unknown fields captured on read are written back last, so a round trip through this
         // client keeps fields that newer server versions added.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -95,7 +95,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 // Unrecognised field numbers are stored as extension data rather than skipped, so
                 // they survive a later Write.
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+                reader.AppendExtensionData(message);
             }
         }
         // An empty stream still yields a new default instance, so callers never receive null from
@@ -126,7 +126,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(resultText, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static SELBETO.AdvLvupRuneErr Read(SELBETO.AdvLvupRuneErr message, global::ProtoBuf.ProtoReader reader)
@@ -170,7 +170,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -237,7 +237,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             ModelSerializer.Write(player, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -355,7 +355,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -380,7 +380,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(resultText, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static SELBETO.EvupRuneErr Read(SELBETO.EvupRuneErr message, global::ProtoBuf.ProtoReader reader)
@@ -422,7 +422,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -450,7 +450,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             ModelSerializer.Write(rune, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static SELBETO.EquipRuneOk Read(SELBETO.EquipRuneOk message, global::ProtoBuf.ProtoReader reader)
@@ -482,7 +482,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -507,7 +507,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(resultText, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static SELBETO.EquipRuneErr Read(SELBETO.EquipRuneErr message, global::ProtoBuf.ProtoReader reader)
@@ -549,7 +549,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -586,7 +586,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             ModelSerializer.Write(equip, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static SELBETO.RemoveAndEquipRuneOk Read(SELBETO.RemoveAndEquipRuneOk message, global::ProtoBuf.ProtoReader reader)
@@ -636,7 +636,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -661,7 +661,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(resultText, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static SELBETO.RemoveAndEquipRuneErr Read(SELBETO.RemoveAndEquipRuneErr message, global::ProtoBuf.ProtoReader reader)
@@ -703,7 +703,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -739,7 +739,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             ModelSerializer.Write(rune, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static SELBETO.UnequipRuneOk Read(SELBETO.UnequipRuneOk message, global::ProtoBuf.ProtoReader reader)
@@ -787,7 +787,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -812,7 +812,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(resultText, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static SELBETO.UnequipRuneErr Read(SELBETO.UnequipRuneErr message, global::ProtoBuf.ProtoReader reader)
@@ -854,7 +854,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     message = instance;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+                reader.AppendExtensionData(message);
             }
         }
         if (message == null)
@@ -896,7 +896,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
 }

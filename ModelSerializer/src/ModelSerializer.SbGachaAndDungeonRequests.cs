@@ -40,7 +40,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Extension data goes last, after the known fields. It holds fields 7 and above, or any
         // other number that the reader did not recognise.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(instance)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     private static DRAVAVEL.GetSbResult Read(DRAVAVEL.GetSbResult instance, ProtoBuf.ProtoReader reader) {
@@ -131,7 +131,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(local5, reader);
                 instance = local5;
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         }
         // An empty message with no fields still yields a fresh default instance, never null. The
         // caller can rely on a non-null result.
@@ -169,7 +169,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(instance._str1, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(instance)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     /// <summary>
@@ -240,7 +240,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(local4, reader);
                 instance = local4;
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         }
         if ((instance == null)) {
             DRAVAVEL.GetSbHistory local5 = new DRAVAVEL.GetSbHistory();
@@ -284,7 +284,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(instance._str1, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(instance)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     /// <summary>
@@ -375,7 +375,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(local6, reader);
                 instance = local6;
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         }
         if ((instance == null)) {
             DRAVAVEL.GetSbHistoryStats local7 = new DRAVAVEL.GetSbHistoryStats();
@@ -396,7 +396,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         long val = instance.player_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(val, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(instance)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     /// <summary>
@@ -421,7 +421,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(local0, reader);
                 instance = local0;
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         }
         if ((instance == null)) {
             DRAVAVEL.GetGachaSchedule local1 = new DRAVAVEL.GetGachaSchedule();
@@ -448,7 +448,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         int val1 = instance.gacha_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(instance)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     /// <summary>
@@ -493,7 +493,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(local2, reader);
                 instance = local2;
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         }
         if ((instance == null)) {
             DRAVAVEL.RunGacha local3 = new DRAVAVEL.RunGacha();
@@ -517,7 +517,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         long val0 = instance.p_char_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(val0, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(instance)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     /// <summary>
@@ -551,7 +551,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(local1, reader);
                 instance = local1;
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         }
         if ((instance == null)) {
             DRAVAVEL.LvupHoroscope local2 = new DRAVAVEL.LvupHoroscope();
@@ -575,7 +575,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         long val0 = instance.p_char_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(val0, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(instance)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     /// <summary>
@@ -609,7 +609,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(local1, reader);
                 instance = local1;
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         }
         if ((instance == null)) {
             DRAVAVEL.ChangeHoroscope local2 = new DRAVAVEL.ChangeHoroscope();
@@ -648,7 +648,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         long val5 = instance.p4;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(val5, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(instance)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     /// <summary>
@@ -733,7 +733,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(local6, reader);
                 instance = local6;
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         }
         if ((instance == null)) {
             DRAVAVEL.StartDailyDungeon local7 = new DRAVAVEL.StartDailyDungeon();
@@ -763,7 +763,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         int val2 = instance.randomCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(instance)), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 }
 #pragma warning restore 1591

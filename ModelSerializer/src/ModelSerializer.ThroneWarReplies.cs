@@ -177,7 +177,7 @@ public sealed partial class ModelSerializer : TypeModel
     ProtoWriter.WriteInt32(magicTowerOccupantLvId3, writer);
     // Unknown fields captured during an earlier Read are replayed here, after the known ones. A
     // message can therefore pass through this code without losing fields it does not understand.
-    ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+    ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -569,7 +569,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoReader.NoteObject(created, reader);
             value = created;
           }
-          reader.AppendExtensionData((IExtensible) value);
+          reader.AppendExtensionData(value);
           continue;
       }
     }
@@ -619,7 +619,7 @@ public sealed partial class ModelSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer);
     ProtoWriter.WriteInt32(from, writer);
     // Extension data goes last, as it does for every message in this file.
-    ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+    ProtoWriter.AppendExtensionData(value, writer);
   }
 
   private static SELBETO.GetNextThroneWarGuildRankOk Read(SELBETO.GetNextThroneWarGuildRankOk value, ProtoReader reader)
@@ -687,7 +687,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoReader.NoteObject(created, reader);
             value = created;
           }
-          reader.AppendExtensionData((IExtensible) value);
+          reader.AppendExtensionData(value);
           continue;
       }
     }
@@ -744,6 +744,6 @@ public sealed partial class ModelSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, writer);
     ProtoWriter.WriteInt64(guildId, writer);
     // Unknown fields kept from an earlier read are written last, after all the known fields.
-    ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+    ProtoWriter.AppendExtensionData(value, writer);
   }
 }

@@ -43,7 +43,7 @@ using global::ProtoBuf.Meta;
                           // Unknown field numbers go into the object's extension data, so a later
                           // Write emits them again. A peer with more fields loses nothing on a
                           // round trip.
-                          source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                          source.AppendExtensionData(instance);
                         }
                         else
                         {
@@ -196,7 +196,7 @@ using global::ProtoBuf.Meta;
       }
       // Extension data is appended after the known fields, so fields kept on read are written back
       // out.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
   
@@ -211,7 +211,7 @@ using global::ProtoBuf.Meta;
           {
             ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GdGetMemberPopUpOk(), source);
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+          source.AppendExtensionData(instance);
         }
         else
         {
@@ -258,7 +258,7 @@ using global::ProtoBuf.Meta;
       long val = instance.player_id;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(val, dest);
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     
   
@@ -273,7 +273,7 @@ using global::ProtoBuf.Meta;
           {
             ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GdBuyOk(), source);
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+          source.AppendExtensionData(instance);
         }
         else
         {
@@ -300,7 +300,7 @@ if (instance.GetType() != typeof(SELBETO.GetWatchhouseInfosOk)) ProtoBuf.Meta.Ty
 // Same layout as the guild pop-up list: one field 1 entry per Watchhouse, in list order.
 global::System.Collections.Generic.List<SELBETO.Watchhouse> list = instance.whInfos;
 if (list != null) { global::System.Collections.Generic.List<SELBETO.Watchhouse>.Enumerator en = list.GetEnumerator(); while(en.MoveNext()) { SELBETO.Watchhouse item = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); } }
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 
 
@@ -309,7 +309,7 @@ private static SELBETO.GetWatchhouseInfosOk Read(SELBETO.GetWatchhouseInfosOk in
 int num;
 while((num = source.ReadFieldHeader()) > 0)
 {
-if (num != 1) { if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GetWatchhouseInfosOk(), source); } source.AppendExtensionData((ProtoBuf.IExtensible)instance); } else {
+if (num != 1) { if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GetWatchhouseInfosOk(), source); } source.AppendExtensionData(instance); } else {
 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.GetWatchhouseInfosOk(), source); }
 // Consecutive field 1 entries are read together. An existing whInfos list is appended to, not
 // cleared.
@@ -327,7 +327,7 @@ SELBETO.Watchhouse val = instance.whInfo;
 // whInfo is written as a length-prefixed field 1 only when set. An unset whInfo leaves the output
 // with extension data alone.
 if (val != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 
 
@@ -355,7 +355,7 @@ break;
 #endregion
 default: {
 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.NewWatchhouseInfo(), source); }
-source.AppendExtensionData((ProtoBuf.IExtensible)instance); break; }
+source.AppendExtensionData(instance); break; }
 }
 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.NewWatchhouseInfo(), source); }
 return instance;
@@ -371,7 +371,7 @@ string val = instance.clientTime;
 if (val != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(val, dest); }
 			val = instance.serverTime;
 if (val != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(val, dest); }
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 
 
@@ -381,7 +381,7 @@ int num;
 while((num = source.ReadFieldHeader()) > 0)
 {
 // Field 2 maps to serverTime and field 1 to clientTime. Fields may arrive in any order.
-if (num != 1) { if (num != 2) { if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.TimeSyncOk(), source); } source.AppendExtensionData((ProtoBuf.IExtensible)instance); } else { string strVal; if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.TimeSyncOk(), source); }
+if (num != 1) { if (num != 2) { if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.TimeSyncOk(), source); } source.AppendExtensionData(instance); } else { string strVal; if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.TimeSyncOk(), source); }
 strVal = source.ReadString();
 if (strVal != null) instance.serverTime = strVal; } } else { string strVal; if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.TimeSyncOk(), source); }
 strVal = source.ReadString();
@@ -410,7 +410,7 @@ if (val1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.S
 // int32 varints are sign-extended to 64 bits. The field 4 header is (4 << 3) | 0 = 0x20.
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 
 
@@ -473,7 +473,7 @@ break;
 #endregion
 default: {
 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemOk(), source); }
-source.AppendExtensionData((ProtoBuf.IExtensible)instance); break; }
+source.AppendExtensionData(instance); break; }
 }
 }
 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemOk(), source); }
@@ -490,7 +490,7 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 string val0 = instance.resultText;
 if (val0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(val0, dest); }
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 
 
@@ -500,7 +500,7 @@ int num;
 while((num = source.ReadFieldHeader()) > 0)
 {
 // Field 2 is resultText and field 1 is resultCode. Any other number is kept as extension data.
-if (num != 1) { if (num != 2) { if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemErr(), source); } source.AppendExtensionData((ProtoBuf.IExtensible)instance); } else { string strVal; if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemErr(), source); }
+if (num != 1) { if (num != 2) { if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemErr(), source); } source.AppendExtensionData(instance); } else { string strVal; if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemErr(), source); }
 strVal = source.ReadString();
 if (strVal != null) instance.resultText = strVal; } } else { int intVal; if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemErr(), source); }
 source.Hint(ProtoBuf.WireType.Variant);
@@ -528,7 +528,7 @@ if (val1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.S
 			int val2 = instance.buyItemCnt;
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 
 
@@ -588,7 +588,7 @@ break;
 #endregion
 default: {
 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemWithCashOk(), source); }
-source.AppendExtensionData((ProtoBuf.IExtensible)instance); break; }
+source.AppendExtensionData(instance); break; }
 }
 }
 if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemWithCashOk(), source); }
@@ -606,7 +606,7 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 string val0 = instance.resultText;
 if (val0 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(val0, dest); }
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 
 
@@ -615,7 +615,7 @@ private static SELBETO.BuyNormalShopItemWithCashErr Read(SELBETO.BuyNormalShopIt
 int num;
 while((num = source.ReadFieldHeader()) > 0)
 {
-if (num != 1) { if (num != 2) { if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemWithCashErr(), source); } source.AppendExtensionData((ProtoBuf.IExtensible)instance); } else { string strVal; if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemWithCashErr(), source); }
+if (num != 1) { if (num != 2) { if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemWithCashErr(), source); } source.AppendExtensionData(instance); } else { string strVal; if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemWithCashErr(), source); }
 strVal = source.ReadString();
 if (strVal != null) instance.resultText = strVal; } } else { int intVal; if(instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new SELBETO.BuyNormalShopItemWithCashErr(), source); }
 source.Hint(ProtoBuf.WireType.Variant);

@@ -37,7 +37,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
         // Unknown fields that were kept when the message was read are written back after the known
         // ones, so a message passing through an older build keeps fields added by a newer one.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -81,7 +81,7 @@ public sealed partial class ModelSerializer : TypeModel
                 default:
                     // Any field number not listed here is stored on the object rather than
                     // discarded, which lets the message round-trip unchanged.
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -117,7 +117,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(usedVid, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DRAVAVEL.SelectAccount Read(DRAVAVEL.SelectAccount obj, ProtoReader reader)
@@ -147,7 +147,7 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -205,7 +205,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
             ProtoWriter.WriteString(buildVer, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DRAVAVEL.GetAccount Read(DRAVAVEL.GetAccount obj, ProtoReader reader)
@@ -263,7 +263,7 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -293,7 +293,7 @@ public sealed partial class ModelSerializer : TypeModel
         ProtoWriter.WriteInt64(obj.currentPlayer_id, writer);
         ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer);
         ProtoWriter.WriteInt64(obj.usedPlayer_id, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DRAVAVEL.SelectPlayer Read(DRAVAVEL.SelectPlayer obj, ProtoReader reader)
@@ -323,7 +323,7 @@ public sealed partial class ModelSerializer : TypeModel
                     obj.usedPlayer_id = reader.ReadInt64();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -349,7 +349,7 @@ public sealed partial class ModelSerializer : TypeModel
         ProtoWriter.WriteInt64(obj.account_id, writer);
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
         ProtoWriter.WriteInt32(obj.page, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DRAVAVEL.GetNextServerList Read(DRAVAVEL.GetNextServerList obj, ProtoReader reader)
@@ -375,7 +375,7 @@ public sealed partial class ModelSerializer : TypeModel
                     obj.page = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -447,7 +447,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
             ProtoWriter.WriteString(countryId, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -527,7 +527,7 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -559,7 +559,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(nickname, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DRAVAVEL.CheckNickname Read(DRAVAVEL.CheckNickname obj, ProtoReader reader)
@@ -586,7 +586,7 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -616,7 +616,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(nickname, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DRAVAVEL.SetNickname Read(DRAVAVEL.SetNickname obj, ProtoReader reader)
@@ -643,7 +643,7 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -672,7 +672,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(nickname, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DRAVAVEL.SetNicknameWithDia Read(DRAVAVEL.SetNicknameWithDia obj, ProtoReader reader)
@@ -699,7 +699,7 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -729,7 +729,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(langId, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DRAVAVEL.SetLanguage Read(DRAVAVEL.SetLanguage obj, ProtoReader reader)
@@ -756,7 +756,7 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -784,6 +784,6 @@ public sealed partial class ModelSerializer : TypeModel
         ProtoWriter.WriteInt32(obj.serverKey, writer);
         // Extension data goes last here too, so kept unknown fields follow the two known ones in
         // the output.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
