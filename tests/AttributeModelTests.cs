@@ -31,4 +31,17 @@ public class AttributeModelTests
         Assert.Equal(-5, back.from);
         Assert.NotNull(back.mails);
     }
+
+    [Fact]
+    public void BuyTicketCntWithDiaErrReadsTheZigzagCodeModelSerializerWrites()
+    {
+        // 1: zigzag -1 = 1, as ModelSerializer and the other Err replies send it; 2: "x".
+        var bytes = System.Convert.FromHexString("0801120178");
+
+        var back = Serializer.Deserialize<BuyTicketCntWithDiaErr>(new MemoryStream(bytes));
+
+        Assert.Equal((-1, "x"), (back.resultCode, back.resultText));
+        var viaModel = (BuyTicketCntWithDiaErr)new ModelSerializer().Deserialize(new MemoryStream(bytes), null, typeof(BuyTicketCntWithDiaErr));
+        Assert.Equal(-1, viaModel.resultCode);
+    }
 }

@@ -16,7 +16,7 @@ namespace SELBETO
 
 		public BuyTicketCntWithDiaErr() {}
 
-		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name = @"resultCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name = @"resultCode", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
 		public int resultCode
 		{
 			get { return _resultCode; }
