@@ -35,7 +35,7 @@ public class AttributeModelTests
     [Fact]
     public void BuyTicketCntWithDiaErrReadsTheZigzagCodeModelSerializerWrites()
     {
-        // 1: zigzag -1 = 1, as ModelSerializer and the other Err replies send it; 2: "x".
+        // 1: zigzag -1 = 1, as ModelSerializer writes it; 2: "x".
         var bytes = System.Convert.FromHexString("0801120178");
 
         var back = Serializer.Deserialize<BuyTicketCntWithDiaErr>(new MemoryStream(bytes));
